@@ -1,0 +1,1 @@
+namespace Xdimax { public class Sub20Enum {} public class Sub20 {} }
