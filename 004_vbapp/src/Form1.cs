@@ -2261,11 +2261,13 @@ namespace vbapp
                 }
             }
 
-            // The list is built once at load, so adapters attached later do not appear. Binding
-            // selects the first entry, so SelectedItem is set whenever the list has items.
+            // The list is built once at load, so adapters attached later do not appear. The first
+            // entry is selected (Mono's binding leaves none), so SelectedItem is set whenever the
+            // list has items.
             DeviceList.DataSource = Devs;
             // DisplayMember names the item property whose text each row shows.
             DeviceList.DisplayMember = "Description";
+            if (Devs.Count > 0) DeviceList.SelectedIndex = 0;
         }
 
         private void SetFreq_Click(object sender, EventArgs e)
