@@ -1,5 +1,3 @@
-using Global_ns.GeneralGlobal_E;
-
 namespace Global_ns
 {
     /// <summary>

@@ -1,9 +1,6 @@
-using Aardvark_ns;
 using Global_ns;
-using PoE_ns;
 using System.IO.Ports;
 using System.Windows.Forms;
-using XCat_ns;
 
 namespace Global_ns
 {

@@ -514,7 +514,7 @@ namespace Global_ns
         }
         
         //---------------------------------------------------
-        public static string sMyDocNorvadorFolderName = (Environment.GetFolderPath(Environment.SpecialFolder.Personal)) + @"\Microchip";
+        public static string sMyDocNorvadorFolderName = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Microchip");
 
         //--------------------------------------------
         public static int iTIMEOUT_Driver_POE_EM_RECEIVE_OPERATION_1000 = 1000;

@@ -1,3 +1,5 @@
+using Globals_RegistersAccess_ns;
+
 namespace GlobalsVelvonoAutoMode_ns
 {
     /// <summary>

@@ -662,4 +662,90 @@ namespace Globals_PoE_Enhanced_ns
             public byte Pw3_Pw0;
         }
     }
+
+    public struct System_Event_t
+    {
+        public bool bit0_Reset_or_Restore;
+        public bool Vmain_Fault;
+    }
+
+    public struct SystemOkReg_t
+    {
+        public bool bit0_Vmain_in_range;
+        public bool bit1_Over_power_indication;
+        public bool bit2_Over_power_indication_in_watts;
+    }
+
+    public struct CPU_Status1_t
+    {
+        public bool bBit0_PoE_controller_error;
+        public bool bBit1_firmware_download_is_required;
+    }
+
+    public struct CPU_Status2_t
+    {
+        public bool bBit0_PoE_controller_memory_error;
+        public bool bBit1_error_there_are_less_than_eight_PoE_devices;
+    }
+
+    public struct FactoryDefault_t
+    {
+        public bool bBit0_factory_default_parameters_are_currently_set;
+    }
+
+    public struct SRS_t
+    {
+        public bool bBit_1_Low_Voltage_Detect;
+        public bool bBit_2_Reserved_for_internal_use;
+        public bool bBit_3_Lockup_Unrecoverable_exception;
+        public bool bBit_4_Illegal_Opcode;
+        public bool bBit_5_Computer_Operation_Properly_Watchdog;
+        public bool bBit_6_External_Reset_Pin;
+        public bool bBit_7_Power_On_Reset;
+    }
+
+    public struct GIE1_t
+    {
+        public bool bBit_0_Clock_Loss_IRQ_occurred;
+        public bool bBit_1_UART_IRQ_occurred_at_I2C_mode;
+        public bool bBit_2_Unauthorized_IRQ_Occurred;
+        public bool bBit_3_I2C_Arbitration_loss_occurred;
+        public bool bBit_4_External_clock_recovery_failed;
+        public bool bBit_5_POE_Vmain_out_of_range_flag;
+        public bool bBit_6_CPU_voltage_warning_flag;
+        public bool bBit_7_UART_error_IRQ_Occurred;
+    }
+
+    public struct Reset_Info_t
+    {
+        public bool bBit_0_communication_reset_command;
+        public bool bBit_1_clock_recovery_failure_for_more_than_5_sec;
+        public bool bBit_2_PoE_Device_failure;
+        public bool bBit_3_I2C_module_was_restarted;
+        public bool bBit_4_self_reset;
+    }
+
+    public enum Port_Priority_e
+    {
+        PP_Parameter_Unchanged,
+    }
+
+    public enum Power_source_e
+    {
+    }
+
+    public enum Power_Type_e
+    {
+    }
+
+    /// <summary>
+    /// The values follow BT_LLDP_PD_Req_t.convertAutoClass: "0" is a power request, "1" an
+    /// autoclass request, anything else unknown.
+    /// </summary>
+    public enum Layer2_LLDP_AutoClass_Oper_e
+    {
+        ePower_Negotiation_Req_Power = 0,
+        ePower_Negotiation_Req_Autoclass = 1,
+        ePower_Negotiation_Unknown_Autoclass = 2,
+    }
 }

@@ -1,7 +1,5 @@
 using System;
 
-using GlobalsPoEEnhanceds_ns;
-using GlobalsPoE;
 using Globals_PoE_Enhanced_ns;
 
 namespace Globals_PoE_Enhanced_ns 
@@ -380,7 +378,7 @@ namespace Globals_PoE_Enhanced_ns
         public byte[] byArrPortsPriority;
         public double[] dArrPortsPowerArr_mW;
         public double[] dArrPortsCurrentArr_mA;
-        public GlobalsPoEEnhanceds_ns.Port_Measurements_t[] tPort_Measurements;
+        public Globals_PoE_Enhanced_ns.Port_Measurements_t[] tPort_Measurements;
 
         public int iPower_Consumption_W;
         public int iCalculated_Power;
@@ -388,7 +386,7 @@ namespace Globals_PoE_Enhanced_ns
         public int iPower_Bank;
         public int iMask_register;
         public string sSoftwareVersion;
-        public GlobalsPoEEnhanceds_ns.Software_Version_t tSoftware_Version;
+        public Globals_RegistersAccess_ns.Software_Version_t tSoftware_Version;
         
         public double dMaxVolt;
         public double dMinVolt;
@@ -466,7 +464,7 @@ namespace Globals_PoE_Enhanced_ns
 
         public byte byLastPortIndex = 0;
         public byte byLastPortIndexTelemetry = 0;
-        public GlobalsPoEEnhanceds_ns.PoE_Actual_PORT_STATUS_e eOVL = GlobalsPoEEnhanceds_ns.PoE_Actual_PORT_STATUS_e.OVL_3D_from_ver_1_82;
+        public Globals_PoE_Enhanced_ns.PoE_Actual_PORT_STATUS_e eOVL = Globals_PoE_Enhanced_ns.PoE_Actual_PORT_STATUS_e.OVL_3D_from_ver_1_82;
         /// <summary>
         /// A fixed table of port-status start indices; its values are used as they stand.
         /// </summary>
@@ -487,7 +485,7 @@ namespace Globals_PoE_Enhanced_ns
             byArrPortsClass = new byte[GlobalsPoEEnhanced.byMAX_PORTS];
             dArrPortsPowerArr_mW = new double[GlobalsPoEEnhanced.byMAX_PORTS];
             dArrPortsCurrentArr_mA = new double[GlobalsPoEEnhanced.byMAX_PORTS];
-            tPort_Measurements = new GlobalsPoEEnhanceds_ns.Port_Measurements_t[GlobalsPoEEnhanced.byMAX_PORTS];
+            tPort_Measurements = new Globals_PoE_Enhanced_ns.Port_Measurements_t[GlobalsPoEEnhanced.byMAX_PORTS];
             byArrPortsPriority = new byte[GlobalsPoEEnhanced.byMAX_PORTS];
             byArrPL_GroupNumber = new byte[GlobalsPoEEnhanced.byMAX_PORTS];
             // The elements start null and must be created before use.
@@ -506,7 +504,7 @@ namespace Globals_PoE_Enhanced_ns
         public string sHW;
         public string sIC_Description;
         public ushort usAddress;
-        public GlobalsPoEEnhanceds_ns.CHIP_STATE_e eChipState;
+        public Globals_PoE_Enhanced_ns.CHIP_STATE_e eChipState;
         public string sStatus;
         public byte byTSH;
         public byte byTempr;
@@ -525,5 +523,100 @@ namespace Globals_PoE_Enhanced_ns
         public byte byDevice_Event;
     }
 
+    /// <summary>
+    /// NullProduct keeps the value 10 that it has in RegAccess_FAMILY_PRODUCTS_e.
+    /// </summary>
+    public enum PoE_FAMILY_PRODUCTS_e
+    {
+        POE_ENHANCED_CHIP,
+        HPOE_8204,
+        NullProduct = 10,
+    }
 
+    /// <summary>
+    /// The IC generation or IC layout a product is built on; see
+    /// AccessorieRonsPoE.SetProductIC_Based for the mapping of the eGEN_* members.
+    /// </summary>
+    public enum PoE_PRODUCT_IC_BASED_e
+    {
+        ePRODUCT_IC_BASED_NOT_SET,
+        eGEN_3,
+        eGEN_4,
+        eGEN_5,
+        eGEN_6_POH,
+        eGEN_6_BT,
+        ADPONDS_X,
+        ADPONDS_X_T_BUCK,
+        FOUR_PAIR_IC_BASED,
+        IC_BASED_BT_30W_1_PAIR,
+        IC_BASED_BT_60W_1_PAIR,
+        IC_BASED_BT_LITE,
+        IC_BASED_DRAVEREX,
+        IC_BASED_VELVONO,
+        IngenuPOE,
+        MPS,
+        PD69200,
+        PROD_IC_BASED_PD70200,
+        PROD_IC_BASED_PD70220,
+        PROD_IC_BASED_PD70224,
+        PROD_IC_PD60200,
+        PROD_IC_PD69000,
+        PoE_MATRIX_MISSION5C,
+        PoE_MATRIX_MONTEREY3X24,
+        PoE_PRODUCT_16_IC,
+        PoE_PRODUCT_24_IC,
+        PoE_PRODUCT_48_IC,
+        PoE_PRODUCT_48_IC_4BK,
+        SIC_PRODUCT_IC_BASED_PD69200,
+        SIC_PRODUCT_IC_BASED_PD69204,
+        TPS_VIRTUAL,
+        TWO_PAIR_IC_BASED,
+        UNDEFINED,
+        UNIVERSE_GEN2,
+        eIC_BASED_64x4_4PB_minus_30W,
+        eIC_BASED_64x6_4PPIB,
+        eIC_BASED_64x6_4PPIB_30W,
+        eIC_BASED_64x6_4PPIB_BT_App_support_ePWM,
+        eIC_BASED_64x8_PPIB_f_w_PWM,
+        eIC_BASED_64x8_PPIB_f_w_PWM_30W,
+        eIC_BASED_8204_8X4_BT_APP,
+        eIC_BASED_8204_8x4_5PPIB,
+        eIC_BASED_8204_8x4_PoH_Support_ICut,
+        eIC_BASED_9000_BT_App_support_ePWM,
+        eIC_BASED_9X04_4PBT_BT_APP,
+        eIC_BASED_BT_9000_minus_30W,
+    }
+
+    public enum CHIP_STATE_e
+    {
+        Not_Exist,
+        OK,
+        NotOK,
+        CHIP_IS_UP,
+        CHIP_PRESENT,
+        CHIP_STATUS_OK,
+        CHIP_STATUS_NOVAR,
+        CHIP_STATUS_ERR,
+        CHIP_STATE_UNAVAILABLE,
+        CHIP_STATE_INITIALIZED,
+        CHIP_STATE_FAULT,
+        PRODUCTED,
+        NOT_PRODUCTED,
+        PRODUCTION_FAILED,
+        PoeManager,
+        ApplicationVersion,
+    }
+
+    public enum PoE_Actual_PORT_STATUS_e
+    {
+        OVL_3D_from_ver_1_82 = 0x3D,
+    }
+
+    public struct Port_Measurements_t
+    {
+        public double Vmain_Measured_Voltage;
+        public double Calculated_Current_mA;
+        public double Power_Consumption_mW;
+        public double Port_Voltage;
+    }
 }

@@ -1,3 +1,5 @@
+using Globals_PoE_Enhanced_ns;
+
 namespace Globals_RegistersAccess_ns
 {
     /// <summary>

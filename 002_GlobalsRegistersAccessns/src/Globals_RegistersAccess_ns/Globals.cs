@@ -131,8 +131,14 @@ namespace Globals_RegistersAccess_ns
     public enum PSE_Enable_e
     {
         ePortDisabled = 0,
-        ePortEnabled = 1
+        ePortEnabled = 1,
+        eForcePower = 2
     }
+
+    /// <summary>
+    /// Starts at 1, so column 0 has no member; later members count up, e.g. ClassError = 6.
+    /// </summary>
+    public enum CounterStatusTableColumns_e { InvalidSig = 1, PowerDenied, Overload, UnderLoad, Short, ClassError}
 
     public enum PairControl_e
     {

@@ -1,8 +1,6 @@
 using System;
 using Global_ns;
 using Accessories_ns;
-using BoardCommDLL_ns;
-using DAQsignalsLib;
 
 namespace SeltaLin
 {

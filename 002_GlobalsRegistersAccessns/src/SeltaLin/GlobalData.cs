@@ -73,7 +73,7 @@ namespace SeltaLin
 
         public int iNumberOfPortsPerIC = 0;
 
-        public ICRegistersData dbIcRegisters;
+        public Globals_RegistersAccess_ns.ICRegistersData_t dbIcRegisters;
 
         public byte byIC_I2C_Address;
 
@@ -91,7 +91,7 @@ namespace SeltaLin
         /// </summary>
         public ChipData_t(int iNumberOfPortsPerIC)
         {
-            dbIcRegisters = new ICRegistersData();
+            dbIcRegisters = new Globals_RegistersAccess_ns.ICRegistersData_t();
         }
     }
 
@@ -129,156 +129,5 @@ namespace SeltaLin
         {
             tabMng = new TabMng();
         }
-    }
-
-    /// <summary>
-    /// A register image for one chip. Each per-port array has 4 entries, matching
-    /// MaxNumberOfPortsPerIC.
-    /// </summary>
-    public class ICRegistersData
-    {
-        public _Interrupts Interrupts = new _Interrupts();
-
-        public class _Interrupts
-        {
-
-            /// <summary>
-            /// t_interurupt is a struct, so interuruptEvents and interuruptMask are separate value
-            /// copies. All of their flags start as false.
-            /// </summary>
-            public struct t_interurupt
-            {
-                public Boolean pwrena;
-                public Boolean pwrgd;
-                public Boolean dis;
-                public Boolean det;
-                public Boolean Class;
-                public Boolean tCUT;
-                public Boolean tSTART;
-                public Boolean supply;
-            }
-
-            public t_interurupt interuruptEvents;
-            public t_interurupt interuruptMask;
-        }
-
-        public _Events Events = new _Events();
-
-        public class _Events
-        {
-
-            public Boolean overtemp;
-            public Boolean fetbad;
-            public Boolean uvlo3;
-            public Boolean uvlo48;
-            public Boolean[] pwrena = new Boolean[4];
-            public Boolean[] pwrgd = new Boolean[4];
-            public Boolean[] detection = new Boolean[4];
-            public Boolean[] Class = new Boolean[4];
-            public Boolean[] tCUT = new Boolean[4];
-            public Boolean[] dis = new Boolean[4];
-            public Boolean[] tSTART = new Boolean[4];
-            public Boolean[] tLIM = new Boolean[4];
-
-        }
-
-        public _Status Status = new _Status();
-
-        public class _Status
-        {
-
-            public Boolean auto;
-            public Boolean id0;
-            public Boolean id1;
-            public byte slave;
-            public byte[] portClass = new byte[4];
-            public byte[] portDetect = new byte[4];
-            public Boolean[] pe = new Boolean[4];
-            public Boolean[] pg = new Boolean[4];
-
-        }
-
-        public _Configuration Configuration = new _Configuration();
-
-        public class _Configuration
-        {
-            public Boolean detchg;
-            public Boolean intena;
-            public byte tconf;
-            public byte[] opmd = new byte[4];
-            public Boolean[] dc = new Boolean[4];
-            public Boolean[] ac = new Boolean[4];
-            public Boolean[] det = new Boolean[4];
-            public Boolean[] cls = new Boolean[4];
-            public Boolean[] midsp = new Boolean[4];
-        }
-
-        public _Pushbuttons Pushbuttons = new _Pushbuttons();
-
-        public class _Pushbuttons
-        {
-            public Boolean rstall;
-            public Boolean pinclr;
-            public Boolean intclr;
-            public Boolean[] det = new Boolean[4];
-            public Boolean[] cls = new Boolean[4];
-            public Boolean[] on = new Boolean[4];
-            public Boolean[] off = new Boolean[4];
-            public Boolean[] rst = new Boolean[4];
-        }
-
-        public _Debug Debug = new _Debug();
-
-        public class _Debug
-        {
-            public byte rev;
-            public byte dev;
-        }
-
-        public _Limit_Timing Limit_Timing = new _Limit_Timing();
-
-        public class _Limit_Timing
-        {
-            public byte[] tLIM = new Byte[4];
-        }
-
-        public _Measurement Measurement = new _Measurement();
-
-        public class _Measurement
-        {
-            public double[] current = new double[4];
-            public double[] volt = new double[4];
-            public double[] power = new double[4];
-        }
-
-        public _ConfigurationGlobal ConfigurationGlobal = new _ConfigurationGlobal();
-
-        public class _ConfigurationGlobal
-        {
-            public byte firmware_rev;
-            public Boolean wdstat;
-            public byte wddis;
-            public Boolean uv48;
-            public Boolean ov48;
-            public Boolean tsd;
-            public byte devid_rev;
-            public byte devid_id;
-        }
-
-        public _HighPowerFeatures HighPowerFeatures = new _HighPowerFeatures();
-
-        public class _HighPowerFeatures
-        {
-            public Boolean[] hpen = new Boolean[4];
-            public Boolean[] pongen = new Boolean[4];
-            public Boolean[] legen = new Boolean[4];
-            public byte[] cut = new byte[4];
-            public Boolean[] cutrng = new Boolean[4];
-            public Boolean[] rdis = new Boolean[4];
-            public byte[] lim = new byte[4];
-            public Boolean[] pongpd = new Boolean[4];
-            public Boolean[] fetbad = new Boolean[4];
-        }
-
     }
 }
