@@ -703,7 +703,7 @@ namespace CommMenu_ns
             }
         }
 
-        private string PrintSelectLedsBehave(ulong BehaveNum)
+        internal static string PrintSelectLedsBehave(ulong BehaveNum)
         {
             try
             {

@@ -9,8 +9,6 @@ using Models_ns;
 using Globals_PoE_Enhanced_ns;
 using Global_ns;
 using Accessories_ns;
-using MainForms_ns;
-using EX;
 
 namespace CommMenu_ns
 {

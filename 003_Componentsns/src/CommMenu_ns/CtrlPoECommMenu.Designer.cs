@@ -4,12 +4,9 @@ namespace CommMenu_ns
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Common_ns;
-    using CommFrameMsgs_ns;
     using Components_ns;
     using Global_ns;
     using Microsoft.VisualBasic.Compatibility.VB6;
-    using SysConfig_ns;
 
     public partial class CtrlPoECommMenu
     {

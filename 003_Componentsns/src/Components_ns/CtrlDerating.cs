@@ -2,27 +2,9 @@ using System;
 using Global_ns;
 using System.Windows.Forms;
 using Accessories_ns;
-using Clipboard_ns;
-using PoEInterface_ns;
-using ProductInterface_ns;
-using Devices_ns;
-using CommFramework;
-using Devices.Interface_ns;
-using Devices_ns.Devices;
-using static CommFramework.Globals_PoE_Enhanced_ns.ResultsDefinition;
-using CommFramework.Interface_ns;
-using CommFramework.Globals_PoE_Enhanced_ns;
-using CommFramework.Globals_PoE_ns;
-using static CommFramework.Globals_PoE_Enhanced_ns.ViewModel_PoE_New;
-using CommFramework.BL_PoE;
+using Globals_PoE_Enhanced_ns;
 using Microsoft.VisualBasic.CompilerServices;
-using CommFramework.Packetization;
 using Microsoft.VisualBasic;
-using CommFramework.Alternative_Class_Libraries.Classes;
-using CommFramework.Interface_Layer;
-using CommFramework.Alternative_Class_Libraries.Enums;
-using Interface_Layer.Data_Structure;
-using consts = CommFramework.Globals_PoE_Enhanced_ns.Constants;
 
 
 namespace Components_ns

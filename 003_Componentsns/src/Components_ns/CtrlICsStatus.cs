@@ -7,8 +7,6 @@ using CommFramework_ns;
 
 using Accessories_ns;
 using Globals_PoE_Enhanced_ns;
-using NewTypes_ns;
-using POE_TelnetServer;
 
 namespace Components_ns
 {

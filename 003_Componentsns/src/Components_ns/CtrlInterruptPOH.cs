@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 using Accessories_ns;
 using Global_ns;
-using PoE_Utilities_ns;
-using CommPort_ns;
 
 using Globals_PoE_Enhanced_ns;
 

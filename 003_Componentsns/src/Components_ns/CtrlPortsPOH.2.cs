@@ -3,7 +3,6 @@ using Globals_PoE_Enhanced_ns;
 using System;
 using System.Windows.Forms;
 using Global_ns;
-using PoEManagerEnhancedMode;
 using Components_ns;
 using System.Drawing;
 using Accessories_ns;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 //
-using CommFramework;
 //
 using Globals_PoE_Enhanced_ns;
 using Global_ns;

@@ -3,18 +3,13 @@ using System.Threading;
 using System.Windows.Forms;
 using System.IO;
 using Microsoft.VisualBasic;
-using FilterIndexPair_ns;
-using ScanApplication;
 
 using Global_ns;			// global definitions
-using GlobalsGenView_ns;	// global definitions
 using Globals_PoE_Enhanced_ns;
  
 using Accessories_ns;
 using AccessoriesDraverexPoE_ns;
-using CSEndPoint_ns;
 using EndPoint_ns;
-using ErrorReport_ns;
 
 using System.Xml.Serialization;
 using System.IO;

@@ -1,10 +1,7 @@
 using Accessories_ns;
-using CommFramework;
-using EventHandling_ns;
 using Forms_ns;
 using Globals_PoE_Enhanced_ns;
 using Global_ns;
-using ProductCmds_ns;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -3,13 +3,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Accessories_ns;
 using CommFramework_ns;
-using PoE_Utilities_ns;
-using CommonGui_ns;
-using CommBCB_ns;
 using Global_ns;
 using Globals_PoE_Enhanced_ns;
 using EndPoint_ns;
-using Trace_ns;
 
 namespace Models_ns
 {

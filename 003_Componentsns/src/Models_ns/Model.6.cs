@@ -2,7 +2,6 @@ namespace Models_ns
 {
 using System;
 using System.Windows.Forms;
-using BaseModel_ns;
 using Globals_PoE_Enhanced_ns;
 using Accessories_ns;
 using Global_ns;

@@ -1,13 +1,8 @@
 using System;
 using CommFramework_ns;
 using Globals_PoE_Enhanced_ns;
-using DefaultsForm_ns;
-using Load_ns;
 using EndPoint_ns;
 using Global_ns;
-using HW_Equip_ns;
-using Utils_ns;
-using OSC_ns;
 
 namespace Models_ns
 {

@@ -3,6 +3,7 @@ using Accessories_ns;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.Compatibility.VB6;
 using Globals_PoE_Enhanced_ns;
+using static CommMenu_ns.CtrlPoECommMenu;
 
 namespace Models_ns
 {

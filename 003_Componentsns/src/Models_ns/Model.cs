@@ -1,21 +1,12 @@
 using System;
 using System.IO.Ports;
 using System.Xml;
-using ConfigurationFileManager_ns;
 using Accessories_ns;
-using BarcodeDLL;
 using System.Timers;
-using CfgFileParser_ns;
 using System.ComponentModel;
-using MTUtils;
-using PL_MngmntGroupCalcLib_ns;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using System.Threading;
 
-using COM_MISC_GLOBAL_LIB;
 
-using PL_MngmntGroupCalcLib_ns;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.Compatibility;
 using Globals_PoE_Enhanced_ns;

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Threading;
 using PoEManagerEnhancedMode_ns;
 using PoEManagerEnhancedMode_ns.Properties;
-using Controls_ns;
 using EndPoint_ns;
-using INI_ns;
 using Global_ns;
 using Globals_PoE_Enhanced_ns;
 using AccessoriesVelvonoPoE_ns;
@@ -765,7 +763,7 @@ namespace Models_ns
         }
 
         // this function fills general views based on Get_PoE_Device_Status return values
-        private void Get_PoE_Device_Status(byte IcIndex, bool bIsFirstTime)
+        private void Get_PoE_Device_Status(byte IcIndex, bool bIsFirstTime = false)
         {
             // IcIndex must be a valid index into tChipInfo; the chip's status text and state are
             // read from there after the device query.
@@ -775,7 +773,7 @@ namespace Models_ns
                 PoEGlobals.tChipInfo[IcIndex].eChipState, PoEGlobals.tSystemInfo.sHwVersion, bIsFirstTime);            
         }
 
-        private void Get_PoE_Device_Status_ONCE(byte IcIndex, bool bIsFirstTime)
+        private void Get_PoE_Device_Status_ONCE(byte IcIndex, bool bIsFirstTime = false)
         {
             // The body matches Get_PoE_Device_Status. IcIndex must be a valid index into
             // tChipInfo.

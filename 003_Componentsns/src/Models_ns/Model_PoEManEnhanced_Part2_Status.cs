@@ -181,7 +181,7 @@ namespace Models_ns
         /// Get BT Device Status 0x00.
         /// Version v3.0.01
         /// </summary>    
-        private bool Get_BT_PoE_Device_Status(byte IcIndex, bool bIsFirstTime)
+        private bool Get_BT_PoE_Device_Status(byte IcIndex, bool bIsFirstTime = false)
         {
             bool bSuccess = false;
 
