@@ -1176,7 +1176,7 @@ namespace Components_ns
             // 
             // rbt_IEEE
             // 
-            this.rbt_IEEE.AutoSize = true;
+            this.rbt_IEEE.Size = new System.Drawing.Size(150, 18);
             this.rbt_IEEE.Location = new System.Drawing.Point(6, 16);
             this.rbt_IEEE.Name = "rbt_IEEE";
             this.rbt_IEEE.TabIndex = 0;
@@ -1185,7 +1185,7 @@ namespace Components_ns
             // 
             // rbt_IEEEPS
             // 
-            this.rbt_IEEEPS.AutoSize = true;
+            this.rbt_IEEEPS.Size = new System.Drawing.Size(150, 18);
             this.rbt_IEEEPS.Location = new System.Drawing.Point(6, 35);
             this.rbt_IEEEPS.Name = "rbt_IEEEPS";
             this.rbt_IEEEPS.TabIndex = 1;
@@ -1205,7 +1205,7 @@ namespace Components_ns
             // 
             // rbt_AltA
             // 
-            this.rbt_AltA.AutoSize = true;
+            this.rbt_AltA.Size = new System.Drawing.Size(70, 18);
             this.rbt_AltA.Location = new System.Drawing.Point(6, 20);
             this.rbt_AltA.Name = "rbt_AltA";
             this.rbt_AltA.TabIndex = 0;
@@ -1214,7 +1214,7 @@ namespace Components_ns
             // 
             // rbt_AltB
             // 
-            this.rbt_AltB.AutoSize = true;
+            this.rbt_AltB.Size = new System.Drawing.Size(70, 18);
             this.rbt_AltB.Location = new System.Drawing.Point(80, 20);
             this.rbt_AltB.Name = "rbt_AltB";
             this.rbt_AltB.TabIndex = 1;
