@@ -3,14 +3,11 @@ using System.Collections;
 
 using System.Threading;
 
-using MESSAGE_STATUS_e       = Global_ns.MESSAGE_STATUS_e;
 using COMM_STATUS_e          = Global_ns.COMM_STATUS_e;
-using PRODUCT_ID_e           = Global_ns.PRODUCT_ID_e;
 using CommunicationParameters_t = Global_ns.CommunicationParameters_t;
 using RxEventHandler         = Global_ns.RxEventHandler;
 using OpenDevice_e           = Global_ns.OpenDevice_e;
 using LINK_STATUS_e          = Global_ns.LINK_STATUS_e;
-using COMMON_STATUS_WORD     = Global_ns.COMMON_STATUS_WORD;
 using MESSAGE_TYPE_e         = Global_ns.MESSAGE_TYPE_e;
 using messageHandler         = Global_ns.messageHandler;
 using AccessoriesGlobal      = Accessories_ns.AccessoriesGlobal;

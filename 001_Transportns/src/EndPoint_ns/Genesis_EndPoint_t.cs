@@ -1,6 +1,5 @@
 using System;
 
-using Operation_ns;
 using Global_ns;
 using Packet_ns;
 

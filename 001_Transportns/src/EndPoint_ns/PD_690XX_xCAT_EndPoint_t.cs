@@ -2,7 +2,6 @@ using System;
 
 using Global_ns;
 using Packet_ns;
-using Operation_ns;
 
 namespace EndPoint_ns
 {

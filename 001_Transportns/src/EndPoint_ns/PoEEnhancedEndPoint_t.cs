@@ -151,7 +151,7 @@ namespace EndPoint_ns
           // on a communication or content error, the caller still holds the failed reply. dtMsgRx
           // is stamped, and the received handler is called, only when both checks pass.
           txMsg = (Node_t)this.RxMsg.Clone();
-          if (this.RxMsg.eCommStatus != COMM_STATUS_Err.COMM_ERR_OK)
+          if (this.RxMsg.eCommStatus != COMM_STATUS_e.COMM_SUCCESS)
             throw new Exception(this.RxMsg.eCommStatus.ToString());
           if (!this.tPacketManager.tPoEEMPacket.IsRecievedMsgOk(ref this.RxMsg))
             throw new Exception(this.RxMsg.sRxMsgStatus);
@@ -876,7 +876,7 @@ namespace EndPoint_ns
             this.AsyncOperationDone_EP.Reset();
             if (this.AsyncOperationDone_EP.WaitOne(GlobalsGen.iTIMEOUT_FOR_RX_TIMEOUT_5000, false))
             {
-              if (this.RxMsg.eCommStatus != COMM_STATUS_Err.COMM_ERR_OK)
+              if (this.RxMsg.eCommStatus != COMM_STATUS_e.COMM_SUCCESS)
                 throw new Exception(this.RxMsg.eCommStatus.ToString());
               Thread.Sleep(DELAY_AFTER_RESET);
             }
@@ -1270,7 +1270,7 @@ namespace EndPoint_ns
       }
     }
 
-    public void Get_Software_Version(ref Node_t msg, out Globals_PoE_Enhanced_ns.Software_Version_t Software_Version)
+    public void Get_Software_Version(ref Node_t msg, out Globals_RegistersAccess_ns.Software_Version_t Software_Version)
     {
       try
       {
@@ -2283,7 +2283,7 @@ namespace EndPoint_ns
       }
     }
 
-    public void Get_Power_Banks(ref Node_t msg, byte BankNumber, out Globals_PoE_Enhanced_ns.Power_Banks_t Power_Banks)
+    public void Get_Power_Banks(ref Node_t msg, byte BankNumber, out Globals_RegistersAccess_ns.Power_Banks_t Power_Banks)
     {
       try
       {
@@ -2503,7 +2503,7 @@ namespace EndPoint_ns
       }
     }
 
-    public void Get_Derating_Data(ref Node_t msg, byte Bank, out Globals_PoE_Enhanced_ns.Derating_Data_t tDerating_Data)
+    public void Get_Derating_Data(ref Node_t msg, byte Bank, out Globals_RegistersAccess_ns.Derating_Data_t tDerating_Data)
     {
       try
       {

@@ -4,7 +4,6 @@ using System.Threading;
 
 using Global_ns;
 using Packet_ns;
-using Operation_ns;
 using Accessories_ns;
 
 namespace EndPoint_ns

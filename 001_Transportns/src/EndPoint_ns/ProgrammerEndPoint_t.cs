@@ -4,7 +4,6 @@ using System.Text;
 
 using Global_ns;
 using Packet_ns;
-using Operation_ns;
 
 namespace EndPoint_ns
 {

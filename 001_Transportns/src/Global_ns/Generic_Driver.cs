@@ -1,6 +1,5 @@
 using Global_ns;
 using EndPoint_ns;
-using GracefulStart_ns;
 using Transport_ns;
 
 namespace Global_ns

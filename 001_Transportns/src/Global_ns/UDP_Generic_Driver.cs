@@ -2,8 +2,8 @@ using System;
 using System.Net.Sockets;
 using System.Net;
 using Accessories_ns;
-using PortList_ns;
 using Global_ns;
+using Transport_ns;
 using System.IO.Ports;
 using TransportManager_ns;
 

@@ -1,5 +1,4 @@
 using System;
-using MCP2221_DLL_M;
 
 namespace Packet_ns
 {

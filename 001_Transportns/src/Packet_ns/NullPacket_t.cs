@@ -1,9 +1,4 @@
-using Helper_definitions_ns;
-using DC_NET;
-using cs = Global_ns.myGlobalDefinesClass;
-using static Global_ns.Globals;
 using static Global_ns.GlobalsGen;
-using static Global_ns.GlobalEnumerators;
 
 
 using ClassNode = Global_ns.Node_t;

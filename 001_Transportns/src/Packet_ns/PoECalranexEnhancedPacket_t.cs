@@ -1,25 +1,16 @@
 using Accessories_ns;
 using AccessoriesVelvonoPoE_ns;
-using DC_IOIF;
-using DC_NET;
 using System;
+using Global_ns;
 using System.Text;
 using TotalPhase;
 
 
 
-using static Global_ns.Globals;
 using static Global_ns.GlobalsGen;
-using static Global_ns.GlobalEnumerators;
-using static Global_ns.GlobalDefinitions;
 using ClassObjArgs = Global_ns.ObjArgs_t;
 using ClassNode = Global_ns.Node_t;
-using cs = Global_ns.myGlobalDefinesClass;
-using Cylatia_APP;
-using CommFramework;
 using mcp2221_dll_m;
-using static Cylatia_APP.GUI_IOIF;
-using static Cylatia_APP.GUI_Main_outputData;
 
 namespace Packet_ns
 {

@@ -1,9 +1,6 @@
 using System;
-using Operation_ns;
 using EndPoint_ns;
-using General_Operation_ns;
 using System.Runtime.CompilerServices;
-using General_Operation_ns;
 using Global_ns;
 
 namespace Packet_ns

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MCP2221_DLL_M;
 
 
 

@@ -1,22 +1,12 @@
 using System;
-using Helper_definitions_ns;
-using DC_NET;
-using cs = Global_ns.myGlobalDefinesClass;
-using static Global_ns.Globals;
+using Global_ns;
 using static Global_ns.GlobalsGen;
-using static Global_ns.GlobalEnumerators;
 using System.IO.Ports;
 
 using ClassObjArgs = Global_ns.ObjArgs_t;
 using ClassNode = Global_ns.Node_t;
-using DC_IOIF;
-using Cylatia_APP;
-using static Cylatia_APP.GUI_IOIF;
-using static Cylatia_APP.GUI_Main_outputData;
 using TotalPhase;
 using System.Net.Sockets;
-using static Cylatia_APP.GUI_Main_n;
-using CommFramework;
 using System.Windows.Forms;
 using mcp2221_dll_m;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using MCP2221_DLL_M;
 
 namespace Packet_ns
 {

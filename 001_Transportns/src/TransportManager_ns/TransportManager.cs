@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Packet_ns;
-using GracefulStart_ns;
 using EndPoint_ns;
 using Global_ns;
 using Transport_ns;
@@ -91,36 +90,36 @@ namespace TransportManager_ns
         // List of all products and the match transport and packet types.
         private ProductInfo[] ProductClassTable = new ProductInfo[]
         {
-            new ProductInfo(ProductTypes_e.Steropes,TransportType_e.PoE_ESPI_Renlalia_AutoMode_AArdvark_Transport,PacketType_e.PoE_ESPI_AutoMode_Packet),
-            new ProductInfo(ProductTypes_e.Calypso,TransportType_e.PoE_SPI_PD69212_AutoMode_Sub20_Transport,PacketType_e.PoE_SPI_PD69212_Sub20_AutoMode_Packet),
-            new ProductInfo(ProductTypes_e.Deimos,TransportType_e.PoE_I2C_Velvono_AutoMode_AArdvark_Transport,PacketType_e.PoE_automode_Velvono_Packet),
-            new ProductInfo(ProductTypes_e.Invalid,TransportType_e.Backlight_uart_transport,PacketType_e.Iris_Packet),
-            new ProductInfo(ProductTypes_e.Iris,TransportType_e.Iris_uart_transport,PacketType_e.Iris_Packet),
-            new ProductInfo(ProductTypes_e.PoE,TransportType_e.PoE_UART_DRAVEREX_Enhanced_Transport,PacketType_e.PoE_DRAVEREX_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.PoE_MCP2221,TransportType_e.PoE_I2C_Enhanced_MCP2221_Transport,PacketType_e.PoE_DRAVEREX_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.Titan,TransportType_e.PoE_I2C_DRAVEREX_Enhanced_AArdvark_Transport,PacketType_e.PoE_DRAVEREX_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.Minerva,TransportType_e.PoE_I2C_DRAVEREX_AutoMode_AArdvark_Transport,PacketType_e.PoE_automode_Packet),
-            new ProductInfo(ProductTypes_e.Deneb,TransportType_e.PoE_I2C_Enhanced_SUB20_Transport,PacketType_e.PoE_DRAVEREX_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.Aries,TransportType_e.PoE_I2C_Enhanced_SUB20_Transport,PacketType_e.PoE_DRAVEREX_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.SMARDQuavatra,TransportType_e.PoE_UART_quavatra_Enhanced_Transport,PacketType_e.PoE_quavatra_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.Rhea,TransportType_e.PoE_UART_calranex_Enhanced_Transport,PacketType_e.PoE_Calranex_Enhanced_Paket),
-            new ProductInfo(ProductTypes_e.Dione,TransportType_e.PoE_UDP_quavatra_Enhanced_Transport,PacketType_e.PoE_quavatra_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.Enceladus,TransportType_e.PoE_UDP_DRAVEREX_Enhanced_Transport,PacketType_e.PoE_DRAVEREX_Enhanced_Packet),
-            new ProductInfo(ProductTypes_e.SMARD4P,TransportType_e.Fpga_uart_transport,PacketType_e.UART_Fpga_Packet),
-            new ProductInfo(ProductTypes_e.CallistoEL_inv,TransportType_e.IOBox_uart_transport,PacketType_e.IOUart_Packet),
-            new ProductInfo(ProductTypes_e.E2Box,TransportType_e.E2_transport,PacketType_e.e2_packet),
-            new ProductInfo(ProductTypes_e.Callisto,TransportType_e.Backlight_TorritixSMBus_I2C_AArdvark_Transport,PacketType_e.BLSMBus_Elpis_packet),
-            new ProductInfo(ProductTypes_e.NovaEL,TransportType_e.PoE_I2C_PoEProgrammer_MCP2221_Transport,PacketType_e.PoEProgrammer_Packet),
-            new ProductInfo(ProductTypes_e.MLB,TransportType_e.PoE_UART_Programmer_Transport,PacketType_e.PoEProgrammer_Packet),
-            new ProductInfo(ProductTypes_e.CallistoEL,TransportType_e.PoE_I2C_PoEProgrammer_SUB20_Transport,PacketType_e.PoEProgrammer_Packet),
-            new ProductInfo(ProductTypes_e.IrisEL,TransportType_e.PoE_I2C_PoEProgrammer_AARDVARK_Transport,PacketType_e.PoEProgrammer_Packet),
-            new ProductInfo(ProductTypes_e.Kallichore_EL,TransportType_e.POE_PD_690XX_xCAT_UART_Transport,PacketType_e.POE_PD_690XX_xCAT_UART_Packet),
-            new ProductInfo(ProductTypes_e.DX,TransportType_e.PoE_I2C_Ori_AutoMode_SUB20_Transport,PacketType_e.PoE_I2C_Ori_AutoMode_Packet),
-            new ProductInfo(ProductTypes_e.Saturn,TransportType_e.PoE_I2C_Ori_AutoMode_Aardvark_Transport,PacketType_e.PoE_I2C_Ori_AutoMode_Packet),
-            new ProductInfo(ProductTypes_e.Tethys,TransportType_e.PoE_UART_Ori_AutoMode_Transport,PacketType_e.PoE_I2C_Ori_AutoMode_UART_Packet),
-            new ProductInfo(ProductTypes_e.TorritixRLPMReader,TransportType_e.RLPM_UDP_Transport,PacketType_e.PoERLPM_Packet),
-            new ProductInfo(ProductTypes_e.Everest,TransportType_e.BL_SPI_Everest_Transport,PacketType_e.BL_Everest_SPI_Packet),
-            new ProductInfo(ProductTypes_e.Genesis,TransportType_e.Genesis_Sub20_Transport,PacketType_e.Genesis_Packet),
+            new ProductInfo(ProductTypes_e.Steropes,TransportType_e.PoE_ESPI_Renlalia_AutoMode_AArdvark_Transport_t,PacketType_e.PoE_Renlalia_ESpi_AutoModePacket_t),
+            new ProductInfo(ProductTypes_e.Calypso,TransportType_e.PoE_SPI_PD69212_AutoMode_Sub20_Transport_t,PacketType_e.PoE_SPI_PD69212_Sub20_AutoMode_Packet_t),
+            new ProductInfo(ProductTypes_e.Deimos,TransportType_e.PoE_I2C_Velvono_AutoMode_AArdvark_Transport_t,PacketType_e.PoEVelvonoI2cAutoModePacket_t),
+            new ProductInfo(ProductTypes_e.Invalid,TransportType_e.Backlight_Uart_Transport_t,PacketType_e.BLIrisPacket_t),
+            new ProductInfo(ProductTypes_e.Iris,TransportType_e.Backlight_Uart_Transport_t,PacketType_e.BLIrisPacket_t),
+            new ProductInfo(ProductTypes_e.PoE,TransportType_e.PoE_UART_DRAVEREX_Enhanced_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.PoE_MCP2221,TransportType_e.PoE_I2C_Enhanced_MCP2221_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.Titan,TransportType_e.PoE_I2C_DRAVEREX_Enhanced_AArdvark_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.Minerva,TransportType_e.PoE_I2C_DRAVEREX_AutoMode_AArdvark_Transport_t,PacketType_e.PoEDraverexAutoModeI2CPacket_t),
+            new ProductInfo(ProductTypes_e.Deneb,TransportType_e.PoE_I2C_Enhanced_SUB20_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.Aries,TransportType_e.PoE_I2C_Enhanced_SUB20_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.SMARDQuavatra,TransportType_e.PoE_UART_quavatra_Enhanced_Transport_t,PacketType_e.PoEQuavatraEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.Rhea,TransportType_e.PoE_UART_calranex_Enhanced_Transport_t,PacketType_e.PoECalranexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.Dione,TransportType_e.PoE_UDP_quavatra_Enhanced_Transport_t,PacketType_e.PoEQuavatraEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.Enceladus,TransportType_e.PoE_UDP_DRAVEREX_Enhanced_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
+            new ProductInfo(ProductTypes_e.SMARD4P,TransportType_e.FPGA_Uart_Transport_t,PacketType_e.FPGAUartPacket_t),
+            new ProductInfo(ProductTypes_e.CallistoEL_inv,TransportType_e.IOBox_Uart_Transport_t,PacketType_e.IOUartPacket_t),
+            new ProductInfo(ProductTypes_e.E2Box,TransportType_e.PoE_SPI_PD69212_AutoMode_Sub20_Transport_t,PacketType_e.E2Packet_t),
+            new ProductInfo(ProductTypes_e.Callisto,TransportType_e.Backlight_TorritixSMBus_I2C_AArdvark_Transport_t,PacketType_e.BLTorritixSMBusPacket_t),
+            new ProductInfo(ProductTypes_e.NovaEL,TransportType_e.PoE_I2C_PoEProgrammer_MCP2221_Transport_t,PacketType_e.PoEProgrammerPacket_t),
+            new ProductInfo(ProductTypes_e.MLB,TransportType_e.PoE_UART_Programmer_Transport_t,PacketType_e.PoEProgrammerPacket_t),
+            new ProductInfo(ProductTypes_e.CallistoEL,TransportType_e.PoE_I2C_PoEProgrammer_SUB20_Transport_t,PacketType_e.PoEProgrammerPacket_t),
+            new ProductInfo(ProductTypes_e.IrisEL,TransportType_e.PoE_I2C_PoEProgrammer_AARDVARK_Transport_t,PacketType_e.PoEProgrammerPacket_t),
+            new ProductInfo(ProductTypes_e.Kallichore_EL,TransportType_e.POE_PD_690XX_xCAT_UART_Transport_t,PacketType_e.POE_PD_690XX_xCAT_UART_Packet_t),
+            new ProductInfo(ProductTypes_e.DX,TransportType_e.PoE_I2C_Ori_AutoMode_SUB20_Transport_t,PacketType_e.PoE_I2C_Ori_AutoMode_Packet_t),
+            new ProductInfo(ProductTypes_e.Saturn,TransportType_e.PoE_I2C_Ori_AutoMode_Aardvark_Transport_t,PacketType_e.PoE_I2C_Ori_AutoMode_Packet_t),
+            new ProductInfo(ProductTypes_e.Tethys,TransportType_e.PoE_UART_Ori_AutoMode_Transport_t,PacketType_e.PoE_UART_Ori_AutoMode_Packet_t),
+            new ProductInfo(ProductTypes_e.TorritixRLPMReader,TransportType_e.RLPM_UDP_Transport_t,PacketType_e.RLPMPacket_t),
+            new ProductInfo(ProductTypes_e.Everest,TransportType_e.BL_SPI_Everest_transport_t,PacketType_e.BL_SPI_Everest_Packet_t),
+            new ProductInfo(ProductTypes_e.Genesis,TransportType_e.PoE_SPI_PD69212_AutoMode_Sub20_Transport_t,PacketType_e.Genesis_Packet_t),
 
 
 

@@ -1,4 +1,3 @@
-using DeviceDriver_t;
 using Global_ns;
 using System;
 
@@ -13,12 +12,12 @@ namespace Transport_ns
         {
             try
             {
-                mi_Operation_Write_Block = new DeviceDriver_t.DeviceDriver_t.Delegate_Communication_function(this.WriteOperation);
+                mi_Operation_Write_Block = new DeviceDriver_t.Delegate_Communication_function(this.WriteOperation);
                 mi_Operation_Read_Block = null;
 
                 // Block writes send raw bytes through Write_SPI_Bytes; the address arguments are
                 // only passed along.
-                miDriver_Write_Block = new DeviceDriver_t.DeviceDriver_t.DriverDelegate_WriteBytesArr(this.SPI_WriteBytes);
+                miDriver_Write_Block = new DeviceDriver_t.DriverDelegate_WriteBytesArr(this.SPI_WriteBytes);
                 miDriver_Read_Block = null;
 
                 mi_Operation_Write_Register = null;

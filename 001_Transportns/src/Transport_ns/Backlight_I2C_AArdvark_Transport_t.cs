@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using General;
 using Global_ns;
-using aardvark_ns;
-using static aardvark_ns.AardVarkTransport;
 
 namespace Transport_ns
 {

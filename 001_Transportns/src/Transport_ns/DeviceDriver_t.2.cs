@@ -946,6 +946,15 @@ namespace Transport_ns
             send_show_message(message_type, obj);
         }
         /// <summary>
+        /// Received bytes: the handlers get a copy of the first iLength of them.
+        /// </summary>
+        public void showMessage(MESSAGE_TYPE_e message_type, byte[] byArrData, int iLength)
+        {
+            byte[] byArrCopy = new byte[iLength];
+            Array.Copy(byArrData, byArrCopy, iLength);
+            send_show_message(message_type, byArrCopy);
+        }
+        /// <summary>
         /// A handler that throws is ignored, so a failing UI listener never breaks a transfer.
         /// </summary>
         private void send_show_message(MESSAGE_TYPE_e message_type, object obj)

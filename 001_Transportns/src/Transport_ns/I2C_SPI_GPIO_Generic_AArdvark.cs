@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using General;
-using General.vcp2221;
 using Accessories_ns;
 using Global_ns;
 

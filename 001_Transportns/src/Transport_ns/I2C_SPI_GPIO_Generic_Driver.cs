@@ -3,11 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Collections;
-using General;
-using sub20dnc;
-using mcp2221_dll_m_dotnetv4_x86;
 using static Global_ns.GlobalsGen;
-using static General.HardCodedInitialValues;
 using Global_ns;
 
 

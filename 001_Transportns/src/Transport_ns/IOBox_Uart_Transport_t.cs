@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 
-using General;
 using Global_ns;
 
 
@@ -16,7 +15,7 @@ namespace Transport_ns
     {
 
         public IOBox_Uart_Transport_t(object obj)
-            : base((ushort)PROTOCOL_e.eTELNET_IOBOX)
+            : base((byte)PROTOCOL_e.eTELNET_IOBOX)
         {
 
             try

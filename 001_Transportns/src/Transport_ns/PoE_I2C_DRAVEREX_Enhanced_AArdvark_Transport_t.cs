@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using System.Threading;
 
 
-using mcp2221_dll_m_dotnetv4_x86;
-using General;
 using Global_ns;
-using aardvark_ns;
 using static Global_ns.GlobalsGen;
-using static General.HardCodedInitialValues;
-using static aardvark_ns.AardVarkTransport;
 
 
 namespace Transport_ns

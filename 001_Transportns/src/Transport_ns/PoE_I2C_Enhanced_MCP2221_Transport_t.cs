@@ -1,6 +1,5 @@
 using System;
 using Global_ns;
-using GeneralUtils_ns;
 using System.Windows.Forms;
 using Accessories_ns;
 using System.Threading;

@@ -1,5 +1,4 @@
 using System;
-using Transport_ns.I2C_func;
 using Global_ns;
 using System.Threading;
 using Accessories_ns;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using General;
 using Global_ns;
 
 namespace Transport_ns
@@ -15,7 +14,7 @@ namespace Transport_ns
     public class PoE_UART_DRAVEREX_Enhanced_Transport_t : UART_Generic_Driver
     {
         public PoE_UART_DRAVEREX_Enhanced_Transport_t(object obj)
-            : base((ushort)PROTOCOL_e.eUART_DRAVEREX_AUTO_TESTER_ENHANCED)
+            : base((byte)PROTOCOL_e.eUART_DRAVEREX_AUTO_TESTER_ENHANCED)
         {
 
             try

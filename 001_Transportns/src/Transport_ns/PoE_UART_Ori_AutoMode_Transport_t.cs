@@ -1,5 +1,4 @@
 using Accessories_ns;
-using DeviceDriver_t;
 using Global_ns;
 using System;
 using System.IO.Ports;
@@ -22,10 +21,10 @@ namespace Transport_ns
             {
                 // Write and read blocks share one routine, since every command is a send followed
                 // by a reply whose length the caller sets in iNumber_of_data_bytes_to_read.
-                mi_Operation_Write_Block = new DeviceDriver_t.DeviceDriver_t.Delegate_Communication_function(this.writeAndAsyncReadOperation);
-                mi_Operation_Read_Block = new DeviceDriver_t.DeviceDriver_t.Delegate_Communication_function(this.writeAndAsyncReadOperation);
+                mi_Operation_Write_Block = new DeviceDriver_t.Delegate_Communication_function(this.writeAndAsyncReadOperation);
+                mi_Operation_Read_Block = new DeviceDriver_t.Delegate_Communication_function(this.writeAndAsyncReadOperation);
 
-                miDriver_Write_Block = new DeviceDriver_t.DeviceDriver_t.DriverDelegate_WriteBytesArr(this.WriteBytesArrOperation);
+                miDriver_Write_Block = new DeviceDriver_t.DriverDelegate_WriteBytesArr(this.WriteBytesArrOperation);
                 miDriver_Read_Block = null;
 
                 mi_Operation_Write_Register = null; 
@@ -40,8 +39,8 @@ namespace Transport_ns
 
                 // Read-modify-write reuses the same byte writer; it has no separate read delegate
                 // because replies arrive through Comm_OnComm.
-                mi_Operation_ReadModifyWrite = new DeviceDriver_t.DeviceDriver_t.Delegate_Communication_function(this.SyncReadModifyWriteForOriUartOperation);
-                miDriver_ReadModifyWrite_Write = new DeviceDriver_t.DeviceDriver_t.DriverDelegate_WriteBytesArr(WriteBytesArrOperation);
+                mi_Operation_ReadModifyWrite = new DeviceDriver_t.Delegate_Communication_function(this.SyncReadModifyWriteForOriUartOperation);
+                miDriver_ReadModifyWrite_Write = new DeviceDriver_t.DriverDelegate_WriteBytesArr(WriteBytesArrOperation);
                 miDriver_ReadModifyWrite_Read = null; 
 
                 mi_FastReadOperation_Register = null; 

@@ -1,7 +1,6 @@
 using System;
 using Global_ns;
 using System.Windows.Forms;
-using GeneralUtils_ns;
 using System.Text;
 
 namespace Transport_ns

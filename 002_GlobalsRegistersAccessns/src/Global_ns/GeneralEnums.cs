@@ -13,7 +13,10 @@ namespace Global_ns
     {
         eDeviceOpenFailed,
         eDeviceAlreadyOpen,
-        eDeviceOpened
+        eDeviceOpened,
+        OPEN_SUCCESS = eDeviceOpened, LINK_OPEN_SUCCESS = eDeviceOpened, eDeviceOpenAndLinkUp = eDeviceOpened,
+        SUCCESS_ALL_TEST_PASSED = eDeviceOpened, OPEN_FAIL = eDeviceOpenFailed, eFailedToOpen = eDeviceOpenFailed,
+        DEVICE_INVALID_COMM_TYPE = eDeviceOpened + 1, SafeOpening
     }
 
     /// <summary>
@@ -28,7 +31,21 @@ namespace Global_ns
         ReadOperation_Register,
         writeAndReadOperation,
         ReadModifyWriteOperation,
-        FastReadOperation
+        FastReadOperation,
+        // The operations DeviceDriver_t's worker dispatches.
+        WRITE_BLOCK = WriteOperation_Block, WRITE_REGISTER = WriteOperation_Register, READ_BLOCK = ReadOperation_Block,
+        READ_REGISTER = ReadOperation_Register, READING = writeAndReadOperation,
+        READ_MODIFY_WRITE = ReadModifyWriteOperation, READ_BLOCK_BY_REGISTER_OPERATION = FastReadOperation,
+        // The packets' names for them.
+        WRITE = WRITE_BLOCK, READ_REGS = READ_BLOCK, ASYNC_WITH_RESPONSE = READING, READ_FAST = READ_BLOCK_BY_REGISTER_OPERATION,
+        open3EP_READ_EP2 = READ_BLOCK, open3EP_WRITE_EP1_READ_EP2 = READING, eTxAndRx = READING,
+        eSpiWrite = WRITE_BLOCK, eSpiRead = READ_BLOCK, FAST_READ_REGISTER = READ_BLOCK_BY_REGISTER_OPERATION,
+        READ_MODIFY_WRITE_REGISTER = READ_MODIFY_WRITE, ei2cSlaveReadModWrite = READ_MODIFY_WRITE,
+        eI2cWriteReadNoStop = READ_REGISTER, eI2cWriteCommand = WRITE_REGISTER,
+        eI2cReadRegModifyRegOverWrite = READ_MODIFY_WRITE, eI2cReadRegisterNoStop = READ_BLOCK_BY_REGISTER_OPERATION,
+        // Added to a device address shifted left by one, as the I2C/SPI read-write bit.
+        WriteOperation = 0, ReadOperation = 1, ei2cSlaveWrite = 0, eWrite = 0, eRead = 1, READ = 1,
+        EEPROM = FastReadOperation + 1
     }
 
     /// <summary>
@@ -75,7 +92,8 @@ namespace Global_ns
     public enum PoEMode_e
     {
         eNormalMode,
-        eTerminalMode
+        eTerminalMode,
+        AUTOMODE, ENHANCED
     }
 
     /// <summary>
@@ -123,7 +141,15 @@ namespace Global_ns
         BL_EVEREST_SPI,
         GENESIS_SUB20,
         PoE_I2C_MCP2221,
-        None
+        None,
+        // The products of CommTypeInfo_t's ProductClassTable, one row each.
+        Steropes, Calypso, Deimos, Invalid, Iris, PoE, PoE_MCP2221, Titan, Minerva, Deneb, Aries, SMARDQuavatra,
+        Rhea, Dione, Enceladus, SMARD4P, CallistoEL_inv, E2Box, Callisto, NovaEL, MLB, CallistoEL, IrisEL,
+        Kallichore_EL, DX, Saturn, Tethys, TorritixRLPMReader, Everest, Genesis,
+        // The names the endpoints and the PoE manager's links pass, on the row of their transport.
+        IO_BOX = CallistoEL_inv, AARDVARK = Steropes, VELVONO_AUTO_MODE = Deimos, PRODUCT_TYPE_BL_EVEREST_SPI = Everest,
+        SerialDevice = PoE, SerialDeviceTerminal = SMARDQuavatra, AArdvark = Titan, USB_I2C = Deneb,
+        I2cDevice = PoE_MCP2221, ETHERNET = Enceladus, ETHERNET_TERMINAL = Dione
     }
 
     /// <summary>
@@ -162,6 +188,10 @@ namespace Global_ns
         /// Its value equals the number of real entries, so it serves as a count or array bound; new
         /// products go before it.
         /// </summary>
+        ePTP927, ePTF936, ePTF936H, ePTP936_3P, ePTDA, ePM510, ePMDC_SPEX_BDC_, eOUTDOOR_ETHERNET_PMDC,
+        eOUTDOOR_FIBER_PMDC, eMAPS_AP_v1_v2, eMAPS_AP_v3, eMAPS_BP_v3, eTALLANIA_CPE_UNIT, eTALLANIA_PMP_UNIT,
+        eTALLANIA_PMP_UNIT_VHDCI, taldaVan2_v2, PRO5_CPE, OutdoorAir, OutdoorAir5, OutdoorAir5GHD, OutdoorAirFiberP,
+        OutdoorAirSchuko, AirFiber5XHD,
         PRODUCT_MAX//must be last
     }
 
@@ -325,7 +355,8 @@ namespace Global_ns
     public enum RetransmitMode_e
     {
         eRetransmit,
-        eNoRetransmition
+        eNoRetransmition,
+        RETRANSMIT = eRetransmit, NO_RETRANSMIT = eNoRetransmition
     }
 
     /// <summary>
@@ -352,6 +383,7 @@ namespace Global_ns
         /// <summary>
         /// Count and end marker for the programmer product list; new entries go before it.
         /// </summary>
+        eFALCONEYE, ePM16, ePM16P, ePM560_36_56_150_300_P, ePMP450_100Mhz_Nano, PTP620_ePM710, AF60_60XR_60LR, OUTDOOR_3,
         PRODUCT_MAX,
     }
 
@@ -381,6 +413,8 @@ namespace Global_ns
         ePacket_Normal,
         ePacket_PG_Write,
         ePacket_PG_Write_Exception,
-        ePacket_PG_Read_Exception
+        ePacket_PG_Read_Exception,
+        I2C_Packets_REGLENGTH___0BIT, I2C_Packets_REGLENGTH___8BIT, I2C_Packets_Read_Packet_Illegal_Length,
+        I2C_Packets_Write_Packet_Illegal_Length
     }
 }

@@ -71,7 +71,7 @@ namespace Global_ns
 
         PoE_I2C_DRAVEREX_Enhanced_AArdvark_Transport_t,
         PoE_I2C_Enhanced_SUB20_Transport_t,
-        PoE_I2C_DRAVEREX_AutoMode_AArdvarkTransport_t,
+        PoE_I2C_DRAVEREX_AutoMode_AArdvark_Transport_t,
         PoE_UART_DRAVEREX_Enhanced_Transport_t,
         PoE_UART_quavatra_Enhanced_Transport_t,
         PoE_UART_calranex_Enhanced_Transport_t,
@@ -140,6 +140,7 @@ namespace Global_ns
         eSpiMode_None,
         eSpiMode_Falling,
         eSpiMode_Rising,
+        UNDEFINE_SPI_MODE = eSpiMode_None, SPI_MODE_0 = eSpiMode_Rising
     }
 
     /// <summary>
@@ -168,6 +169,7 @@ namespace Global_ns
     {
         eSub20ConnectorType_DB9,
         eSub20ConnectorType_DB26,
+        PoE_ilo2_board
     }
 
     public enum ViewToModelEvents_e

@@ -1,6 +1,9 @@
 namespace Global_ns
 {
-    public enum LINK_STATUS_e { Close, Open };
+    public enum LINK_STATUS_e { Close, Open,
+        CONNECT = Open, LINK_OPEN = Open, LINK_STATUS_OPEN = Open, LINK_STATUS_OPENED = Open, eLinkUp = Open,
+        DISCONNECT = Close, DISCONNECTED = Close, LINK_NOT_OPEN = Close, LINK_STATUS_CLOSE = Close,
+        LINK_STATUS_CLOSED = Close, eLinkDown = Close };
     /// <summary>
     /// eFalse is 0 and eTrue is 1, so a default-initialised field reads as eFalse.
     /// </summary>
@@ -75,7 +78,18 @@ namespace Global_ns
         STOP_APPLICATION_AND_UPDATE_AARDVARK_FIRMWARE,
         STOP_APPLICATION_AND_UPDATE_SUB20_FIRMWARE,
         STOP_APPLICATION_AND_UPDATE_SUB20_DRIVER_AND_FIRMWARE,
-        Unknown
+        Unknown,
+        // Names the transports and endpoints use; every success name is OK, so a status set by one
+        // layer passes the check of the next.
+        COMM_SUCCESS = OK, COMM_OK = OK, COMM_STATUS_OK = OK, COMM_STATUS_PASS = OK, COMM_STATUS_NO_ERROR = OK,
+        NO_ERROR = OK, MSG_PASSED = OK, PacketOK = OK, SUCCESS = OK, eOK = OK, eSuccessful = OK,
+        eFunction_Succeed = OK, RegularCommunication = OK,
+        COMM_ERROR_TIMEOUT = RX_TIMEOUT, RxTimeout_Err = RX_TIMEOUT,
+        IDLE = Unknown + 1, INIT, UNDEF, STATUS_NO_ACTIVITY_YET, eWaiting_to_Transmit,
+        WRITE_ERROR, CMD_CORRUPTION, COMM_FAULT, CommFailure, NOT_SUCCESS, NO_ANSWER, NACK_ReTransmission,
+        COMM_STATUS_ERR_GENERAL, COMM_STATUS_GENERAL_ERROR, COMM_STATUS_I2C_NACK_FROM_DEVICE, COMM_STATUS_NO_RESPONSE,
+        eErr, eGeneral_Err, eRx_Failed, eTx_Failed, eI2C_Read_Err, eI2C_Transaction_Err, eSPI_Disabled,
+        eDevice_Not_Open, eCommDriverIsNotOperational, eFWVersionIsTooOld, eWrong_Firmware_Vercion, ERROR_WRONG_METHOD
     }
 
     public enum MessageValidate_e
@@ -98,7 +112,8 @@ namespace Global_ns
     public enum MESSAGE_FORMAT_e
     {
         DECIMAL = 0,
-        HEX = 1
+        HEX = 1,
+        number = DECIMAL
     }
 
     /// <summary>
@@ -132,7 +147,16 @@ namespace Global_ns
         SetLoads=22,
         SetAllSwitchesOn=23,
         LBL_UDL=24,
-        RLPM_STRING=25
+        RLPM_STRING=25,
+        TX_MESSAGE = 26, RX_MESSAGE = 27, MSG_TX = 28, MSG_RX = 29, MESSAGE_RECEIVED = 30,
+        MESSAGE_RECEIVED_RLPM_MESSAGE = 31, MESSAGE_RETRANSMIT = 32, MESSAGE_RXD_255 = 33,
+        MESSAGE_TELEMETRY_BYTES_ARRAY = 34, MESSAGE_TELEMETRY_BYTES_ARRAY_PLUS_EXTRA_DATA = 35,
+        MESSAGE_TRANSMISSION_DELAY = 36, MESSAGE_TYPE_ERROR = 37, MESSAGE_TYPE_INFO = 38, MSG_COMM_ERROR = 39,
+        MSG_OPERATION_MODE = 40, COMMUNICATION = 41, ERROR = 42, ERROR_MESSAGE = 43, ErrorMessage = 44,
+        INDEBUG = 45, INOUT = 46, INPUT = 47, NORMAL = 48, O_W_INDICATION = 49, Operation_finished_with_err = 50,
+        PARSE = 51, REC = 52, Received_Info_Rx_Message = 53, Received_Info_Tx_Message = 54, Received_string = 55,
+        Rx_Operation_finished_OK = 56, Transmitted_string = 57, UN = 58, WARNING = 59, WenttoWhile = 60,
+        eCritical = 61
 
     }
 
@@ -148,7 +172,10 @@ namespace Global_ns
         Slave_Read_Acknowledge = 1,
         Master_Write_Command = 2,
         Slave_Write_Acknowledge = 3,
-        Slave_Reply_Error = 4
+        Slave_Reply_Error = 4,
+        eRead_registers = Master_Read_Command, eWrite_registers = Master_Write_Command,
+        // The code gives no numbers for these.
+        eWrite_1_16_bit = 5, eOPcode_No_data = 6, SYSTEM_COMMAND = 7, BL_I2C_COMMAND_WRITE = 8, BL_SPI_COMMAND_WRITE = 9
     }
     
     /// <summary>
@@ -170,7 +197,10 @@ namespace Global_ns
         e_10_ARGS = 10
     }
 
-    public enum FindDevice_e { eIC_FOUND, eIC_NOT_FOUND, eDeviceError };
+    public enum FindDevice_e { eIC_FOUND, eIC_NOT_FOUND, eDeviceError,
+        eOK = eIC_FOUND, Device_Found = eIC_FOUND, eDeviceFound_MayHave = eIC_FOUND,
+        Device_Not_Found = eIC_NOT_FOUND, eDeviceNotFound = eIC_NOT_FOUND, eDeviceNotFound_CantHave = eIC_NOT_FOUND,
+        FFinalFoundNoDevice = eIC_NOT_FOUND, eDeviceNotConnected = eDeviceError, FIND_DEVICE_DRIVER_NOT_FOUND = eDeviceError };
 
     public enum I2C_DEVICE_ADDR_TYPE_e
     {
@@ -188,7 +218,9 @@ namespace Global_ns
     {
         UART = 0,
         I2C_SPI_GPIO,
-        UDP
+        UDP,
+        eI2C_SPI_GPIO_GENERIC = I2C_SPI_GPIO, COMM_DEVICE_UDP_DRAVEREX = UDP,
+        COMM_DEVICE_UART_FPGA, COMM_DEVICE_NET_PHY, COMM_DEVICE_USB
     }
 
     public enum GUI_e
@@ -210,7 +242,9 @@ namespace Global_ns
         ePoE_RLPM,
 
         ePoETeC,
-        eATS
+        eATS,
+        eREGISTERS_ACCESS = eRegistersAccess, ePROGRAMMER = ePoE_Programmer, eFIRMWARE_DOWNLOAD = eFirmwareDownload,
+        ePOE_AUTO_TESTER = ePoE_Tester
     }
 
     public enum MSG_TYPE_e
@@ -226,7 +260,8 @@ namespace Global_ns
         I2C = 1,
         SPI = 2,
         UDP = 3,
-        UART_TERM = 4
+        UART_TERM = 4,
+        COMM_TYPE_I2C = I2C, COMM_TYPE_SPI = SPI, eI2C = I2C, eUART = UART
     }
 
     public enum COMMAND_TYPE_e
@@ -246,6 +281,7 @@ namespace Global_ns
     public enum FirmwareDownload_PRODUCT_TYPE_e
     {
         PD69208C,
+        eOWL_3P,
         PRODUCT_MAX
     }
 
@@ -254,6 +290,26 @@ namespace Global_ns
     public delegate void ModelToViewMessageEventHandler(ModelToView_Events_e ev, object[] objArr);
 
     public delegate void Delegate_general(object[] obj);
+
+    /// <summary>
+    /// Handed to UART_Generic_Driver as the frame length of the protocol.
+    /// </summary>
+    public enum PROTOCOL_e
+    {
+        eTELNET_IOBOX,
+        eUART_DRAVEREX_AUTO_TESTER_ENHANCED = 15
+    }
+
+    /// <summary>
+    /// SLIP framing bytes, as UART_Generic_Driver's SLIP_* constants.
+    /// </summary>
+    public enum SlipProtocolSpecialByte_e
+    {
+        SlipProtEnd = 0xC0,
+        SlipProtEsc = 0xDB,
+        SlipProtEscEnd = 0xDC,
+        SlipProtEscEsc = 0xDD
+    }
 }
 
 namespace Global_BL_System_ns

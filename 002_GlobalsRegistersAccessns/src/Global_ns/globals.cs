@@ -523,6 +523,10 @@ namespace Global_ns
         /// name is only the initial value and won't follow a change to these mutable statics.
         /// </summary>
         public static int iTIMEOUT_Driver_POE_QUAVATRA_RECEIVE_OPERATION_2000 = 2000;
+        public static int iTIMEOUT_Driver_POE_QUAVATRA_RECEIVE_OPERATION_FOR_RESTORE_FACTORY_AND_SAVE_CONFIG_500 = 500;
+        public static int iTIMEOUT_Driver_POE_QUAVATRA_RECEIVE_OPERATION_FOR_PROGRAM_GLOBAL_MARTIX_500 = 500;
+        public static int iTIMEOUT_Driver_POE_QUAVATRA_RECEIVE_OPERATION_FOR_GENERAL_WRITE_OPER_150 = 150;
+        public static int iTIMEOUT_Driver_6000 = 6000;
         public static int iTIMEOUT_Driver_SEND_OPERATION_1000 = 1000;
         public static int iTIMEOUT_COMM_OPERATION_10000 = 10000;
         public static int iTIMEOUT_FOR_RX_TIMEOUT_5000 = 5000;

@@ -34,7 +34,7 @@ namespace GlobalsBL_ns
     /// <summary>
     /// Names the three payload shapes a communication object can carry.
     /// </summary>
-    public enum communicationObjectType_e { Ushort, String, ByteArr };
+    public enum communicationObjectType_e { Ushort, String, ByteArr, DataByteArray = ByteArr, DataStringArray = String, DataByte = Ushort };
 
     public enum TEST_MODE_e { DIMMING_TEST, GROUPS_TEST }; // DIMMING_TEST- test by dimming, GROUP_TEST- test by groups
     /// <summary>

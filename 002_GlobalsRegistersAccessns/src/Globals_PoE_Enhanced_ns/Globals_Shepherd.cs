@@ -19,11 +19,11 @@ namespace Globals_PoE_Enhanced_ns
     }
     /// <summary>
     /// Nine groups of 11 ports each, covering ports 0 to 95; the last group covers 88 to 95 and
-    /// holds only 8.
+    /// holds only 8. HiP_GROUP_4, the group Get_All_HiP_Ports_Power reads 8 ports for, names it.
     /// </summary>
     public enum All_PortsPowerHiP_Group_e{eHiP_PortsPower1_0_10,eHiP_PortsPower2_11_21,eHiP_PortsPower3_22_32,
 	eHiP_PortsPower4_33_43,eHiP_PortsPower5_44_54,eHiP_PortsPower6_55_65,eHiP_PortsPower7_66_76,eHiP_PortsPower8_77_87,
-	eHiP_PortsPower9_88_95};
+	eHiP_PortsPower9_88_95,HiP_GROUP_4=eHiP_PortsPower9_88_95};
     /// <summary>
     /// These values are not 0 and 1. Each member carries an explicit value, 12 and 136, that is
     /// used directly as the number for its half of ports 0 to 95.
