@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using EndPoint_ns;
 using Global_ns;
 using TransportManager_ns;
@@ -12,8 +11,7 @@ public class ProductTableTests
 {
     // Every product of the table builds its transport and packet through CommEndPoint_t, and each
     // name a caller passes reaches a row. Nothing is opened.
-    // Its body passes, but the test host does not finish afterwards under Mono (open question).
-    [Fact(Skip = "test host hangs after the body passes under Mono")]
+    [Fact]
     public void EveryProductBuildsItsTransportAndPacket()
     {
         CommTypeInfo_t tInfo = CommTypeInfo_t.Instance();
@@ -31,12 +29,7 @@ public class ProductTableTests
             Assert.Equal(row.TransportType.ToString(), tEndPoint.tDeviceTransportDriver.GetType().Name);
             Assert.Contains(packetFields, f => f.GetValue(tEndPoint.tPacketManager)?.GetType().Name == row.PacketType.ToString());
 
-            // Ends the transport's two waiting workers, as its finalizer does, so the thread pool
-            // stays free for the test runner.
-            DeviceDriver_t tDriver = tEndPoint.tDeviceTransportDriver;
-            tDriver.bExit = true;
-            lock (tDriver.TxQueue.SyncRoot) Monitor.Pulse(tDriver.TxQueue.SyncRoot);
-            lock (tDriver.RxQueue.SyncRoot) Monitor.Pulse(tDriver.RxQueue.SyncRoot);
+            Workers.Stop(tEndPoint.tDeviceTransportDriver);
         }
 
         ProductTypes_e[] callersProducts = { ProductTypes_e.IO_BOX, ProductTypes_e.AARDVARK, ProductTypes_e.VELVONO_AUTO_MODE,
