@@ -93,7 +93,7 @@ namespace Global_ns
     {
         eNormalMode,
         eTerminalMode,
-        AUTOMODE, ENHANCED
+        AUTOMODE, ENHANCED, STP_SEG
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace Global_ns
     /// The meaning and order of the objects in objArr are decided per event by whoever raises and
     /// handles it; this delegate only carries the event and the array and does not check either.
     /// </summary>
-    public delegate void ViewToModelMessageEventHandler(ViewToModelEvents_e ev, object[] objArr);
+    public delegate void ViewToModelMessageEventHandler(ViewToModelEvents_e ev, params object[] objArr);
 
     /// <summary>
     /// The value arrives as an int together with the colour channel (or GLOBAL) that the scroll bar
@@ -37,7 +37,9 @@ namespace Global_ns
 
     /// <summary>
     /// eStep_None is 0 and is the default; the communication-menu steps come after the numbered
-    /// steps.
+    /// steps. The PoE model's names: its sequence handles STARTUP, STEADY_PROC and the two menu
+    /// steps; a completed start-up goes on with the steady state, and the steps that restart the
+    /// GUI (after opening the link, a product change, a reset, save or restore) run the start-up.
     /// </summary>
     public enum Step_e
     {
@@ -48,6 +50,10 @@ namespace Global_ns
         eStep_3_Running,
         eStep_CommMenu_Init,
         eStep_CommMenu_Idle,
+        Get_Physical_Port_Number_from_Active_Matrix_HiP_Draverex,
+        STEP_NONE = eStep_None, STARTUP = eStep_0, STEADY_PROC = eStep_3_Running,
+        COMM_MENU_INIT = eStep_CommMenu_Init, COMM_MENU_IDLE = eStep_CommMenu_Idle,
+        STEP_COMPLETED = STEADY_PROC, Call_GetPoeDeviceStatus = STARTUP, STEP_RESET_DETECTED = STARTUP, SaveOrRestore = STARTUP,
     }
 
     public enum VSCROLL_BAR_TYPE_e
@@ -169,7 +175,8 @@ namespace Global_ns
     {
         eSub20ConnectorType_DB9,
         eSub20ConnectorType_DB26,
-        PoE_ilo2_board
+        PoE_ilo2_board,
+        J10
     }
 
     public enum ViewToModelEvents_e
@@ -745,6 +752,48 @@ namespace Global_ns
         EEPoE_Select_midspan,
         EEPoE_Set_PD_working_hours,
         EEPoE_did_you_saved_enough,
+
+        // The names the PoE manager's model and pages (003) use.
+        ALL_PORTS_4PAIR_EN_DIS_CMD, ALL_PORTS_CAP_ON_OFF, ALL_PORTS_CTON, ALL_PORT_FORCE_POWER,
+        ALL_PORT_STD_TYPE, AT_MODE_ALL_PORTS, AtModeEnaDis, BANK_SET_POWER_BUDGET,
+        BT_PORT_PARAMETERS_CTRNL_GET_BT_PORT_PARAMETERS, BT_PORT_PARAMETERS_CTRNL_SET_BT_PORT_PARAMETERS, BT_RESET, BT_RESTORE,
+        BT_SAVE, CAP_DIS_ALL_PORTS, COMM_MENU_COMMAND, CTONE_ALL_PORTS,
+        Cap_dis, DETECTION_ALTERNTIVE, ENABLE_ALL_PORTS, ENABLE_PORTS_LIST_IND,
+        EVENT_BT_GET_LOGICAL_PHYSICAL_PPL_CONFIG_CLICK, EVENT_BT_SET_LOGICAL_PHYSICAL_PPL_CONFIG_CLICK, EV_GET_POWER_LIMIT_BUTTON_CLICKED, EV_SET_POWER_LIMIT_BUTTON_CLICKED,
+        E_CbxPortBehaviour, E_CbxPortPM_2_3, E_CbxSumAsTPPL, E_Chb4PairEnable,
+        E_ChbCapDis, E_ChbEnaDis, E_ChbForceEnable, E_ChbIcutDis,
+        FORCE_POWER_ALL_PORTS, FOUR_PAIR_ENABLE_DISABLE_ALL, ForcePowerEnDis, GET_RT_DERATING_PAGE_RESULT_CMD,
+        GetAllBankParameters, GetInterrupt, GetInterruptMask, GetTsh_Limit,
+        Icut_En_Dis, MDI_ChEnDis, PM2_UPDATE, PM_CMD,
+        PORTS_PANEL_SELECTED_CHANGED, PORT_ENABLE_ALL, POWER_ALTERNTIVE, POWER_LIMIT,
+        PRIORITY_GET, PRIORITY_SET, PortEnableDis, PortPM,
+        PrintMessageToLogFile, RESET_BUTTON_CLICKED, RESTORE_BUTTON_CLICKED, SAVE_BUTTON_CLICKED,
+        SET_POWER, SET_RT_DERATING_MEASUREMENTS_BIT_CMD, SET_RT_DERATING_PAGE_RESULT_CMD, SET_RT_DERATING_USER_TEMPERATURE_PAGE_RESULT_CMD,
+        SUM_AS_TPPL_IND, Save_and_Reset, SendAllBankParameters, SendPMmode,
+        SetBankTableType, SetBankTotPower, SetBankVminVmax, SetInterruptMask,
+        SetPMbits, SetSystemOperMode, SetTempLimit, TPPL_SUM_UPDATE,
+        ToModel_Tppl, ViewEv_MiP_mode, activate_temporary, e15BYTES_TABLE_DATA_FORMAT_CHANGE,
+        eActivate_Temporary_BT, eBANK_COMPARISON_TABLE_SELECTED_OPTION_CHANGE, eCLEAR_ALL_APPLICATIONS_ON_CLICK, eGetAlertThresholdsAll,
+        eGetAlertThresholdsBank, eGetAllDeratingData, eGetAllPowerBanksAndVmainThresholds, eGetBTEventCause,
+        eGetBTEventsInterruptMask, eGetBTInterruptEvents_PORTC, eGetBT_PortStatus_PORTC, eGetGlobalInterruptEvents,
+        eGetGlobalInterruptMask, eGetGlobalMatrix96, eGetGlobalMatrixHiPDraverex, eGetGlobalMatrixPD69000HiP,
+        eGetPPL, eGetPortsPriority, eGetPortsPriorityCommand, eGetTPPL,
+        eGet_BT_CDP_PSE_Data, eGet_BT_CDP_PwrUp_Alt_B, eGet_BT_LLDP_PD_Req, eGet_BT_LLDP_PSE_Data,
+        eGet_BT_PORT_PARAMETERS, eGet_BT_PoE_Device_Status_PORTC, eGet_Individual_Mask, eNOTIFY_SELECTED_TAB_CHANGED,
+        ePoEEM_WriteDebugMsg, ePresentPortsStatusFormatHex, eReset, eRestore,
+        eSELECTED_TAB_CHANGED, eSave, eSaveAndReset, eSetActiveBankPowerBudget_Power_GB,
+        eSetAll4PairPortsEnDis, eSetAllPortsPM2_AND_PM3_Mode, eSetAllPorts_IcutDis, eSetAllPorts_Sum_as_TPPL,
+        eSetAllPowerBanks_SetPowerBanks_GB_ONCE, eSetAll_Derating_Data, eSetBTEventsInterruptMask, eSetCapDis,
+        eSetDerating_User_Temperature, eSetGlobalInterruptMask, eSetGlobalMatrix96, eSetGlobalMatrixHiPDraverex,
+        eSetGlobalMatrixPD69000HiP, eSetPPL, eSetPortsPriority, eSetSingle4PairPortEnDis,
+        eSetSinglePortEnDis, eSetSinglePortForcePower, eSetSinglePortIcutDis, eSetSinglePortMode,
+        eSetSinglePortPM2_Mode, eSetSinglePort_PPL, eSetSingleSum_as_TPPL_Mode, eSetTPPL,
+        eSet_Alt, eSet_BT_CDP_PD_Req, eSet_BT_CDP_PwrUp_Alt_B, eSet_BT_LLDP_PD_Req,
+        eSet_BT_PORT_PARAMETERS, eSet_Individual_Mask, eSet_Line_Det, eSet_PM_Method,
+        e_BTN_Set_IC_AtMode_Click, e_GetTemperaturelimitMenu, e_SetTemperaturelimitMenu, ebtnSetAllCapDis,
+        ebtnSetAllPortsAtMode, ebtnSetAllPortsEnDis, ebtnSet_CMD, ebtn_Set_Force_Port_Power_Click,
+        ecbxShowInternalStatusNumbers, evGetPPL, evMatrix_M_Hip, evSetMatrix_M_Hip,
+        evSetMatrix_Mode, evSetPPL, get_all_ports_priority, parsePoEFile,
     };
     }// end of namespace
 

@@ -7,9 +7,9 @@ namespace Global_ns
     /// <summary>
     /// eFalse is 0 and eTrue is 1, so a default-initialised field reads as eFalse.
     /// </summary>
-    public enum Exception_e { eFalse, eTrue };
-    public enum ConnectionStatus_e { eAlreadyOpened, eOpen, eClose };
-    public enum Message_e { eFalse, eTrue };
+    public enum Exception_e { eFalse, eTrue, DONT_THROW_EXCEPTION = eFalse };
+    public enum ConnectionStatus_e { eAlreadyOpened, eOpen, eClose, ALREADY_CONNECTED = eAlreadyOpened, OK = eOpen, FAIL = eClose };
+    public enum Message_e { eFalse, eTrue, DONT_SHOW_MESSAGE = eFalse };
     /// <summary>
     /// As a value type, a copy that is changed does not change the original; the fields must be
     /// written back for a change to take effect.
@@ -62,8 +62,8 @@ namespace Global_ns
         /// <summary>
         /// Takes the value 2 because it follows Aardvark = 1.
         /// </summary>
-        eAdapterType_MCP2221
-
+        eAdapterType_MCP2221,
+        AArdvark = eAdapterType_Aardvark, USB_I2C = eAdapterType_Sub20
     }
 
     public enum COMM_STATUS_e
@@ -84,7 +84,7 @@ namespace Global_ns
         COMM_SUCCESS = OK, COMM_OK = OK, COMM_STATUS_OK = OK, COMM_STATUS_PASS = OK, COMM_STATUS_NO_ERROR = OK,
         NO_ERROR = OK, MSG_PASSED = OK, PacketOK = OK, SUCCESS = OK, eOK = OK, eSuccessful = OK,
         eFunction_Succeed = OK, RegularCommunication = OK,
-        COMM_ERROR_TIMEOUT = RX_TIMEOUT, RxTimeout_Err = RX_TIMEOUT,
+        COMM_ERROR_TIMEOUT = RX_TIMEOUT, RxTimeout_Err = RX_TIMEOUT, READ_TIMEOUT = RX_TIMEOUT,
         IDLE = Unknown + 1, INIT, UNDEF, STATUS_NO_ACTIVITY_YET, eWaiting_to_Transmit,
         WRITE_ERROR, CMD_CORRUPTION, COMM_FAULT, CommFailure, NOT_SUCCESS, NO_ANSWER, NACK_ReTransmission,
         COMM_STATUS_ERR_GENERAL, COMM_STATUS_GENERAL_ERROR, COMM_STATUS_I2C_NACK_FROM_DEVICE, COMM_STATUS_NO_RESPONSE,
@@ -113,7 +113,7 @@ namespace Global_ns
     {
         DECIMAL = 0,
         HEX = 1,
-        number = DECIMAL
+        number = DECIMAL, DEC = DECIMAL, INTEGER = DECIMAL, FORMAT_HEX = HEX
     }
 
     /// <summary>
@@ -244,12 +244,12 @@ namespace Global_ns
         ePoETeC,
         eATS,
         eREGISTERS_ACCESS = eRegistersAccess, ePROGRAMMER = ePoE_Programmer, eFIRMWARE_DOWNLOAD = eFirmwareDownload,
-        ePOE_AUTO_TESTER = ePoE_Tester
+        ePOE_AUTO_TESTER = ePoE_Tester, GEN = ePoEEnhancedMode
     }
 
     public enum MSG_TYPE_e
     {
-        eNormal, eWarnning, eError
+        eNormal, eWarnning, eError, ALERT_MSG_e
     }
 
     public enum EngineState_e { Running, Idle, Pause };
@@ -261,7 +261,8 @@ namespace Global_ns
         SPI = 2,
         UDP = 3,
         UART_TERM = 4,
-        COMM_TYPE_I2C = I2C, COMM_TYPE_SPI = SPI, eI2C = I2C, eUART = UART
+        COMM_TYPE_I2C = I2C, COMM_TYPE_SPI = SPI, eI2C = I2C, eUART = UART,
+        COM = UART, ETHERNET = UDP, COMM_TYPE_ETH_e = UDP
     }
 
     public enum COMMAND_TYPE_e

@@ -503,7 +503,7 @@ namespace Global_ns
         public static event ModelToViewMessageEventHandler Global_ModelToViewEvent;
 
         //-------------------------------------------------------
-        public static void Global_FireModelToViewEvent(ModelToView_Events_e ev, object[] obArrArgs)
+        public static void Global_FireModelToViewEvent(ModelToView_Events_e ev, params object[] obArrArgs)
         {
             // With no subscribers the event is silently dropped. Handlers run synchronously on the
             // calling thread, in subscription order, before this method returns.

@@ -5,7 +5,15 @@ namespace Globals_PoE_Enhanced_ns
     // The enums below that a command sends as a frame byte (report selectors, counter kinds, port
     // groups, calculation options) carry only the members the code names; the code gives no
     // numbers for them, so they are numbered in order.
-    public enum PortsStatus_e { REPORT_4PAIR_MODE_PORT_1_4PAIR, REPORT_4PAIR_MODE_ALL_OPEN_PORTS_4PAIR }
+    // PortsStatus_e also names port status codes (PORT_STATUS_NotExist...NoDevice); these take the values that
+    // InsertStatusDescription's "PortStatus" table gives them (12 non-existing port, 17 yet undefined, 26 off by
+    // user setting, 27 detection in process).
+    public enum PortsStatus_e { REPORT_4PAIR_MODE_PORT_1_4PAIR, REPORT_4PAIR_MODE_ALL_OPEN_PORTS_4PAIR,
+        GetPair1_5_inStat, GetPair2_6_inStat, GetPair3_7_inStat,
+        GetAllPortStat, GetAllPortStat1, GetAllPortStat2, GetAllPortStat3, GetAllPortStat4, GetAllPortStat5, GetAllPortStat6,
+        PORT_STATUS_AF, PORT_STATUS_PRTOCOL, PORT_STATUS_POWER_OVRLOAD, PORT_STATUS_DENIED_CUR, PORT_STATUS_POWER_FAULT,
+        PORT_STATUS_PM_BT_IPCLASS, PORT_STATUS_PM_BT_IPTPL, PORT_STATUS_PM_BT_PHYSICAL, PORT_STATUS_PM_BT_CLASS_PD, PORT_STATUS_PM_BT_PP_FAULT,
+        PORT_STATUS_NotExist = 12, PORT_STATUS_NotDefined = 17, PORT_STATUS_Disabled = 26, PORT_STATUS_NoDevice = 27 }
     public enum PortsPower_e { REPORT_4PAIR_MODE_PORT_1_TO_4, REPORT_4PAIR_MODE_ALL_OPEN_PORTS }
     public enum Ports4PairPower_e { REPORT_4PAIR_MODE_PORT_1_TO_4, REPORT_4PAIR_MODE_ALL_OPEN_PORTS }
     public enum UDLCounter_e { }
@@ -18,9 +26,16 @@ namespace Globals_PoE_Enhanced_ns
     public enum CalcOpt_e { }
     public enum PortType_e { }
     public enum Deliver4P_e { }
-    public enum Sum_as_TPPL_e { }
-    public enum PortPM2_e { }
-    public enum PortPM3_e { }
+    // The first values follow the views' combo box items (index = value). "No change" is 78 for a byte of the
+    // 4-pair command, as AF_AT_POH_e.NO_CHANGE, and 0xF for PM2 and PM3, which share a byte as two nibbles (the
+    // BT CFG2 nibbles' "Do not change" is 0xF too). The views' names for "leave this field" are that value.
+    public enum Sum_as_TPPL_e { e_Dynamic, e_TPPL, e_PPL, STT_Parameter_Unchanged = 78 }
+    public enum PortPM2_e { e_PPL, e_Class, e_ICut, e_PM_MAX, PPM2_Parameter_Unchanged = 0xF,
+        ePM2_Unknown = PPM2_Parameter_Unchanged, PM_none = PPM2_Parameter_Unchanged, CLEAR_OPTION = PPM2_Parameter_Unchanged,
+        Import_PortPM2_from_Xml_file = PPM2_Parameter_Unchanged }
+    public enum PortPM3_e { e_NoCond, e_Cond_1_3, e_Cond_0_3, e_Cond_1_4, e_Cond_0_4, PPM3_Parameter_Unchanged = 0xF,
+        ePM3_Unknown = PPM3_Parameter_Unchanged, PM_none = PPM3_Parameter_Unchanged, CLEAR_OPTION = PPM3_Parameter_Unchanged,
+        Import_PortPM3_from_Xml_file = PPM3_Parameter_Unchanged }
 
     /// <summary>
     /// Selects how Process_Cmd_field builds the enable/disable cmd byte.
@@ -31,26 +46,58 @@ namespace Globals_PoE_Enhanced_ns
         CMD_PORT_BIT_0,
         CMD_CAP_BIT_1,
         CMD_ICUT_BIT_2,
-        CMD_PORT_CAP_ICUT_BITS_0_1_2
+        CMD_PORT_CAP_ICUT_BITS_0_1_2,
+        // The model's names. Selecting the detection/classification mode sends the "no change" cmd byte (78)
+        // with the mode in the mask byte.
+        ECC_DISABLE_ENABLE_PORTS = CMD_PORT_BIT_0,
+        ECC_ENABLE_CAPACITOR_DETECTION = CMD_CAP_BIT_1,
+        ECC_ENABLE_DISABLE_Icut = CMD_ICUT_BIT_2,
+        ECC_SELECT_DETECTION_CLASSIFICATION_MODE = CMD_NO_CHANGE_BIT_0
     }
 
     // Raw reply values are cast into these.
-    public enum BT_PORT_STATUS_e { }
+    // The values are the port status codes that InsertStatusDescription's "PortStatus" table describes.
+    public enum BT_PORT_STATUS_e
+    {
+        BT_PORT_STATUS_VMAIN_RETURN = 6, BT_PORT_STATUS_VMAIN_CUT = 7, BT_PORT_STATUS_OPEN_END_TIMER = 8,
+        BT_PORT_STATUS_PORT_NOT_EXIST = 12, BT_PORT_STATUS_UNDEFINED = 17, BT_PORT_STATUS_HW_FAULT = 18,
+        BT_PORT_STATUS_DISABLED_BY_USER = 26, BT_PORT_STATUS_SEARCHING = 27, BT_PORT_STATUS_SIGNATURE_ERROR = 28,
+        BT_PORT_STATUS_UDL = 30, BT_PORT_STATUS_OVL = 31, BT_PORT_STATUS_PWR_BUDGET_EXCEEDED = 32,
+        BT_PORT_STATUS_UPDATE_CONFIG = 34, BT_PORT_STATUS_INJ_VOLT_INTO_PORT = 36, BT_PORT_STATUS_DETECTION_FAIL = 37,
+        BT_PORT_STATUS_DISCHARGED_DATA_LOAD = 38, BT_PORT_STATUS_SMART_MASTER = 52, BT_PORT_STATUS_UNIT_OVER = 53,
+        BT_PORT_STATUS_UNIT_HOT = 54, BT_PORT_STATUS_UNIT_NOT_SUPPORTED = 55, BT_PORT_STATUS_UPS_MODE = 60,
+        BT_PORT_STATUS_UPS_MODE_OVL = 61, GLOBAL_POWER_LIMIT_REACHED = 65, BT_PORT_STATUS_CLASS_ERROR = 67,
+        BT_PORT_STATUS_HOST_CRASH1 = 68, BT_PORT_STATUS_HOST_CRASH2, BT_PORT_STATUS_HOST_CRASH3,
+        BT_PORT_STATUS_FORCE_PWR_CRASH2, BT_PORT_STATUS_RECOVERY_UDL, BT_PORT_STATUS_RECOVERY_PG_EVENT,
+        BT_PORT_STATUS_RECOVERY_OVL, BT_PORT_STATUS_RECOVERY_SC, BT_PORT_STATUS_RECOVERY_VOLT_INJ,
+        BT_PORT_STATUS_DEVICE_2P_IEEE_PD_LEGACY = 128, BT_PORT_STATUS_DEVICE_2P_IEEE_PD, BT_PORT_STATUS_PD_SEC_ERROR,
+        BT_PORT_STATUS_DEVICE_4P_IEEE_PD_LEGACY_AS_2P, BT_PORT_STATUS_DEVICE_4P_IEEE_PD_LEGACY,
+        BT_PORT_STATUS_DEVICE_SSPD_IEEE_PD_AS_2P, BT_PORT_STATUS_DEVICE_SSPD_IEEE_PD,
+        BT_PORT_STATUS_DEVICE_DSPD_IEEE_PD_AS_2P, BT_PORT_STATUS_DEVICE_DSPD_IEEE_PD_AS_2P2, BT_PORT_STATUS_DEVICE_DSPD_IEEE_PD,
+        BT_PORT_STATUS_FORCE_AS_2P = 144, BT_PORT_STATUS_FORCE = 145, BT_PORT_STATUS_FORCE_ERROR = 160,
+        BT_PORT_STATUS_CON_CHECK_ERROR = 167, BT_PORT_STATUS_DEVICE_PRIMARY_WITH_ALTER_OPEN = 168
+    }
     public enum BT_PoE_Device_Event { }
-    public enum DevicePowerType_e { }
+    public enum DevicePowerType_e { af }
     public enum Power_Source_Type_e { }
     public enum Layer2_LLDP_Port_State_e { }
     public enum Layer2_request_Pending_e { }
 
-    // Checked with Enum.IsDefined against a byte, so their underlying type is byte.
-    public enum BT_Port_Enable_Modes_e : byte { }
-    public enum BT_Port_Oper_Modes_e : byte { }
+    // Checked with Enum.IsDefined against a byte, so their underlying type is byte. The values are those of
+    // the BT port parameters page's set lists ("Port Enable[0x1]"); the oper modes are named by their value.
+    public enum BT_Port_Enable_Modes_e : byte { PORT_DISABLE, PORT_ENABLE, PORT_ENABLE_NO_INRUSH_CHECK, PORT_FORCE_POWER, NO_CHANGE = 0xF }
+    public enum BT_Port_Oper_Modes_e : byte
+    {
+        MODE_0x00, MODE_0x01, MODE_0x02, MODE_0x03, MODE_0x10 = 0x10, MODE_0x11, MODE_0x12, MODE_0x13, MODE_0x14, MODE_0x15,
+        MODE_0x20 = 0x20, MODE_0x21, MODE_0x22, MODE_0x23, MODE_0x24, MODE_0x25, MODE_0x26, MODE_0x27, MODE_0x30 = 0x30,
+        NO_CHANGE = 0xFF
+    }
     public enum set_Port_Class_Limit_single_e : byte { }
     public enum set_Port_Class_Limit_dual_Primary_e : byte { }
     public enum set_Port_Class_Limit_dual_Secondary_e : byte { }
-    public enum set_Priority_e : byte { }
-    public enum set_CFG2_PM_mode_e : byte { }
-    public enum set_CFG2_Class_Error_Operation_Select_e : byte { }
+    public enum set_Priority_e : byte { NO_CHANGE, CRITICAL, HIGH, LOW }
+    public enum set_CFG2_PM_mode_e : byte { DYNAMIC, TPPL_BT, DYNAMIC_NON_LLDP_TPPL_BT_LLDP, NO_CHANGE = 0xF }
+    public enum set_CFG2_Class_Error_Operation_Select_e : byte { DISABLED, SSPD_3_DSPD_3, SSPD_4_DSPD_3, SSPD_6_DSPD_4, SSPD_8_DSPD_5, NO_CHANGE = 0xF }
     public enum set_CFG2_Non_IEEE_Enable_e : byte { }
     public enum set_CFG2_PSE_SS_mode_e : byte { }
     public enum set_CFG2_class5_2P_e : byte { }
@@ -144,6 +191,7 @@ namespace Globals_PoE_Enhanced_ns
 
         public struct Bytes_t
         {
+            public byte Port_Num;
             public byte Port_Status;
             public byte Port_Mode_CFG1;
             public byte Port_Mode_CFG2;
@@ -153,6 +201,60 @@ namespace Globals_PoE_Enhanced_ns
             public byte Device_Limitation;
             public byte Port_internal_status;
         }
+        /// <summary>
+        /// The raw Add_Power_For_Port_Mode byte, as decimal text.
+        /// </summary>
+        public string AddPowerForPortMode
+        {
+            get { return tBytes.Add_Power_For_Port_Mode.ToString(); }
+            set { tBytes.Add_Power_For_Port_Mode = Convert.ToByte(value); }
+        }
+
+        /// <summary>
+        /// Writes the enum fields into the command bytes, as Get_BT_Port_Parameters reads them: CFG1 is the
+        /// enable mode, CFG2 the PM mode (bits 0-3) and the class-error select (bits 4-7).
+        /// </summary>
+        public void buildBytesFromEnum()
+        {
+            tBytes.Port_Mode_CFG1 = (byte)tBT_Port_Enable_Modes.eBT_Port_Enable_Modes;
+            tBytes.Port_Mode_CFG2 = (byte)((byte)tSet_CFG2_PM_mode.eSet_CFG2_PM_mode | ((byte)tSet_CFG2_Class_Error_Operation_Select.eSet_CFG2_Class_Error_Operation_Select << 4));
+            tBytes.Port_Oper_Mode = (byte)tBT_Port_Oper_Modes.eBT_Port_Oper_Modes;
+            tBytes.Priority = (byte)tSet_Priority.eSet_Priority;
+        }
+
+        // show... give a setting as its member name and value ("PORT_ENABLE[0x1]"), the form of the set lists'
+        // items; convert... give back the member name for such a text, which the page matches against the enum.
+        public string showPortModeCFG1(BT_Port_Enable_Modes_t t) { return Show(t.eBT_Port_Enable_Modes); }
+        public string showPortOperationMode(BT_Port_Oper_Modes_t t) { return Show(t.eBT_Port_Oper_Modes); }
+        public string showPortPriority(Set_Priority_t t) { return Show(t.eSet_Priority); }
+        public string showPortModeCFG2PMMode(Set_CFG2_PM_mode_t t) { return Show(t.eSet_CFG2_PM_mode); }
+        public string showPortModeCFG2ClassErrorOperationSelect(Set_CFG2_Class_Error_Operation_Select_t t) { return Show(t.eSet_CFG2_Class_Error_Operation_Select); }
+        public string convertPortModeCFG1(string s) { return ConvertText<BT_Port_Enable_Modes_e>(s); }
+        public string convertPortOperationMode(string s) { return ConvertText<BT_Port_Oper_Modes_e>(s); }
+        public string convertPortClassLimitSingle(string s) { return ConvertText<set_Port_Class_Limit_single_e>(s); }
+        public string convertPortPriority(string s) { return ConvertText<set_Priority_e>(s); }
+        public string convertPortModeCFG2PMMode(string s) { return ConvertText<set_CFG2_PM_mode_e>(s); }
+        public string convertPortModeCFG2ClassErrorOperationSelect(string s) { return ConvertText<set_CFG2_Class_Error_Operation_Select_e>(s); }
+
+        private static string Show<E>(E e) where E : struct
+        {
+            return e + "[0x" + Convert.ToByte(e).ToString("X") + "]";
+        }
+
+        /// <summary>
+        /// The member of E whose value the text's "[0x..]" ends with; a text without one, or with a value E
+        /// lacks, is given back as it is.
+        /// </summary>
+        private static string ConvertText<E>(string s)
+        {
+            int i = s.LastIndexOf("[0x", StringComparison.OrdinalIgnoreCase);
+            int j = s.LastIndexOf(']');
+            byte by;
+            if (i < 0 || j < i || !byte.TryParse(s.Substring(i + 3, j - i - 3), System.Globalization.NumberStyles.HexNumber, null, out by) || !Enum.IsDefined(typeof(E), by))
+                return s;
+            return Enum.GetName(typeof(E), by);
+        }
+
         public struct BT_Port_Enable_Modes_t { public byte byBT_Port_Enable_Modes; public BT_Port_Enable_Modes_e eBT_Port_Enable_Modes; public bool bBT_Port_Enable_Modes; }
         public struct BT_Port_Oper_Modes_t { public byte byBT_Port_Oper_Modes; public BT_Port_Oper_Modes_e eBT_Port_Oper_Modes; public bool bBT_Port_Oper_Modes; }
         public struct Set_Port_Class_Limit_single_t { public byte bySet_Port_Class_Limit_single; public set_Port_Class_Limit_single_e eSet_Port_Class_Limit_single; public bool bSet_Port_Class_Limit_single; }

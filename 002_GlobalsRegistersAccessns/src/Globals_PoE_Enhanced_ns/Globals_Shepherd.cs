@@ -6,7 +6,9 @@ namespace Globals_PoE_Enhanced_ns
     /// NO_CHANGE is pinned at 78, apart from AF = 0, AT = 1 and PoH = 2, so it cannot collide with
     /// them if more port types are added before it.
     /// </summary>
-    public enum AF_AT_POH_e{ AF, AT, PoH,NO_CHANGE=78};
+    public enum AF_AT_POH_e{ AF, AT, PoH,NO_CHANGE=78,
+        // The views' names; the 4-pair command that changes another field sends the port type unchanged.
+        e_AF = AF, e_AT = AT, e_PoH = PoH, AAP_perform_AT_POH = NO_CHANGE };
 
     public struct Actual_Port_Configuration_t
     {
@@ -56,5 +58,10 @@ namespace Globals_PoE_Enhanced_ns
     /// Standard = 0, Temporary = 1 and Work = 2 by declaration order; reordering the members
     /// changes the stored values.
     /// </summary>
-    public enum  BANK_TABLE_TYPE_e{ Standard ,Temporary ,Work };	//Bank table types
+    // The view selects a table by its comparison name; the model reads the same value as its power domain table:
+    // the standard table is the one the start-up sets (index 0x00), the temporary the C table (0x80) and the work
+    // table the factory table (0xC0, read only).
+    public enum  BANK_TABLE_TYPE_e{ Standard ,Temporary ,Work,
+        eSTANDARD_COMPARISON_TABLE = Standard, eTEMPORARY_COMPARISON_TABLE = Temporary, eTEMPORARY_SESSION_TABLE = Work,
+        BANK_TABLE_TYPE_HPOE_1 = Standard, POWER_DOMAIN_C_TABLE = Temporary, POWER_DOMAIN_FACTORY_TABLE = Work };	//Bank table types
 }

@@ -32,6 +32,11 @@ namespace Globals_PoE_Enhanced_ns
         /// </summary>
         public static ChipInfo_t[] tChipInfo = null;
         public static SystemInfo_t tSystemInfo = null;
+        /// <summary>
+        /// The first power bank of the HPOE 8204 products, whose banks run from it to it + 6 (1 to 7, as
+        /// SystemInfo_t's default range).
+        /// </summary>
+        public static int ePowerInterface = 1;
 
     }
     public static class ATS_Globals 
@@ -585,6 +590,7 @@ namespace Globals_PoE_Enhanced_ns
         eIC_BASED_9000_BT_App_support_ePWM,
         eIC_BASED_9X04_4PBT_BT_APP,
         eIC_BASED_BT_9000_minus_30W,
+        ProductICBased_AF_Compatible,
     }
 
     public enum CHIP_STATE_e

@@ -3,6 +3,7 @@ using Global_ns;
 using System.Windows.Forms;
 using Accessories_ns;
 using Globals_PoE_Enhanced_ns;
+using Derating_Data_t = Globals_RegistersAccess_ns.Derating_Data_t;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 
@@ -149,7 +150,7 @@ namespace Components_ns
                         {
                             // Read params passed
                             byte byIndex = (byte)objArgsArr[0];
-                            Globals_PoE_Enhanced_ns.Derating_Data_t tDerating_Data = (Globals_PoE_Enhanced_ns.Derating_Data_t)objArgsArr[1];
+                            Globals_RegistersAccess_ns.Derating_Data_t tDerating_Data = (Globals_RegistersAccess_ns.Derating_Data_t)objArgsArr[1];
 
                             // byIndex is used directly as the child index. This works because the
                             // designer adds the sixteen text boxes of each column in bank order 0

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Global_ns;
 using Globals_PoE_Enhanced_ns;
+using Power_Banks_t = Globals_RegistersAccess_ns.Power_Banks_t;
 using Accessories_ns;
 
 namespace Components_ns

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Accessories_ns;
 using Globals_PoE_Enhanced_ns;
+using Power_Banks_t = Globals_RegistersAccess_ns.Power_Banks_t;
 using Global_ns;
 using Models_ns;
 

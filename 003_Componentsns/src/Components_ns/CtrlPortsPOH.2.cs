@@ -1,5 +1,6 @@
 using Models_ns;
 using Globals_PoE_Enhanced_ns;
+using Power_Banks_t = Globals_RegistersAccess_ns.Power_Banks_t;
 using System;
 using System.Windows.Forms;
 using Global_ns;
@@ -283,15 +284,15 @@ namespace Components_ns
                         // so it must already lie within 0 to the count of panelPorts children
                         // minus one.
                         CtrlSinglePortStatus CtrlSinglePortStatus_Priority = (CtrlSinglePortStatus)panelPorts.Controls[(iPort)];
-                        switch ((Port_Priority_t)byPreority)
+                        switch ((Globals_RegistersAccess_ns.PortPriority_e)byPreority)
                         {
-                            case Port_Priority_t.e_Critical:
+                            case Globals_RegistersAccess_ns.PortPriority_e.eCritical:
                                 CtrlSinglePortStatus_Priority.lblPriority.Text = "Critical";
                                 break;
-                            case Port_Priority_t.e_High:
+                            case Globals_RegistersAccess_ns.PortPriority_e.eHigh:
                                 CtrlSinglePortStatus_Priority.lblPriority.Text = "High";
                                 break;
-                            case Port_Priority_t.e_Low:
+                            case Globals_RegistersAccess_ns.PortPriority_e.eLow:
                                 CtrlSinglePortStatus_Priority.lblPriority.Text = "Low";
                                 break;
                             default:

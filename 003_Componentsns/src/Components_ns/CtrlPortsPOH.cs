@@ -204,7 +204,7 @@ namespace Components_ns
         /// one from a tile. The event code and the argument array pass through unchanged; this
         /// method neither inspects nor copies them, and a null array is forwarded as is.
         /// </summary>
-        public void ViewToModelFireEvent(Global_ns.ViewToModelEvents_e ev, object[] obj)
+        public void ViewToModelFireEvent(Global_ns.ViewToModelEvents_e ev, params object[] obj)
         {
             // With no subscriber attached, the request is dropped silently rather than raising a
             // NullReferenceException.

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Globals_PoE_Enhanced_ns;
+using PortBehaviour_e = Globals_PoE_Enhanced_ns.AF_AT_POH_e;
 using Accessories_ns;
 using Global_ns;
 using PoEManagerEnhancedMode_ns;

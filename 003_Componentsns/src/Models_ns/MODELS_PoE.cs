@@ -5,6 +5,7 @@ using System.Windows.Forms;
 //
 //
 using Globals_PoE_Enhanced_ns;
+using Power_Banks_t = Globals_RegistersAccess_ns.Power_Banks_t;
 using Global_ns;
 using EndPoint_ns;
 

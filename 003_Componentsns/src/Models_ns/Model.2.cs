@@ -6,6 +6,7 @@ using Microsoft.VisualBasic;
 
 using Global_ns;			// global definitions
 using Globals_PoE_Enhanced_ns;
+using Software_Version_t = Globals_RegistersAccess_ns.Software_Version_t;
  
 using Accessories_ns;
 using AccessoriesDraverexPoE_ns;
@@ -147,17 +148,15 @@ namespace Models_ns
 				Globals_PoE_Enhanced_ns.PoEGlobals.tSystemInfo.tSoftware_Version = tSoftware_Version;
 				if (GlobalsGen.bTerminalMode)
 				{
-					if (!Directory.Exists(GlobalsGen.sMyDocMicrochipFolderName))
-						Directory.CreateDirectory(GlobalsGen.sMyDocMicrochipFolderName);
+					if (!Directory.Exists(GlobalsGen.sMyDocNorvadorFolderName))
+						Directory.CreateDirectory(GlobalsGen.sMyDocNorvadorFolderName);
 
 					// A log file is attached only when none is open yet, so a repeated startup
 					// keeps writing to the same file.
 					if (tLogger != null && tLogger.streamWriter == null)
 					{
-						string sMyDocFolderPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-						// The folder name is appended directly to the Documents path, so it must
-						// begin with a path separator.
-						string logPath = sMyDocFolderPath+ GlobalsGen.sMyDocMicrochipFolderName + "\\" + "mscc_sniff_logger.txt";
+						// The folder is the program's folder in the Documents path.
+						string logPath = Path.Combine(GlobalsGen.sMyDocNorvadorFolderName, "mscc_sniff_logger.txt");
 						tLogger.SetLoggerFile(logPath);
 					}
 

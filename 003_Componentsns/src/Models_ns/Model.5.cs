@@ -30,7 +30,7 @@ namespace Models_ns {
         // after.
         if (bRxTimeoutOccured) {
 
-          Globals_PoE_Enhanced_ns.Software_Version_t tTemp;
+          Globals_RegistersAccess_ns.Software_Version_t tTemp;
 
           tPoEEnhancedEndPoint.Get_Software_Version(ref tMsg, out tTemp);
 

@@ -3,6 +3,7 @@ namespace Models_ns
 using System;
 using System.Windows.Forms;
 using Globals_PoE_Enhanced_ns;
+using Power_Banks_t = Globals_RegistersAccess_ns.Power_Banks_t;
 using Accessories_ns;
 using Global_ns;
 using EndPoint_ns;

@@ -1,6 +1,7 @@
 using System;
 using CommFramework_ns;
 using Globals_PoE_Enhanced_ns;
+using Derating_Data_t = Globals_RegistersAccess_ns.Derating_Data_t;
 using EndPoint_ns;
 using Global_ns;
 

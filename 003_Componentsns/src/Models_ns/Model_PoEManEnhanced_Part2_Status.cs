@@ -113,10 +113,10 @@ namespace Models_ns
             // last decides the value shown.
             Globals_PoE_Enhanced_ns.PoEGlobals.tSystemInfo.sHwVersion = HW_Version(tPoE_Device_Status.tDevice_Found.byDevice_Ports, tPoE_Device_Status.tPoE_Device_Version.iPOE_Family_Prefix);
             bool bAt_hw = (((tPoE_Device_Status.byMIP_data >> 2) & 0x03) == 0x01) ? true : false;
-            // This depends on the order of PoE_Product_IC_Based_e. Only IC-based kinds declared
+            // This depends on the order of PoE_PRODUCT_IC_BASED_e. Only IC-based kinds declared
             // before ProductICBased_AF_Compatible get an AT/MiP/AF suffix, so reordering the enum
             // changes which products show one.
-            if (Globals_PoE_Enhanced_ns.PoEGlobals.tSystemInfo.eProduct_IC_Based < Globals_PoE_Enhanced_ns.PoE_Product_IC_Based_e.ProductICBased_AF_Compatible)
+            if (Globals_PoE_Enhanced_ns.PoEGlobals.tSystemInfo.eProduct_IC_Based < Globals_PoE_Enhanced_ns.PoE_PRODUCT_IC_BASED_e.ProductICBased_AF_Compatible)
             {
                 if (bAt_hw == true)
                 {
