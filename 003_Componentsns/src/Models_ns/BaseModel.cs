@@ -271,16 +271,22 @@ namespace Models_ns
         }
 
         /// <summary>
-        /// The endpoint's message handler: a text line from the controller goes to RX_QUAVATRA_MSG, a frame the
-        /// controller sent on its own ({byte[] data, int length}) to RX_POE_HW_RESET_EVENT_MSG.
+        /// The endpoint's message handler: a text line from the controller (the transports' UN: debug and sniff
+        /// lines) goes to RX_QUAVATRA_MSG, a frame the controller sent on its own (echo 255: REC with the bytes, or
+        /// Rx_Operation_finished_OK with {byte[] data, int length}) to RX_POE_HW_RESET_EVENT_MSG.
         /// </summary>
         protected void poEEnhancedEndPoint_messageH(MESSAGE_TYPE_e eMessage_type, object obj)
         {
             switch (eMessage_type)
             {
+                case MESSAGE_TYPE_e.UN:
                 case MESSAGE_TYPE_e.RX_QUAVATRA_MSG:
                     RX_QUAVATRA_MSG((string)obj);
                     break;
+                case MESSAGE_TYPE_e.REC:
+                    RX_POE_HW_RESET_EVENT_MSG((byte[])obj, ((byte[])obj).Length);
+                    break;
+                case MESSAGE_TYPE_e.Rx_Operation_finished_OK:
                 case MESSAGE_TYPE_e.RX_POE_HW_RESET_EVENT_MSG:
                     object[] objArr = (object[])obj;
                     RX_POE_HW_RESET_EVENT_MSG((byte[])objArr[0], (int)objArr[1]);
