@@ -1,5 +1,3 @@
-using System;
-
 namespace Globals_PoE_Enhanced_ns
 {
     // Types that the PoE manager's model and pages (003) use, with only the members they name.
