@@ -168,7 +168,9 @@ namespace EndPoint_ns
     }
 
     /// <summary>
-    /// Device search runs under the shared mutex, so it cannot overlap a command frame.
+    /// Device search runs under the shared mutex, so it cannot overlap a command frame. The
+    /// product is a PoE_PRODUCTS_e, so the PoE controllers' address list is scanned whatever the
+    /// calling screen is.
     /// </summary>
     public FindDevice_e FindDevice(ref ArrayList al, ref int count, GUI_e eGUI, PoE_PRODUCTS_e e_PoE_product_type)
     {
@@ -178,7 +180,7 @@ namespace EndPoint_ns
         // Without a transport this reports that no device was found, instead of throwing.
         if (this.tDeviceTransportDriver == null)
           return FindDevice_e.FFinalFoundNoDevice;
-        return this.tDeviceTransportDriver.FindDevice(ref al, ref count, eGUI, (int)e_PoE_product_type);
+        return this.tDeviceTransportDriver.FindDevice(ref al, ref count, GUI_e.ePOE_AUTO_TESTER, (int)e_PoE_product_type);
       }
       catch (Exception ex)
       {

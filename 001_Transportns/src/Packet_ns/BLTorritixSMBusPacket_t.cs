@@ -51,7 +51,8 @@ namespace Packet_ns
                     // sent as 0x23.
                     txMsg.byArrTxData[0] = (byte)regOffset;
                     txMsg.byArrTxData[1] = (byte)data;
-
+                    txMsg.tObjArgs = new Global_ns.ObjArgs_t();
+                    txMsg.tObjArgs.eAardvarkI2cFlags = TotalPhase.AardvarkI2cFlags.AA_I2C_NO_FLAGS;
                 }
                 else
                 {// BL_I2C_COMMAND_READ
@@ -59,8 +60,6 @@ namespace Packet_ns
                     txMsg.iBytesArrTxData_length = 1;
                     txMsg.iNumber_of_data_bytes_to_read = 1;
                     txMsg.byArrTxData[0] = (byte)regOffset;
-                    // The argument object is only replaced on the read path, so a write keeps
-                    // whatever argument object the node already held.
                     txMsg.tObjArgs = new Global_ns.ObjArgs_t();
                     txMsg.tObjArgs.bI2C_HS_Mode = false;
                     // No stop between the offset write and the byte read so the device returns

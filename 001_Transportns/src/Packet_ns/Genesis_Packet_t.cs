@@ -32,6 +32,7 @@ namespace Packet_ns
                 txMsg.iBytesArrTxData_length = number_of_bytes;
                 txMsg.tObjArgs = new Global_ns.ObjArgs_t();
                 txMsg.tObjArgs.bI2C_HS_Mode = false;
+                txMsg.tObjArgs.iSS_mode = Xdimax.Sub20.SpiSS_LO;
                 // The argument object shares the same transmit buffer and length, so later changes
                 // to one are seen through the other.
                 txMsg.tObjArgs.byArrTxData = txMsg.byArrTxData;

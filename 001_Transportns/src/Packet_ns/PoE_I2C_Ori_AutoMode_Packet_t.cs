@@ -169,6 +169,7 @@ namespace Packet_ns
                 txMsg.eCommandType = tSinglePacket.eCommandType;
                 txMsg.byDevice_Address = tSinglePacket.byI2C_Device_Address;
                 txMsg.iRegisterAddress = tSinglePacket.byRegister_Address;
+                txMsg.byRegisterDataSizeInBytes = tSinglePacket.byRegisterDataSizeInBytes;
                 txMsg.sFuncName = tSinglePacket.sRegister_name;
                 // Start bit, bit count and ulData select the field that is overwritten inside the
                 // register value read back.

@@ -107,7 +107,7 @@ namespace TransportManager_ns
             new ProductInfo(ProductTypes_e.Enceladus,TransportType_e.PoE_UDP_DRAVEREX_Enhanced_Transport_t,PacketType_e.PoEDraverexEnhancedPacket_t),
             new ProductInfo(ProductTypes_e.SMARD4P,TransportType_e.FPGA_Uart_Transport_t,PacketType_e.FPGAUartPacket_t),
             new ProductInfo(ProductTypes_e.CallistoEL_inv,TransportType_e.IOBox_Uart_Transport_t,PacketType_e.IOUartPacket_t),
-            new ProductInfo(ProductTypes_e.E2Box,TransportType_e.PoE_SPI_PD69212_AutoMode_Sub20_Transport_t,PacketType_e.E2Packet_t),
+            new ProductInfo(ProductTypes_e.E2Box,TransportType_e.PoE_SPI_Velvono_AutoMode_AArdvark_Transport_t,PacketType_e.E2Packet_t),
             new ProductInfo(ProductTypes_e.Callisto,TransportType_e.Backlight_TorritixSMBus_I2C_AArdvark_Transport_t,PacketType_e.BLTorritixSMBusPacket_t),
             new ProductInfo(ProductTypes_e.NovaEL,TransportType_e.PoE_I2C_PoEProgrammer_MCP2221_Transport_t,PacketType_e.PoEProgrammerPacket_t),
             new ProductInfo(ProductTypes_e.MLB,TransportType_e.PoE_UART_Programmer_Transport_t,PacketType_e.PoEProgrammerPacket_t),

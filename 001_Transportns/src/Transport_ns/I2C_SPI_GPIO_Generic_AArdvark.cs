@@ -344,7 +344,7 @@ namespace Transport_ns
                 // The adapter may pick the nearest rate it supports. A return of 0 or less is
                 // treated as failure.
                 int irates = TotalPhase.AardvarkApi.aa_i2c_bitrate(iAArdvarkHandle, des_i2c_spi_commParams.iI2C_Rate_KHz);
-                if (irates <= 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                if (irates <= 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(irates));
                 return true;
 
             }
@@ -373,9 +373,7 @@ namespace Transport_ns
                 SPI_Transaction(out eCommStatus, out sErrorStatusDescription, TxDataArr, iTxDataArr_Length, ref RxDataArr, ref RxDataLength);
                 if (eCommStatus == COMM_STATUS_e.eFunction_Succeed)
                 {
-                    // CopyTo copies all of RxDataArr, so TxDataArr must be at least as long as
-                    // RxDataArr.
-                    RxDataArr.CopyTo(TxDataArr, 0);
+                    Array.Copy(RxDataArr, TxDataArr, RxDataLength);
                     iTxDataArr_Length = RxDataLength;
                 }
                 eCommStatus = COMM_STATUS_e.eFunction_Succeed;
@@ -419,7 +417,7 @@ namespace Transport_ns
 
                 // Set the slave select polarity
                 int res = TotalPhase.AardvarkApi.aa_spi_master_ss_polarity(iAArdvarkHandle, TotalPhase.AardvarkSpiSSPolarity.AA_SPI_SS_ACTIVE_LOW);
-                if (res < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                if (res < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(res));
 
                 return true;
 
@@ -597,13 +595,13 @@ namespace Transport_ns
                 if (tCommParams.bI2C == true)
                 {
                     int conf = TotalPhase.AardvarkApi.aa_configure(iAArdvarkHandle, TotalPhase.AardvarkConfig.AA_CONFIG_GPIO_I2C);
-                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     conf = TotalPhase.AardvarkApi.aa_i2c_pullup(iAArdvarkHandle, (byte)TotalPhase.AardvarkI2cPullup.AA_I2C_PULLUP_BOTH);
-                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     conf = TotalPhase.AardvarkApi.aa_target_power(iAArdvarkHandle, (byte)TotalPhase.AardvarkTargetPower.AA_TARGET_POWER_NONE);
-                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     conf = TotalPhase.AardvarkApi.aa_i2c_bitrate(iAArdvarkHandle, Convert.ToInt32(tCommParams.iI2C_Rate_KHz));
-                    if (conf <= 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf <= 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                 }
                 //////// SPI Configuration
                 if (tCommParams.bSPI == true)
@@ -611,9 +609,9 @@ namespace Transport_ns
                     // When both buses are requested, this SPI_I2C configuration replaces the
                     // GPIO_I2C mode set above, so SPI setup must run second.
                     int conf = TotalPhase.AardvarkApi.aa_configure(iAArdvarkHandle, TotalPhase.AardvarkConfig.AA_CONFIG_SPI_I2C);
-                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     conf = TotalPhase.AardvarkApi.aa_target_power(iAArdvarkHandle, (byte)TotalPhase.AardvarkTargetPower.AA_TARGET_POWER_NONE);
-                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
 
                     if (tCommParams.eSpiMode == SPI_MODE_e.UNDEFINE_SPI_MODE) throw new Exception("Spi Mode not set");
 
@@ -623,19 +621,19 @@ namespace Transport_ns
                     if (tCommParams.eSpiMode == SPI_MODE_e.SPI_MODE_0)
                     {
                         conf = TotalPhase.AardvarkApi.aa_spi_configure(iAArdvarkHandle, TotalPhase.AardvarkSpiPolarity.AA_SPI_POL_RISING_FALLING, TotalPhase.AardvarkSpiPhase.AA_SPI_PHASE_SAMPLE_SETUP, TotalPhase.AardvarkSpiBitorder.AA_SPI_BITORDER_MSB);
-                        if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                        if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     }
                     else
                     {
                         conf = TotalPhase.AardvarkApi.aa_spi_configure(iAArdvarkHandle, TotalPhase.AardvarkSpiPolarity.AA_SPI_POL_FALLING_RISING, TotalPhase.AardvarkSpiPhase.AA_SPI_PHASE_SETUP_SAMPLE, TotalPhase.AardvarkSpiBitorder.AA_SPI_BITORDER_LSB);
-                        if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                        if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     }
                     /////// Set the bitrate
                     int irates = TotalPhase.AardvarkApi.aa_spi_bitrate(iAArdvarkHandle, Convert.ToInt32(tCommParams.iSPI_Rate_KHz));
                     if (irates <= 0) throw new Exception("setting SPI bitrate error");
                     /////// Set the slave select polarity
                     conf = TotalPhase.AardvarkApi.aa_spi_master_ss_polarity(iAArdvarkHandle, TotalPhase.AardvarkSpiSSPolarity.AA_SPI_SS_ACTIVE_LOW);
-                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                    if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     /////// Set the bitrate
                     int iratesi = TotalPhase.AardvarkApi.aa_i2c_bitrate(iAArdvarkHandle, Convert.ToInt32(tCommParams.iI2C_Rate_KHz));
                     if (iratesi <= 0) throw new Exception("setting I2C bitrate error");
@@ -662,7 +660,7 @@ namespace Transport_ns
                 if (LinkStatus == LINK_STATUS_e.DISCONNECT) throw new Exception("Link already Close");
                 LinkStatus = LINK_STATUS_e.DISCONNECT;
                 int conf = TotalPhase.AardvarkApi.aa_close(iAArdvarkHandle);
-                if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle));
+                if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
 
             }
             catch (Exception ex)

@@ -4,8 +4,8 @@ using Global_ns;
 namespace Transport_ns
 {
     /// <summary>
-    /// Aardvark I2C transport with block writes, and block reads done as a write followed by an
-    /// asynchronous read. The register, read-modify-write and fast read slots stay null.
+    /// Aardvark I2C transport with block writes, and block reads done as a write followed by a
+    /// synchronous read. The register, read-modify-write and fast read slots stay null.
     /// </summary>
     public class PoE_I2C_DRAVEREX_AutoMode_AArdvark_Transport_t : I2C_SPI_GPIO_Generic_AArdvark
     {
@@ -15,7 +15,7 @@ namespace Transport_ns
             {
 
                 mi_Operation_Write_Block = new DeviceDriver_t.Delegate_Communication_function(WriteOperation);
-                mi_Operation_Read_Block = new DeviceDriver_t.Delegate_Communication_function(writeAndAsyncReadOperation);
+                mi_Operation_Read_Block = new DeviceDriver_t.Delegate_Communication_function(writeAndSyncReadOperation);
                 miDriver_Write_Block = new DeviceDriver_t.DriverDelegate_WriteBytesArr(Write_I2C_Bytes);
                 miDriver_Read_Block = new DeviceDriver_t.DriverDelegate_ReadBytesArr(Read_I2C_Bytes);
                 

@@ -59,6 +59,9 @@ namespace Transport_ns
                     try
                     {
                         showMessage(MESSAGE_TYPE_e.MESSAGE_TRANSMISSION_DELAY, "Tx");
+                        // The read sends no register address, so the address is written first.
+                        int iAddressOnly = 0;
+                        mDriverDelegate_WriteBytesArr(out msg.eCommStatus, out msg.sCommErrorDescription, msg.byDevice_Address, msg.iRegisterAddress, msg.byRegisterAddressSizeInBytes, ref msg.byArrTxData, ref iAddressOnly, 0, false, msg.tObjArgs);
                         mDriverDelegate_ReadBytesArr(out msg.eCommStatus,
                                                      out msg.sCommErrorDescription,
                                                      msg.byDevice_Address,

@@ -59,7 +59,9 @@ namespace Transport_ns
             sErrorStatusDescription = "";
             try
             {
-                // Reset on each call because the driver takes the length by ref and may change it.
+                // Reset on each call because the driver takes the command and its length by ref and
+                // writes the reply over them.
+                this.TxArr[0] = 0x06;
                 this.num = 1;
                 Write_SPI_Bytes(out eCommStatus, out sErrorStatusDescription, (byte)0, iRegisterAddress, iRegisterAddressSize, ref this.TxArr, ref this.num, 0, bTxByteByByte, null);
                 if (eCommStatus != COMM_STATUS_e.SUCCESS) return;

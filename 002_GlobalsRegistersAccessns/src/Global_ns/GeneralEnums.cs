@@ -25,9 +25,9 @@ namespace Global_ns
     /// </summary>
     public enum OperationType_e
     {
+        ReadOperation_Block,
         WriteOperation_Block,
         WriteOperation_Register,
-        ReadOperation_Block,
         ReadOperation_Register,
         writeAndReadOperation,
         ReadModifyWriteOperation,
@@ -43,8 +43,8 @@ namespace Global_ns
         READ_MODIFY_WRITE_REGISTER = READ_MODIFY_WRITE, ei2cSlaveReadModWrite = READ_MODIFY_WRITE,
         eI2cWriteReadNoStop = READ_REGISTER, eI2cWriteCommand = WRITE_REGISTER,
         eI2cReadRegModifyRegOverWrite = READ_MODIFY_WRITE, eI2cReadRegisterNoStop = READ_BLOCK_BY_REGISTER_OPERATION,
-        // Added to a device address shifted left by one, as the I2C/SPI read-write bit.
-        WriteOperation = 0, ReadOperation = 1, ei2cSlaveWrite = 0, eWrite = 0, eRead = 1, READ = 1,
+        // Added to a device address shifted left by one, as the I2C/SPI read-write bit (0 read, 1 write).
+        WriteOperation = WRITE_BLOCK, ReadOperation = READ_BLOCK, ei2cSlaveWrite = WRITE_BLOCK, eWrite = WRITE_BLOCK, eRead = READ_BLOCK, READ = READ_BLOCK,
         EEPROM = FastReadOperation + 1
     }
 
