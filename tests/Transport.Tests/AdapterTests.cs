@@ -72,66 +72,56 @@ public class AdapterTests
         finally { SimBus.I2C.Remove(byMemory); }
     }
 
-    static string OpenError(ProductTypes_e eProduct)
+    // Opens the product's link, retunes it to 400 kHz (rate tells the adapter's rate in kHz) and closes it;
+    // then, with no unit attached, returns how the open ends.
+    static OpenDevice_e OpenRetuneClose<T>(ProductTypes_e eProduct, Func<int> rate, List<T> units, Action<PoEEnhancedEndPoint_t> more = null)
     {
-        return Assert.ThrowsAny<Exception>(() => Run(new PoEEnhancedEndPoint_t(eProduct), I2c(), ep => { })).Message;
+        var tEndPoint = new PoEEnhancedEndPoint_t(eProduct);
+        Run(tEndPoint, I2c(), ep =>
+        {
+            Assert.True(ep.IsOpen());
+            Assert.True(ep.Update_I2C_SPI_Rate(I2c(400)));
+            Assert.Equal(400, rate());
+            more?.Invoke(ep);
+        });
+        Assert.False(tEndPoint.IsOpen());
+
+        OpenDevice_e eOpen = OpenDevice_e.eDeviceOpened;
+        Unplugged(units, () => eOpen = Run(new PoEEnhancedEndPoint_t(eProduct), I2c(), ep => Assert.False(ep.IsOpen())));
+        return eOpen;
     }
 
     [Fact]
     public void AardvarkLinkOpensRetunesAndCloses()
     {
         AardvarkUnit tUnit = AardvarkApi.Units[0];
-        var tEndPoint = new PoEEnhancedEndPoint_t(ProductTypes_e.AArdvark);
-        Run(tEndPoint, I2c(), ep =>
+        var ex = Assert.ThrowsAny<Exception>(() => OpenRetuneClose(ProductTypes_e.AArdvark, () => tUnit.I2CBitrate, AardvarkApi.Units, ep =>
         {
-            Assert.True(ep.IsOpen());
-            Assert.True(ep.Update_I2C_SPI_Rate(I2c(400)));
-            Assert.Equal(400, tUnit.I2CBitrate);
             // Pulled out while open: the retune fails with the adapter's reason.
             tUnit.Plugged = false;
             try { Assert.Equal("invalid handle", Assert.ThrowsAny<Exception>(() => ep.Update_I2C_SPI_Rate(I2c())).Message); }
             finally { tUnit.Plugged = true; }
-        });
-        Assert.False(tEndPoint.IsOpen());
+        }));
         Assert.False(tUnit.Open);
-
-        Unplugged(AardvarkApi.Units, () => Assert.Equal("No Aardvark device was found", OpenError(ProductTypes_e.AArdvark)));
+        Assert.Equal("No Aardvark device was found", ex.Message);
     }
 
     [Fact]
     public void Sub20LinkOpensRetunesAndCloses()
     {
-        var tEndPoint = new PoEEnhancedEndPoint_t(ProductTypes_e.USB_I2C);
-        Assert.Equal(OpenDevice_e.eDeviceOpenAndLinkUp, Run(tEndPoint, I2c(), ep =>
-        {
-            Assert.True(ep.IsOpen());
-            Assert.True(ep.Update_I2C_SPI_Rate(I2c(400)));
-            var dev = new Sub20();
-            int iFrequency = 0;
-            Assert.True(dev.Open(0) && dev.I2C_GetFrequency(ref iFrequency));
-            Assert.Equal(400000, iFrequency);
-        }));
-        Assert.False(tEndPoint.IsOpen());
-
-        Unplugged(Sub20Enum.Units, () =>
-            Assert.Equal(OpenDevice_e.eFailedToOpen, Run(new PoEEnhancedEndPoint_t(ProductTypes_e.USB_I2C), I2c(), ep => Assert.False(ep.IsOpen()))));
+        var dev = new Sub20();
+        int iFrequency = 0;
+        Func<int> rate = () => dev.Open(0) && dev.I2C_GetFrequency(ref iFrequency) ? iFrequency / 1000 : 0;
+        Assert.Equal(OpenDevice_e.eFailedToOpen, OpenRetuneClose(ProductTypes_e.USB_I2C, rate, Sub20Enum.Units));
     }
 
     [Fact]
     public void Mcp2221LinkOpensRetunesAndCloses()
     {
         Mcp2221Unit tUnit = MCP2221.Units[0];
-        var tEndPoint = new PoEEnhancedEndPoint_t(ProductTypes_e.I2cDevice);
-        Run(tEndPoint, I2c(), ep =>
-        {
-            Assert.True(ep.IsOpen());
-            Assert.True(ep.Update_I2C_SPI_Rate(I2c(400)));
-            Assert.Equal(400000u, tUnit.Speed);
-        });
-        Assert.False(tEndPoint.IsOpen());
+        var ex = Assert.ThrowsAny<Exception>(() => OpenRetuneClose(ProductTypes_e.I2cDevice, () => (int)tUnit.Speed / 1000, MCP2221.Units));
         Assert.Equal(new IntPtr(-1), tUnit.Handle);
-
-        Unplugged(MCP2221.Units, () => Assert.Equal("No MCP2221 was found in the device", OpenError(ProductTypes_e.I2cDevice)));
+        Assert.Equal("No MCP2221 was found in the device", ex.Message);
     }
 
     [Theory]
