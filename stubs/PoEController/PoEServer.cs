@@ -1,8 +1,8 @@
 // Stands in for the network and serial side of a PoE controller: hands the frames of a UDP peer on 127.0.0.1
-// and of a serial line to a PoEDevice and sends its replies back. Over UDP a 15-byte datagram is a binary
-// frame (as PoE_UDP_DRAVEREX_Enhanced_Transport_t sends it) and gets a binary reply; a "msg15:" text line (as
-// PoE_UDP_quavatra_Enhanced_Transport_t sends it) gets a "msg15:" line. The serial line carries binary frames;
-// it is polled, since Mono never raises SerialPort.DataReceived, and a pause of a second drops a partial frame.
+// and of a serial line to a PoEDevice and sends its replies back. A 15-byte binary frame (as the DRAVEREX
+// transports send it) gets a binary reply; a "msg15:" text line (as the quavatra transports send it) gets a
+// "msg15:" line. Started with a Board, it serves the board's frames instead. The serial line is polled, since
+// Mono never raises SerialPort.DataReceived, and a pause of a second drops a partial frame.
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -18,6 +18,7 @@ namespace PoEController
     {
         private const string TextTag = "msg15:";
         private readonly PoEDevice device;
+        private readonly Board board;
         private readonly List<Thread> threads = new List<Thread>();
         private UdpClient udp;
         private SerialPort serial;
@@ -26,16 +27,17 @@ namespace PoEController
         /// <summary>The UDP port served on 127.0.0.1, or -1.</summary>
         public int UdpPort { get; private set; } = -1;
 
-        private PoEServer(PoEDevice device)
+        private PoEServer(PoEDevice device, Board board)
         {
             this.device = device;
+            this.board = board;
         }
 
-        /// <summary>Serves device on udpPort of 127.0.0.1 (0 picks a free port, below 0 serves no UDP) and on
-        /// serialPort at baudRate (null or empty serves none) until disposed.</summary>
-        public static PoEServer Start(PoEDevice device, int udpPort, string serialPort, int baudRate)
+        /// <summary>Serves device, or board where one is given, on udpPort of 127.0.0.1 (0 picks a free port, below
+        /// 0 serves no UDP) and on serialPort at baudRate (null or empty serves none) until disposed.</summary>
+        public static PoEServer Start(PoEDevice device, int udpPort, string serialPort, int baudRate, Board board = null)
         {
-            var server = new PoEServer(device);
+            var server = new PoEServer(device, board);
             try
             {
                 if (udpPort >= 0)
@@ -83,7 +85,7 @@ namespace PoEController
                 try
                 {
                     byte[] datagram = udp.Receive(ref peer);
-                    foreach (byte[] reply in UdpReplies(datagram))
+                    foreach (byte[] reply in board != null ? new[] { board.Reply(datagram.ToList()) ?? new byte[0] } : Replies(datagram))
                         udp.Send(reply, reply.Length, peer);
                 }
                 catch (SocketException) when (!stopping)
@@ -98,7 +100,8 @@ namespace PoEController
             }
         }
 
-        private IEnumerable<byte[]> UdpReplies(byte[] datagram)
+        /// <summary>The replies to a binary frame or to the "msg15:" lines of a text.</summary>
+        private IEnumerable<byte[]> Replies(byte[] datagram)
         {
             string text = Encoding.ASCII.GetString(datagram);
             if (!text.StartsWith(TextTag))
@@ -132,24 +135,20 @@ namespace PoEController
 
         private void ServeSerial()
         {
-            var frame = new List<byte>();
+            var input = new List<byte>();
             var buffer = new byte[64];
             while (!stopping)
             {
                 try
                 {
                     int n = serial.Read(buffer, 0, buffer.Length);
-                    frame.AddRange(buffer.Take(n));
-                    while (frame.Count >= PoEDevice.FrameLength)
-                    {
-                        byte[] reply = device.Answer(frame.Take(PoEDevice.FrameLength).ToArray());
-                        frame.RemoveRange(0, PoEDevice.FrameLength);
+                    input.AddRange(buffer.Take(n));
+                    for (byte[] reply; (reply = SerialReply(input)) != null; )
                         serial.Write(reply, 0, reply.Length);
-                    }
                 }
                 catch (TimeoutException)
                 {
-                    frame.Clear();
+                    input.Clear();
                 }
                 catch (Exception e)
                 {
@@ -157,6 +156,20 @@ namespace PoEController
                     return;
                 }
             }
+        }
+
+        /// <summary>The reply to the first whole frame or text line of input, which is taken off it; null while
+        /// there is none.</summary>
+        private byte[] SerialReply(List<byte> input)
+        {
+            if (board != null)
+                return board.Reply(input);
+            int length = input.Count > 0 && input[0] == TextTag[0] ? input.IndexOf((byte)'\n') + 1 : PoEDevice.FrameLength;
+            if (length <= 0 || input.Count < length)
+                return null;
+            byte[] frame = input.Take(length).ToArray();
+            input.RemoveRange(0, length);
+            return Replies(frame).FirstOrDefault() ?? new byte[0];
         }
 
         private void Stopped(Exception e)

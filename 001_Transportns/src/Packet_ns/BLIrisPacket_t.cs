@@ -139,8 +139,8 @@ namespace Packet_ns
                 UInt16 word_commandType = Convert.ToUInt16(((byte)commandType << 12) + regLength);
                 txMsg.byArrTxData[5] = (byte)(word_commandType >> 8);
                 txMsg.byArrTxData[6] = (byte)(word_commandType);
-                // indexEnd is passed by reference and may change. Its final value becomes the
-                // frame length.
+                // The checksum takes the byte after the data, so the frame is one byte longer.
+                indexEnd++;
                 AccessoriesBL.setCheckSum(ref txMsg.byArrTxData, ref indexEnd);/* build checksum and add it at the end of array */
                 txMsg.iBytesArrTxData_length = indexEnd;
                 txMsg.sFuncName = funcName;

@@ -58,6 +58,10 @@ namespace Transport_ns
             {
                 showMessage(MESSAGE_TYPE_e.MESSAGE_RECEIVED_RLPM_MESSAGE, sReceiveString);
                 showMessage(MESSAGE_TYPE_e.MESSAGE_TELEMETRY_BYTES_ARRAY_PLUS_EXTRA_DATA, "Rx");
+                // The reply ends the write's wait for it.
+                Array.Copy(bRxData, RxDataArr, bRxData.Length);
+                RxDataLength = bRxData.Length;
+                receiveDone_ARE.Set();
             }
         }
 

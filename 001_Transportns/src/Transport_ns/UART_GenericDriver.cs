@@ -41,6 +41,11 @@ namespace Transport_ns
         protected bool SlipEscFlag = false;      // Slip protocol - found 0xdb, mean now the next one is 0xdc or 0xdd
 
         public abstract void Comm_OnComm(object sender, SerialDataReceivedEventArgs e);
+        /// <summary>
+        /// The arguments of a DataReceived event for received characters; their constructor is not public.
+        /// </summary>
+        private static readonly SerialDataReceivedEventArgs CharsReceived = (SerialDataReceivedEventArgs)Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
+            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { SerialData.Chars }, null);
 
         string message;
         bool resultPass;
@@ -154,6 +159,14 @@ namespace Transport_ns
                             Thread.Sleep(500);
 
                         bytesToRead = serialPort.BytesToRead;
+                        // SerialPort.DataReceived is never raised under Mono on Linux, so waiting
+                        // bytes are handed to the transport's handler here, in the event's place.
+                        // The transports that frame in processData have an empty handler.
+                        if (bytesToRead > 0)
+                        {
+                            Comm_OnComm(serialPort, CharsReceived);
+                            bytesToRead = serialPort.BytesToRead;
+                        }
                     }
 
                     if (bytesToRead > 0)
@@ -603,7 +616,7 @@ namespace Transport_ns
                     // Event mode only sets the threshold for DataReceived. Polling mode starts the
                     // receive thread, and CloseLink stops it again based on this same flag.
                     if (this.bUART_Rx_Event_Driving)
-                        serialPort.ReceivedBytesThreshold = commParams.iReceivedBytesThreshold;
+                        try { serialPort.ReceivedBytesThreshold = commParams.iReceivedBytesThreshold; } catch (NotImplementedException) { }
                     else
                         OpenRxThread();
 
@@ -643,12 +656,14 @@ namespace Transport_ns
                 serialPort.DataBits = 8;
                 serialPort.Parity = Parity.None;
                 serialPort.StopBits = StopBits.One;
-                serialPort.ReceivedBytesThreshold = iReceivedBytesThreshold;
+                // Mono's SerialPort has neither of these two settings (it throws NotImplementedException): it
+                // raises no DataReceived to set a threshold for, and never discards null bytes.
+                try { serialPort.ReceivedBytesThreshold = iReceivedBytesThreshold; } catch (NotImplementedException) { }
 
                 serialPort.DtrEnable = false;
                 serialPort.RtsEnable = true;
 
-                serialPort.DiscardNull = false;
+                try { serialPort.DiscardNull = false; } catch (NotImplementedException) { }
                 serialPort.Handshake = Handshake.None;
 
                 // A multi-byte NewLine makes line-based reads unlikely to stop on a single data
