@@ -656,8 +656,8 @@ namespace Transport_ns
                 serialPort.DataBits = 8;
                 serialPort.Parity = Parity.None;
                 serialPort.StopBits = StopBits.One;
-                // Mono's SerialPort has neither of these two settings (it throws NotImplementedException): it
-                // raises no DataReceived to set a threshold for, and never discards null bytes.
+                // Mono's SerialPort throws NotImplementedException for this and DiscardNull: it raises no
+                // DataReceived to set a threshold for, and never discards null bytes.
                 try { serialPort.ReceivedBytesThreshold = iReceivedBytesThreshold; } catch (NotImplementedException) { }
 
                 serialPort.DtrEnable = false;
