@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using EndPoint_ns;
 using Global_ns;
+using PoEController;
 using Xunit;
 
 // The endpoints share a packet manager, a receive signal and mutexes: the tests run one at a time.
@@ -38,11 +39,11 @@ sealed class PtyPair : IDisposable
 
 static class Links
 {
-    /// <summary>A serial link as the PoE manager opens one: polled receive (event driven where bPolled is false).</summary>
-    public static CommunicationParameters_t Uart(string sPort, bool bPolled = true)
+    /// <summary>A serial link as the PoE manager opens one, with polled receive.</summary>
+    public static CommunicationParameters_t Uart(string sPort)
     {
         return new CommunicationParameters_t(false) { eComm_type = COMM_TYPE_e.UART, sUART_COM = sPort, iUART_Rate = 115200,
-            bUART_Rx_Event_Driving = !bPolled, bDynamicTimeToWait = true, iUART_ReadTimeot = -1 };
+            bUART_Rx_Event_Driving = false, bDynamicTimeToWait = true, iUART_ReadTimeot = -1 };
     }
 
     /// <summary>A UDP link to this machine's port, the address taken from the settings.</summary>
@@ -52,10 +53,25 @@ static class Links
             sRemoteServerAddress = General_ns.Properties.Settings.Default.sRemoteServerAddress };
     }
 
-    public static void Close(CommEndPoint_t tEndPoint)
+    /// <summary>Runs body with a new endpoint and the parameters of a link to a device stand-in (board, or a PoEDevice
+    /// where board is null): over a pty pair where bSerial, else over UDP. The link is closed afterwards.</summary>
+    public static void Run<T>(bool bSerial, Board board, Func<T> newEndPoint, Action<T, CommunicationParameters_t> body) where T : CommEndPoint_t
     {
-        tEndPoint.CloseLink(true);
-        Workers.Stop(tEndPoint.tDeviceTransportDriver);
+        using (new MessageBoxes())
+        using (PtyPair pty = bSerial ? new PtyPair() : null)
+        using (PoEServer server = PoEServer.Start(board == null ? new PoEDevice() : null, bSerial ? -1 : 0, pty?.DevicePort, 115200, board))
+        {
+            T tEndPoint = newEndPoint();
+            try
+            {
+                body(tEndPoint, bSerial ? Uart(pty.Port) : Udp(server.UdpPort));
+            }
+            finally
+            {
+                tEndPoint.CloseLink(true);
+                Workers.Stop(tEndPoint.tDeviceTransportDriver);
+            }
+        }
     }
 
     /// <summary>A request for the data of a port-power-limit command on channel 3, checksum set.</summary>
