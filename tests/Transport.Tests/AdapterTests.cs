@@ -13,10 +13,6 @@ using Transport_ns;
 using Xdimax;
 using Xunit;
 
-// The adapters, the simulated buses and the endpoints' shared packets are process-wide, so the tests of
-// this assembly run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 // Each job runs through its endpoint, packet and transport over a simulated Aardvark, SUB-20 or MCP2221.
 // On the buses: the PoE controller of stubs/ and plain memory chips.
 public class AdapterTests
