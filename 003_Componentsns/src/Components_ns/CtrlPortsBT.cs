@@ -866,7 +866,7 @@ namespace Components_ns
         {
             try
             {
-                ViewToModelEvent(ViewToModelEvents_e.ALL_PORT_STD_TYPE, new object[] { Convert.ToBoolean(((Button)sender).TabIndex) });
+                ViewToModelEvent(ViewToModelEvents_e.ALL_PORT_STD_TYPE, new object[] { Convert.ToByte(((Button)sender).TabIndex) });
             }
 
             catch (Exception ex)

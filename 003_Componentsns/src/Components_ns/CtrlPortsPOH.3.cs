@@ -436,7 +436,7 @@ namespace Components_ns
         {
             try
             {
-                ViewToModelEvent(ViewToModelEvents_e.AT_MODE_ALL_PORTS, Convert.ToBoolean((sender as Button).TabIndex));
+                ViewToModelEvent(ViewToModelEvents_e.AT_MODE_ALL_PORTS, Convert.ToByte((sender as Button).TabIndex));
             }
             catch (Exception error)
             { AccessoriesGlobal.ShowExceptionMessageBox(error); }
@@ -667,8 +667,8 @@ namespace Components_ns
                 if (!cbx.Focused)
                     return;
                 
-                // This sends the same AT_MODE_ALL_PORTS event as the AT-mode buttons, but the
-                // payload is a byte index rather than a bool.
+                // This sends the same AT_MODE_ALL_PORTS event as the AT-mode buttons, with the
+                // port type index as the mode byte.
                 ViewToModelEvent(ViewToModelEvents_e.AT_MODE_ALL_PORTS, Convert.ToByte(index));
             }
             catch (Exception error)
