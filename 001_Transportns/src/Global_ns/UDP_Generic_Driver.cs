@@ -159,6 +159,8 @@ namespace Global_ns
             try
             {
 
+                // The second command byte is kept as ECHO, which ReceiveData matches the reply against.
+                ECHO = TxDataArr[1];
                 // iTxDataArr_Length bytes are sent from the start of TxDataArr. A length larger
                 // than the array throws and is reported through sErrorStatusDescription.
                 udp.Send(TxDataArr, iTxDataArr_Length, server_ipEndPoint);

@@ -24,7 +24,7 @@ namespace PoEManagerEnhancedMode_ns.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("3")]
         public int iCOMM_TYPE
         {
             get { return (int)this["iCOMM_TYPE"]; }
@@ -88,7 +88,7 @@ namespace PoEManagerEnhancedMode_ns.Properties
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("0")]
+        [DefaultSettingValue("5015")]
         public int iServersPort
         {
             get { return (int)this["iServersPort"]; }
