@@ -164,8 +164,6 @@ namespace Global_ns
                 // iTxDataArr_Length bytes are sent from the start of TxDataArr. A length larger
                 // than the array throws and is reported through sErrorStatusDescription.
                 udp.Send(TxDataArr, iTxDataArr_Length, server_ipEndPoint);
-                // The reply to a frame echoes its second byte, which ReceiveData checks.
-                ECHO = TxDataArr[1];
 
                 showMessage(MESSAGE_TYPE_e.MESSAGE_TYPE_INFO, "Tx");
                 eCommStatus = COMM_STATUS_e.COMM_STATUS_OK;
