@@ -108,4 +108,22 @@ public class EventJoinTests
             Assert.Empty(host.Errors);
         }
     }
+
+    // Get shows the port's BT parameters. (Set stops in the page before any request: the set column's class
+    // limit is matched against set_Port_Class_Limit_single_e, which has no members.)
+    [Fact]
+    public void BTPortParametersGet()
+    {
+        using (var host = new PageHost<CtrlBT_port_parameters>())
+        {
+            ComboBox ports = host.Find<ComboBox>("cbx_Ports");
+            Assert.Equal(PoEGlobals.tSystemInfo.byNumberOfLogicalPorts + 1, ports.Items.Count);
+            ports.SelectedIndex = 3;
+            host.Seed(0x05, 0xC0, 0x02, 0x00, 0x01, 0x00, 0x01, 0x07, 0x02);
+            host.Click("btn_Get_BT_port_parameters");
+            Assert.True(host.Until(() => host.Find<Label>("lblGetAddPwrPort").Text == "7"));
+            Assert.Equal(new[] { "PORT_ENABLE[0x1]", "HIGH[0x2]" }, new[] { host.Find<Label>("lbl_get_CFG1").Text, host.Find<Label>("lbl_get_Priority").Text });
+            Assert.Empty(host.Errors);
+        }
+    }
 }

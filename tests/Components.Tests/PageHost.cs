@@ -48,7 +48,8 @@ sealed class PageHost<T> : IDisposable where T : Control, new()
         Model = new Model(new Controllers_ns.RptController());
         typeof(T).GetEvent("ViewToModelEvent").AddEventHandler(Page, new ViewToModelMessageEventHandler(Model.RxEventsFromView));
         Model.Init(true);
-        if (WaitFor(ModelToView_Events_e.eSetCommunicationStatus) == null)
+        // Startup is over, and requests are taken, once the steady state polls the ports page startup selects.
+        if (WaitFor(ModelToView_Events_e.SetBTFormStatus) == null)
             throw new TimeoutException("The model did not start: " + string.Join(", ", Errors));
     }
 
