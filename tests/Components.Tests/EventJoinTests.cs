@@ -126,4 +126,73 @@ public class EventJoinTests
             Assert.Empty(host.Errors);
         }
     }
+
+    // Set writes every bank's derating data; Get shows what the controller holds per bank.
+    [Fact]
+    public void DeratingSetAndGetAllBanks()
+    {
+        using (var host = new PageHost<CtrlDerating>())
+        {
+            Control[][] cols = new[] { "panelMaxPS_Power", "panel_Tstart", "panel_Tshutdown", "panel_Derating_Delta_Power" }
+                .Select(n => host.Find<Panel>(n).Controls.Cast<Control>().ToArray()).ToArray();
+            for (int i = 0; i < 16; i++)
+            {
+                cols[0][i].Text = "600";
+                cols[1][i].Text = "40";
+                cols[2][i].Text = "70";
+                cols[3][i].Text = "20";
+            }
+            cols[0][2].Text = "1500";
+            int iMark = host.Mark();
+            host.Click("btn_Set_All_Derating_Data");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.UPDATE_INSTRUCTIONS_MESSAGE, a => (string)a[0] == "Set All Derating succeed", iMark));
+            Assert.Equal(new byte[] { 0x05, 0xDC, 40, 70, 0x00, 20 }, host.Stored(0x07, 0xBA, 0x57, 2).Take(6));
+
+            host.Seed(0x07, 0xBA, 0x57, 9, 0x03, 0x20, 45, 75, 0x00, 30);
+            host.Click("btn_Get_All_Derating_Data");
+            Assert.True(host.Until(() => cols[0][9].Text == "800"));
+            Assert.Equal(new[] { "45", "75", "30", "1500" }, new[] { cols[1][9].Text, cols[2][9].Text, cols[3][9].Text, cols[0][2].Text });
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // A mask box writes the whole mask and the model reads it back; Get shows the controller's mask.
+    [Fact]
+    public void InterruptMaskSetAndGet()
+    {
+        using (var host = new PageHost<CtrlInterruptPOH>())
+        {
+            CheckBox[] boxes = host.Find<Panel>("panelChbMask").Controls.Cast<CheckBox>().ToArray();
+            int iMark = host.Mark();
+            host.Click("cbxMask3");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Interrupt Mask Bit: 3 operation succeed", iMark));
+            Assert.Equal(new byte[] { 0x00, 0x08 }, host.Stored(0x07, 0x63).Take(2));
+
+            host.Seed(0x07, 0x63, 0x01, 0x05);
+            host.Click("btnGetInterruptMask");
+            Assert.True(host.Until(() => !boxes[3].Checked));
+            Assert.Equal(new[] { 0, 2, 8 }, Enumerable.Range(0, boxes.Length).Where(i => boxes[i].Checked));
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // Set writes the temperature limit of each working IC; Get reads each one's device status, whose TSH the
+    // stand-in leaves at its filler byte (0x4E, 78).
+    [Fact]
+    public void ICsTemperatureLimitSetAndGet()
+    {
+        using (var host = new PageHost<CtrlICsStatus>())
+        {
+            CtrlSingleIcStatus ic0 = host.Find<CtrlSingleIcStatus>("ctrlSingleIcStatus_0");
+            ic0.tbxTempLimit.Text = "90";
+            int iMark = host.Mark();
+            host.Click("btnSetTemperaturelimit");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Temperature limit succeed", iMark));
+            Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
+
+            host.Click("btn_get_temperature_limit");
+            Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
+            Assert.Empty(host.Errors);
+        }
+    }
 }

@@ -598,19 +598,18 @@ namespace Globals_PoE_Enhanced_ns
         Not_Exist,
         OK,
         NotOK,
-        CHIP_IS_UP,
-        CHIP_PRESENT,
         CHIP_STATUS_OK,
         CHIP_STATUS_NOVAR,
         CHIP_STATUS_ERR,
         CHIP_STATE_UNAVAILABLE,
         CHIP_STATE_INITIALIZED,
         CHIP_STATE_FAULT,
-        PRODUCTED,
         NOT_PRODUCTED,
         PRODUCTION_FAILED,
         PoeManager,
         ApplicationVersion,
+        // The names the model's and the IC page's readers give the state the device status sets for a working chip.
+        CHIP_IS_UP = OK, CHIP_PRESENT = OK, PRODUCTED = OK,
     }
 
     public enum PoE_Actual_PORT_STATUS_e
