@@ -195,4 +195,112 @@ public class EventJoinTests
             Assert.Empty(host.Errors);
         }
     }
+
+    // Set writes each logical port's physical port into the temporary matrix; Get shows the active matrix.
+    [Fact]
+    public void Matrix96SetAndGet()
+    {
+        using (var host = new PageHost<CtrlMatrix2P_96>())
+        {
+            int iPorts = PoEGlobals.byMAX_NUMBER_OF_PORTS;
+            ComboBox[] combos = host.Find<Panel>("panelMatrix96").Controls.OfType<ComboBox>().Take(iPorts).ToArray();
+            Assert.All(combos, c => Assert.Equal(iPorts, c.Items.Count));
+            for (int i = 0; i < iPorts; i++)
+                combos[i].SelectedIndex = iPorts - 1 - i;
+            int iMark = host.Mark();
+            host.Click("btnSetMatrix96");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set Matrix succeed", iMark));
+            Assert.Equal((byte)(iPorts - 1), host.Stored(0x05, 0x43, 0)[0]);
+
+            host.Seed(0x05, 0x44, 1, 5, 0xFF, 0);
+            host.Click("btnGetMatrix96");
+            Assert.True(host.Until(() => combos[1].SelectedIndex == 5 && combos[0].SelectedIndex == 0));
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // Set writes both physical ports and the group of each logical port; Get shows the active matrix.
+    [Fact]
+    public void Matrix4PairGroupsSetAndGet()
+    {
+        using (var host = new PageHost<CtrlMatrix4P_96_group>())
+        {
+            CtrlSingleMatrix[] cells = host.Find<TableLayoutPanel>("tlp_Matrix").Controls.Cast<CtrlSingleMatrix>().ToArray();
+            foreach (CtrlSingleMatrix cell in cells)
+            {
+                cell.CbxMatrixFirst.Text = "1";
+                cell.CbxMatrixSecond.Text = "2";
+                cell.cbx_group.Text = "3";
+            }
+            int iMark = host.Mark();
+            host.Click("btnSetMatrixHiP");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set Matrix succeed", iMark));
+            Assert.Equal(new byte[] { 1, 2, 3 }, host.Stored(0x05, 0x43, 0).Take(3));
+
+            host.Seed(0x05, 0x44, 0, 7, 0xFF, 2);
+            host.Click("btnGetMatrixHiP");
+            Assert.True(host.Until(() => cells[0].CbxMatrixFirst.Text == "7"));
+            Assert.Equal(new[] { "255", "2" }, new[] { cells[0].CbxMatrixSecond.Text, cells[0].cbx_group.Text });
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // Enable all writes each port's BT parameters; the steady state shows each port's status and priority.
+    [Fact]
+    public void PortsBTEnableAllAndPortStatus()
+    {
+        using (var host = new PageHost<CtrlPortsBT>())
+        {
+            int iMark = host.Mark();
+            host.Click("btn_en_EnableAll");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 2)[0]);
+
+            CtrlSinglePortStatusBT port2 = host.Find<CtrlSinglePortStatusBT>("ctrlBT_SinglePortStatus_2");
+            host.Seed(0x05, 0xC1, 2, 0x00, 0x01);
+            host.Seed(0x05, 0xC0, 2, 0, 0, 0, 0, 0, 2);
+            Assert.True(host.Until(() => port2.chbEnable.Checked && port2.lblPriority.Text == "High"));
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // On the PoH ports page (the window names it to the model), the steady state shows the detection and
+    // alternative settings; choosing IEEE and alternative A writes them.
+    [Fact]
+    public void PortsPoHLineDetectionAndAlternative()
+    {
+        using (var host = new PageHost<CtrlPortsPOH>())
+        {
+            RadioButton ieee = host.Find<RadioButton>("rbt_IEEE"), ieeePS = host.Find<RadioButton>("rbt_IEEEPS");
+            RadioButton altA = host.Find<RadioButton>("rbt_AltA"), altB = host.Find<RadioButton>("rbt_AltB");
+            host.Seed(0x07, 0x2B, 0x02);
+            host.Seed(0x07, 0x56, 17, 1);
+            host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabPortsPOH" });
+            Assert.True(host.Until(() => ieeePS.Checked && altB.Checked));
+
+            int iMark = host.Mark();
+            host.Click("rbt_IEEE");
+            host.Click("rbt_AltA");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Set Alternative operation succeed", iMark));
+            Assert.Equal(new byte[] { 0, 0 }, new[] { host.Stored(0x07, 0x2B)[0], host.Stored(0x07, 0x56, 17)[0] });
+            Assert.True(ieee.Checked && altA.Checked);
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // The counter rows are built at startup; each device status read refreshes them from the model's counters (set
+    // here: the stand-in's replies end before the byte that carries an IC's communication status).
+    [Fact]
+    public void ASICCommunicationErrorCountersFollowTheModel()
+    {
+        using (var host = new PageHost<CtrlASICCommunicationError>())
+        {
+            DataGridView grid = host.Find<DataGridView>("dgvASICCommunicationError");
+            Assert.Equal(new object[] { "ASIC error", "Bus", 0 }, new[] { grid[0, 0].Value, grid[0, 3].Value, grid[1, 3].Value });
+            PoEGlobals.tSystemInfo.iArrCounterBus[0] = 3;
+            host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabIC_Status" });
+            Assert.True(host.Until(() => 3.Equals(grid[1, 3].Value)));
+            Assert.Empty(host.Errors);
+        }
+    }
 }
