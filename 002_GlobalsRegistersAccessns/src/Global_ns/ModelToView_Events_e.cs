@@ -662,6 +662,6 @@ namespace Global_ns
         eDebugLogMessageShow = eDisplayNewDebugMsg,
         eCtrlCommMenu_UI_UpdateRequest = UPDATE_COMM_MENU_FORMAT_RECEIVE,
         eDATA = UPDATE_COMM_MENU_FORMAT_RECEIVE,
-        eCtrlCommMenu_Enable = ModelToView_OpenCommProtocolTab,
+        eCtrlCommMenu_Enable = MODEL_SET_NUMBER_OF_PORTS,
     }
 }
