@@ -19,7 +19,7 @@ using Settings = PoEManagerEnhancedMode_ns.Properties.Settings;
 // the shipped settings choose, against the PoE controller stand-in.
 public class ModelTests
 {
-    private sealed class Run : IDisposable
+    internal sealed class Run : IDisposable
     {
         public readonly PoEDevice Device = new PoEDevice();
         public readonly PoEServer Server;
