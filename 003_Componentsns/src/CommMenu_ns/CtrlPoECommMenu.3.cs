@@ -22,7 +22,7 @@ namespace CommMenu_ns
                 // documents must already exist, because Load refills them in place.
                 ModelInstance.model.responseStatusXmlDoc = new System.Xml.XmlDocument();
                 ModelInstance.model.scriptXmlDoc = new System.Xml.XmlDocument();
-                ModelInstance.model.scriptXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\BlankScript.xml");
+                ModelInstance.model.scriptXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/BlankScript.xml");
                 if (ModelInstance.model.scriptXmlDoc == null)
                 {
                     AccessoriesGlobal.ShowMessageBox("Error while trying to open BlankScript.xml file", "Error Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
@@ -31,25 +31,25 @@ namespace CommMenu_ns
                 // XmlFiles\PREBT. All paths are relative to the process working directory.
                 if ((PoEGlobals.tSystemInfo.eProduct == PoE_PRODUCTS_e.VK150) || (PoEGlobals.tSystemInfo.eProduct == PoE_PRODUCTS_e.TSC22_E) || (PoEGlobals.tSystemInfo.eProduct == PoE_PRODUCTS_e.TSC222_E))
                 {
-                    ModelInstance.model.responseStatusXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\BT\\statusResultBT.xml");
+                    ModelInstance.model.responseStatusXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/BT/statusResultBT.xml");
                     if (ModelInstance.model.responseStatusXmlDoc == null)
                     {
                         AccessoriesGlobal.ShowMessageBox("Error while trying to open statusResultBT.xml file", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     cbxSendFunc.Items.Clear();
-                    ModelInstance.model.sendCmdsXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\BT\\sendCmdsBT.xml");
+                    ModelInstance.model.sendCmdsXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/BT/sendCmdsBT.xml");
                     if (ModelInstance.model.sendCmdsXmlDoc == null)
                     {
                         String str = "Error while trying to open sendCmdsBT.xml file" + Environment.NewLine + "Program is shotdown";
                         AccessoriesGlobal.ShowMessageBox(str, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     }
-                    ModelInstance.model.DropDownSendFuncDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\BT\\sendComboListBT.xml");
+                    ModelInstance.model.DropDownSendFuncDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/BT/sendComboListBT.xml");
                     if (ModelInstance.model.DropDownSendFuncDoc == null)
                     {
                         String str = "Error while trying to open sendComboListBT.xml file" + Environment.NewLine + "Program is shotdown";
                         AccessoriesGlobal.ShowMessageBox(str, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     }
-                    ModelInstance.model.responseXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\BT\\responseBT.xml");
+                    ModelInstance.model.responseXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/BT/responseBT.xml");
                     if (ModelInstance.model.responseXmlDoc == null)
                     {
                         String str = "Error while trying to open responseBT.xml file" + Environment.NewLine + "Program is shotdown";
@@ -58,24 +58,24 @@ namespace CommMenu_ns
                 }
                 else
                 {
-                    ModelInstance.model.responseStatusXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\PREBT\\statusResultPREBT.xml");
+                    ModelInstance.model.responseStatusXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/PREBT/statusResultPREBT.xml");
                     if (ModelInstance.model.responseStatusXmlDoc == null)
                     {
                         AccessoriesGlobal.ShowMessageBox("Error while trying to open statusResultPREBT.xml file", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
-                    ModelInstance.model.sendCmdsXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\PREBT\\sendCmdsPREBT.xml");
+                    ModelInstance.model.sendCmdsXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/PREBT/sendCmdsPREBT.xml");
                     if (ModelInstance.model.sendCmdsXmlDoc == null)
                     {
                         String str = "Error while trying to open sendCmdsPREBT.xml file" + Environment.NewLine + "Program is shotdown";
                         AccessoriesGlobal.ShowMessageBox(str, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     }
-                    ModelInstance.model.DropDownSendFuncDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\PREBT\\sendComboListPREBT.xml");
+                    ModelInstance.model.DropDownSendFuncDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/PREBT/sendComboListPREBT.xml");
                     if (ModelInstance.model.DropDownSendFuncDoc == null)
                     {
                         String str = "Error while trying to open sendComboListPREBT.xml file" + Environment.NewLine + "Program is shotdown";
                         AccessoriesGlobal.ShowMessageBox(str, "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     }
-                    ModelInstance.model.responseXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\PREBT\\responsePREBT.xml");
+                    ModelInstance.model.responseXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/PREBT/responsePREBT.xml");
                     if (ModelInstance.model.responseXmlDoc == null)
                     {
                         String str = "Error while trying to open responsePREBT.xml file" + Environment.NewLine + "Program is shotdown";
@@ -210,6 +210,14 @@ namespace CommMenu_ns
 
         private void btn_Run_Script_Click(object sender, EventArgs e)
         {
+            RunScript(null);
+        }
+
+        /// <summary>
+        /// Runs the script into the log file sLogFileName; with null the user chooses the log file.
+        /// </summary>
+        public void RunScript(string sLogFileName)
+        {
             try
             {
                 String[] funcArray;
@@ -227,7 +235,7 @@ namespace CommMenu_ns
                 if (!FileSaved)
                 {
                     // The default untitled script skips the question and goes straight to saving.
-                    if (ScriptFileName != System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\untitled.xml")
+                    if (ScriptFileName != System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/untitled.xml")
                         dlgRes = AccessoriesGlobal.ShowMessageBox("You must save script " + System.IO.Directory.GetCurrentDirectory() + "\\" + ScriptFileName + " before running." + Environment.NewLine + "save it now?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                     else
                         dlgRes = DialogResult.Yes;
@@ -273,20 +281,24 @@ namespace CommMenu_ns
                     return;
                 }
 
-                dlgOpenLogFile.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "\\CommMenu\\Logs";
-                dlgOpenLogFile.Title = "Choose Log file for Script";
-                try
+                if (sLogFileName == null)
                 {
-                    dlgOpenLogFile.ShowDialog();
-                }
-                catch
-                {
-                    initAfterCommand();
-                    return;
-                }
+                    dlgOpenLogFile.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "/CommMenu/Logs";
+                    dlgOpenLogFile.Title = "Choose Log file for Script";
+                    try
+                    {
+                        dlgOpenLogFile.ShowDialog();
+                    }
+                    catch
+                    {
+                        initAfterCommand();
+                        return;
+                    }
 
-                dlgOpenLogFile.Title = "";
-                logFileName = dlgOpenLogFile.FileName;
+                    dlgOpenLogFile.Title = "";
+                    sLogFileName = dlgOpenLogFile.FileName;
+                }
+                logFileName = sLogFileName;
                 // The chosen name is kept apart from logFileName so that each rolled file is named
                 // from it, not from the previous rolled name.
                 OriginalLogFileName = logFileName;
@@ -786,24 +798,24 @@ namespace CommMenu_ns
             {
                 // A fresh blank script counts as saved, so New and Open do not ask about it.
                 FileSaved = true;
-                ModelInstance.model.scriptXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\blankScript.xml");
+                ModelInstance.model.scriptXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/BlankScript.xml");
                 if (ModelInstance.model.scriptXmlDoc == null)
                 {
                     AccessoriesGlobal.ShowMessageBox("Error while trying to open new BlankScript.xml file", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\untitled.xml");
-                ModelInstance.model.scriptXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\untitled.xml");
+                ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/untitled.xml");
+                ModelInstance.model.scriptXmlDoc.Load(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/untitled.xml");
                 if (ModelInstance.model.scriptXmlDoc == null)
                 {
                     AccessoriesGlobal.ShowMessageBox("Error while trying to open new untitled.xml file", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                ScriptFileName = System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\untitled.xml";
+                ScriptFileName = System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/untitled.xml";
                 // The work copy is saved before the Type and Admin attributes are added. The next
                 // edit that saves to TempFileName writes them too.
-                ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\TempFile.xml");
-                TempFileName = System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\TempFile.xml";
+                ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/TempFile.xml");
+                TempFileName = System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/TempFile.xml";
                 XmlNode newNode = ModelInstance.model.scriptXmlDoc.ChildNodes[1];
                 XmlAttribute newAttribute = ModelInstance.model.scriptXmlDoc.CreateAttribute("Type");
                 newAttribute.Value = "0";
@@ -813,7 +825,7 @@ namespace CommMenu_ns
                 // refuses those scripts without one.
                 newAttribute.Value = Convert.ToString(password ? 1 : 0);
                 newNode.Attributes.Append(newAttribute);
-                ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\untitled.xml");
+                ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/untitled.xml");
                 lbxFuncName.Items.Clear();
                 ShowScript();
             }
@@ -827,7 +839,7 @@ namespace CommMenu_ns
         {
             try
             {
-                dlgScriptSave.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "\\CommMenu\\Scripts";
+                dlgScriptSave.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "/CommMenu/Scripts";
                 try
                 {
                     dlgScriptSave.ShowDialog();
@@ -848,7 +860,7 @@ namespace CommMenu_ns
             }
         }
 
-        public void btn_FileOpen_Click()
+        public void btn_FileOpen_Click(string sFileName = null)
         {
 
             try
@@ -864,7 +876,7 @@ namespace CommMenu_ns
 
                 }
 
-                OpenScript();
+                OpenScript(sFileName);
             }
             catch (Exception ex)
             {
@@ -872,23 +884,30 @@ namespace CommMenu_ns
             }
         }
 
-        public void OpenScript()
+        /// <summary>
+        /// Opens the script sFileName; with null the user chooses it.
+        /// </summary>
+        public void OpenScript(string sFileName = null)
         {
             try
             {
-                dlgScriptOpen.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "\\CommMenu\\Scripts";
-                DialogResult tempResult;
-                try
+                if (sFileName == null)
                 {
-                    tempResult = dlgScriptOpen.ShowDialog();
+                    dlgScriptOpen.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "/CommMenu/Scripts";
+                    DialogResult tempResult;
+                    try
+                    {
+                        tempResult = dlgScriptOpen.ShowDialog();
+                    }
+                    catch
+                    {
+                        return;
+                    }
+                    if (tempResult == DialogResult.Cancel)
+                        return;
+                    sFileName = dlgScriptOpen.FileName;
                 }
-                catch
-                {
-                    return;
-                }
-                if (tempResult == DialogResult.Cancel)
-                    return;
-                ModelInstance.model.scriptXmlDoc.Load(dlgScriptOpen.FileName);
+                ModelInstance.model.scriptXmlDoc.Load(sFileName);
                 if (ModelInstance.model.scriptXmlDoc == null)
                 {
                     AccessoriesGlobal.ShowMessageBox("Error while trying to open script file", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -900,11 +919,11 @@ namespace CommMenu_ns
                 if (nodeList.Count == 2 && nodeList[1].Name == "Script")
                 {
                     nodeList = ModelInstance.model.scriptXmlDoc.ChildNodes;
-                    ScriptFileName = dlgScriptOpen.FileName;
+                    ScriptFileName = sFileName;
                     // Edits are saved to the work copy, while ScriptFileName keeps pointing at the
                     // chosen file until it is saved explicitly.
-                    ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\TempFile.xml");
-                    TempFileName = System.IO.Directory.GetCurrentDirectory() + "\\XmlFiles\\TempFile.xml";
+                    ModelInstance.model.scriptXmlDoc.Save(System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/TempFile.xml");
+                    TempFileName = System.IO.Directory.GetCurrentDirectory() + "/XmlFiles/TempFile.xml";
                     ShowScript();
                 }
                 else

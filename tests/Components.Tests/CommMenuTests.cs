@@ -1,0 +1,121 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CommMenu_ns;
+using Forms_ns;
+using Global_ns;
+using Globals_PoE_Enhanced_ns;
+using Xunit;
+
+// The comm menu (CtrlPoECommMenu) on the real model against the PoE controller stand-in, with the data files that
+// ship beside the program (the stand-in's product reads XmlFiles/PREBT). The host opens the comm page, as the main
+// window does when its tab is chosen, and calls Init; script and log files are given by path, as a host passes them.
+public class CommMenuTests
+{
+    private static PageHost<CtrlPoECommMenu> Open()
+    {
+        Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+        var host = new PageHost<CtrlPoECommMenu>();
+        host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabCommProtocol" });
+        Assert.True(host.Until(() => host.Run.Fired(ModelToView_Events_e.eCtrlCommMenu_Enable)));
+        host.Page.Init();
+        return host;
+    }
+
+    private static string Text(PageHost<CtrlPoECommMenu> host, string sName)
+    {
+        return host.Find<Control>(sName).Text;
+    }
+
+    private static string[] Items(PageHost<CtrlPoECommMenu> host, string sName)
+    {
+        Control c = host.Find<Control>(sName);
+        return (c is ComboBox ? ((ComboBox)c).Items : (System.Collections.IList)((ListBox)c).Items).Cast<object>().Select(o => o.ToString()).ToArray();
+    }
+
+    private static string[] TxBoxes(PageHost<CtrlPoECommMenu> host, params int[] boxes)
+    {
+        return boxes.Select(i => Text(host, "tbxDataTx" + i)).ToArray();
+    }
+
+    private static string DataFile(params string[] parts)
+    {
+        return Path.Combine(new[] { Directory.GetCurrentDirectory() }.Concat(parts).ToArray());
+    }
+
+    [Fact]
+    public void InitLoadsTheProductsCommandTrees()
+    {
+        using (var host = Open())
+        {
+            Assert.Equal(new[] { "Set Power Limit for Channels", "Get Port Power Limit" }, Items(host, "cbxSendFunc"));
+            Assert.Equal(new[] { "Command", "Request" }, Items(host, "cbxTx0"));
+            Assert.Equal("Set Power Limit for Channels", Text(host, "lblFunc"));
+            Assert.Equal(new[] { "end of script" }, Items(host, "lbxFuncName"));
+
+            // The BT products' trees.
+            PoEGlobals.tSystemInfo.eProduct = PoE_PRODUCTS_e.VK150;
+            host.Page.LoadingProductXMLCmds();
+            Assert.Equal(new[] { "Set BT Port Parameters", "Get BT Port Parameters" }, Items(host, "cbxSendFunc"));
+            Assert.DoesNotContain("Error: ", host.Run.Boxes.All);
+        }
+    }
+
+    [Fact]
+    public void PickingACommandFillsItsFieldsAndChecksum()
+    {
+        using (var host = Open())
+        {
+            // The request through the cascade: key, subjects and the filler, checksum 0x0282.
+            host.Find<ComboBox>("cbxTx0").SelectedIndex = 1;
+            Assert.Equal("Get Port Power Limit", Text(host, "lblFunc"));
+            Assert.Equal("Get Port Power Limit", Text(host, "cbxSendFunc"));
+            Assert.Equal(new[] { "2", "0", "5", "B", "0", "4E", "4E", "2", "82" }, TxBoxes(host, 0, 1, 2, 3, 4, 5, 12, 13, 14));
+
+            // The command from the send list: its 2-byte field from the defaults (30000), checksum 0x0289.
+            host.Find<ComboBox>("cbxSendFunc").SelectedIndex = 0;
+            Assert.Equal("Set Power Limit for Channels", Text(host, "lblFunc"));
+            Assert.Equal("PPL", Text(host, "tbxTitleTx5"));
+            Assert.Equal(new[] { "0", "5", "B", "7530", "4E", "2", "89" }, TxBoxes(host, 0, 2, 3, 5, 6, 12, 13));
+
+            host.Find<RadioButton>("rbt_Decimal").Checked = true;
+            Assert.Equal(new[] { "11", "30000", "78", "2", "137" }, TxBoxes(host, 3, 5, 6, 12, 13));
+            host.Find<Control>("tbxDataTx5").Text = "1000";
+            Assert.Equal(new[] { "2", "207" }, TxBoxes(host, 12, 13));
+            Assert.DoesNotContain("Error: ", host.Run.Boxes.All);
+        }
+    }
+
+    [Fact]
+    public void SendGoesToTheControllerAndTheReplyIsDecoded()
+    {
+        using (var host = Open())
+        {
+            // The command: port 2's power limit, 30000 mW; the controller reports it done.
+            host.Find<Control>("tbxDataTx4").Text = "2";
+            host.Click("btn_Send");
+            Assert.True(host.Until(() => Text(host, "lblResponseType") == "Report"));
+            Assert.Equal("Command Received/Correctly Executed", Text(host, "lblFuncRecName"));
+            Assert.Equal(new byte[] { 0x75, 0x30 }, host.Stored(0x05, 0x0B, 0x02).Take(2));
+
+            // The request: its telemetry in the Rx boxes, with the status texts of the response file.
+            host.Find<ComboBox>("cbxSendFunc").SelectedIndex = 1;
+            host.Find<Control>("tbxDataTx4").Text = "2";
+            host.Click("btn_Send");
+            Assert.True(host.Until(() => Text(host, "lblResponseType") == "Telemetry"));
+            Assert.Equal("Get Port Power Limit", Text(host, "lblFuncRecName"));
+            Assert.Equal(new[] { "3", "PPL", "7530", "30 W" }, new[] { Text(host, "tbxDataRx0"), Text(host, "lblRx2"), Text(host, "tbxDataRx2"), Text(host, "tbxStatus2") });
+            host.Find<RadioButton>("rbt_Decimal").Checked = true;
+            Assert.Equal("30000", Text(host, "tbxDataRx2"));
+
+            // A send function that the list doesn't hold is refused, and nothing goes out.
+            int iMark = host.Mark();
+            host.Find<ComboBox>("cbxSendFunc").Text = "Get Port Power Limits";
+            host.Click("btn_Send");
+            Assert.Contains("Function name is not correct", host.Run.Boxes.All);
+            Assert.Null(host.Run.WaitFor(ModelToView_Events_e.eCtrlCommMenu_UI_UpdateRequest, null, iMark, 2000));
+            Assert.Empty(host.Errors);
+        }
+    }
+}
