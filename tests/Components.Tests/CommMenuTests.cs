@@ -118,4 +118,48 @@ public class CommMenuTests
             Assert.Empty(host.Errors);
         }
     }
+
+    [Fact]
+    public void ScriptEditingAndItsFiles()
+    {
+        using (var host = Open())
+        {
+            string sScript = DataFile("CommMenu", "Scripts", "edit.xml");
+            host.Find<Control>("tbxDelay").Text = "50";
+            host.Click("btn_Insert_Message");
+            host.Find<ComboBox>("cbxSendFunc").SelectedIndex = 1;
+            host.Click("btn_Insert_Message");
+            string[] script = Items(host, "lbxFuncName");
+            Assert.Equal(3, script.Length);
+            Assert.StartsWith("Set Power Limit for Channels", script[0]);
+            Assert.StartsWith("Get Port Power Limit", script[1]);
+            Assert.EndsWith("50", script[1].TrimEnd());
+
+            host.Find<Control>("tbxDelay").Text = "20";
+            host.Click("btn_Delay_For_All");
+            Assert.All(Items(host, "lbxFuncName").Take(2), s => Assert.EndsWith("20", s.TrimEnd()));
+            host.Find<ListBox>("lbxFuncName").SelectedIndex = 0;
+            host.Click("btn_Remove_Message");
+            Assert.StartsWith("Get Port Power Limit", Items(host, "lbxFuncName")[0]);
+            host.Page.SaveScript(sScript);
+
+            // Saved, a new script starts without asking, and the saved one opens again.
+            host.Page.btn_FileNew_Click();
+            Assert.Equal(new[] { "end of script" }, Items(host, "lbxFuncName"));
+            host.Page.OpenScript(sScript);
+            Assert.Equal(2, Items(host, "lbxFuncName").Length);
+            Assert.StartsWith("Get Port Power Limit", Items(host, "lbxFuncName")[0]);
+            host.Click("btn_Remove_All_Messages");
+            Assert.Equal(new[] { "end of script" }, Items(host, "lbxFuncName"));
+            host.Page.btn_SaveFile_Click();
+            Assert.DoesNotContain("<scr", File.ReadAllText(sScript));
+
+            // Closed, there is no script to edit.
+            host.Page.btn_FileClose_Click();
+            Assert.Empty(Items(host, "lbxFuncName"));
+            host.Click("btn_Remove_Message");
+            Assert.Contains("You have to open file before any operation", host.Run.Boxes.All);
+            Assert.DoesNotContain("Error: ", host.Run.Boxes.All);
+        }
+    }
 }
