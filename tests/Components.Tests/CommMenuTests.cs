@@ -44,6 +44,18 @@ public class CommMenuTests
         return Path.Combine(new[] { Directory.GetCurrentDirectory() }.Concat(parts).ToArray());
     }
 
+    // A script of two rows, 10 ms apart: port 3's power limit set to 1000 mW (0x3E8), then read back.
+    private static void InsertSetAndGet(PageHost<CtrlPoECommMenu> host)
+    {
+        host.Find<Control>("tbxDelay").Text = "10";
+        host.Find<Control>("tbxDataTx4").Text = "3";
+        host.Find<Control>("tbxDataTx5").Text = "3E8";
+        host.Click("btn_Insert_Message");
+        host.Find<ComboBox>("cbxSendFunc").SelectedIndex = 1;
+        host.Find<Control>("tbxDataTx4").Text = "3";
+        host.Click("btn_Insert_Message");
+    }
+
     [Fact]
     public void InitLoadsTheProductsCommandTrees()
     {
@@ -161,5 +173,67 @@ public class CommMenuTests
             Assert.Contains("You have to open file before any operation", host.Run.Boxes.All);
             Assert.DoesNotContain("Error: ", host.Run.Boxes.All);
         }
+    }
+
+    [Fact]
+    public void ScriptRunsOnceThenPeriodicallyUntilStopped()
+    {
+        int iRows = 0;
+        ModelToViewMessageEventHandler count = (ev, args) => { if (ev == ModelToView_Events_e.eCtrlCommMenu_NewTxMsgToLogFile) iRows++; };
+        using (var host = Open())
+        {
+            InsertSetAndGet(host);
+            GlobalsGen.Global_ModelToViewEvent += count;
+            host.Page.RunScript(DataFile("CommMenu", "Logs", "once.txt"));
+            Assert.True(host.Until(() => Text(host, "lblStatus") == "Task Completed..."));
+            Assert.Equal(2, iRows);
+            Assert.Equal(new byte[] { 0x03, 0xE8 }, host.Stored(0x05, 0x0B, 0x03).Take(2));
+            Assert.Equal(new[] { "Get Port Power Limit", "3E8", "1 W" }, new[] { Text(host, "lblFuncRecName"), Text(host, "tbxDataRx2"), Text(host, "tbxStatus2") });
+
+            host.Find<CheckBox>("ChkPeriodic").Checked = true;
+            host.Page.RunScript(DataFile("CommMenu", "Logs", "periodic.txt"));
+            Assert.True(host.Until(() => iRows > 6));
+            Assert.False(host.Find<Button>("btn_Run_Script").Enabled);
+            host.Click("btn_Stop_Script");
+            Assert.True(host.Until(() => Text(host, "lblStatus") == "Task Cancelled."));
+            Assert.True(host.Find<Button>("btn_Run_Script").Enabled);
+            GlobalsGen.Global_ModelToViewEvent -= count;
+            Assert.Empty(host.Errors);
+            Assert.DoesNotContain("Error: ", host.Run.Boxes.All);
+        }
+    }
+
+    [Fact]
+    public void RunLogsFixedWidthLinesThatTheLogViewerShows()
+    {
+        using (var host = Open())
+        {
+            string sLog = DataFile("CommMenu", "Logs", "log.txt");
+            InsertSetAndGet(host);
+            host.Page.RunScript(sLog);
+            Assert.True(host.Until(() => Text(host, "lblStatus") == "Task Completed..."));
+
+            // Title, then a Tx and an Rx line a row: time, name, flag, the 15 bytes and the interval, 139 wide.
+            string[] lines = File.ReadAllLines(sLog).Where(l => l != "").ToArray();
+            Assert.Equal(5, lines.Length);
+            Assert.All(lines, l => Assert.Equal(139, l.Length));
+            Assert.Equal(new[] { "Time", "Function Name", "Res", "Key", "T" }, new[] { lines[0].Substring(0, 16), lines[0].Substring(16, 55), lines[0].Substring(71, 4), lines[0].Substring(75, 4), lines[0].Substring(135) }.Select(f => f.Trim()));
+            Assert.Equal(new[] { "Set Power Limit for Channels", "*", "0", "5", "b", "3", "3", "e8" }, Fields(lines[1]));
+            Assert.Equal(new[] { "Command Received/Correctly Executed", "*", "52" }, Fields(lines[2]).Take(3));
+            Assert.Equal(new[] { "Get Port Power Limit", "*", "3", "3", "e8" }, Fields(lines[4]).Take(5));
+
+            host.Click("btn_Open_Log_Form");
+            FrmLog frmLog = Application.OpenForms.OfType<FrmLog>().Single();
+            frmLog.OpenLog(sLog);
+            Assert.True(host.Until(() => frmLog.lblStatus.Text == "Done"));
+            Assert.Equal(File.ReadAllLines(sLog), frmLog.lbxAnalizeLog.Items.Cast<string>());
+            frmLog.Hide();
+        }
+    }
+
+    // A log line's name, flag and bytes 0 and 2-6 (the key and the subject and data bytes after the echo).
+    private static string[] Fields(string sLine)
+    {
+        return new[] { sLine.Substring(16, 55), sLine.Substring(71, 4) }.Concat(Enumerable.Range(0, 7).Where(i => i != 1).Select(i => sLine.Substring(75 + 4 * i, 4))).Select(f => f.Trim()).ToArray();
     }
 }

@@ -541,7 +541,7 @@ namespace Global_ns
         UPDATE_INSTRUCTIONS_MESSAGE, UPDATE_NOT_BUSY, UpdateCounters, UpdateImain,
         VMAIN_IND, e15BYTES_TABLE_DATA_FORMAT_CHANGE, eAddMarginPanelOverlay, eCLEAR_ALL_APPLICATIONS_ON_CLICK,
         eChangeCursor, eChangeToDefaultDimensions, eCtrlCommMenu_AreYouSureDlg, eCtrlCommMenu_ClearCMBStatusWindow,
-        eCtrlCommMenu_ProcessProgress_Completed, eCtrlCommMenu_ProcessProgress_UIUpdate, eCtrlCommMenu_UI_OpenLogFile,
+        eCtrlCommMenu_ProcessProgress_Completed, eCtrlCommMenu_ProcessProgress_UIUpdate,
         eCtrlCommMenu_UI_UpdateInitialMessage, eDATA_TRANSMITTING_ContinueRX_SCRIPT_F, eDateArrived, eDisplayNewDebugMsg,
         eExitApp, eFILL_POE_DEVICE_COMMON_VIEW, eFILL_POWER_SUB_SYSTEM_API3X_ONCE, eFillStatusNumbers,
         eNotifyErrorsChangeColorsEvent, ePOWER_MONITORING_gb1, eREFRESH_DATA, eRETRIES_COUNTER_UPDATE,
@@ -664,5 +664,6 @@ namespace Global_ns
         eDATA = UPDATE_COMM_MENU_FORMAT_RECEIVE,
         eCtrlCommMenu_Enable = ModelToView_OpenCommProtocolTab,
         eCtrlCommMenu_NewTxMsgToLogFile = eRETRIES_COUNTER_UPDATE,
+        eCtrlCommMenu_UI_OpenLogFile = eDATA_TRANSMITTING_ContinueRX_SCRIPT_F,
     }
 }
