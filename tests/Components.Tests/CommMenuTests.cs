@@ -231,6 +231,34 @@ public class CommMenuTests
         }
     }
 
+    [Fact]
+    public void SnifferCapturesConvertToTheLogFormat()
+    {
+        using (var host = Open())
+        {
+            // The command and its report, then a request and its telemetry (same echo, so it takes the request's name).
+            string[] frames = { "00 01 05 0B 02 75 30 4E 4E 4E 4E 4E 4E 02 8A", "52 01 00 00 4E 4E 4E 4E 4E 4E 4E 4E 4E 02 CF",
+                                "02 02 05 0B 02 4E 4E 4E 4E 4E 4E 4E 4E 02 A5", "03 02 75 30 4E 4E 4E 4E 4E 4E 4E 4E 4E 03 1C" };
+            string[] names = { "Set Power Limit for Channels", "Command Received/Correctly Executed", "Get Port Power Limit", "Get Port Power Limit" };
+            File.WriteAllLines(DataFile("CommMenu", "sniff", "ent.txt"), new[] { "Capture started", "Level,Time,Bus,Dir,Addr,Len,Ack,Err,Info,Data" }
+                .Concat(frames.Select((f, i) => i + ",0.00" + i + ",I2C,W,0x20,15,ACK,-,-," + f)));
+            File.WriteAllLines(DataFile("CommMenu", "sniff", "calranex.txt"), new[] { "Index,Time,Data" }.Concat(frames.Select((f, i) => i + ",0.00" + i + ",Write: " + f)));
+
+            host.Page.ConvertENT_LogFile(DataFile("CommMenu", "sniff", "ent.txt"));
+            host.Page.ConvertCalranexLogFile(DataFile("CommMenu", "sniff", "calranex.txt"));
+            foreach (string sConverted in new[] { "Converted_ent.txt", "Converted_calranex.txt" })
+            {
+                string[] lines = File.ReadAllLines(DataFile("CommMenu", "Logs", sConverted)).Where(l => l != "").ToArray();
+                Assert.Equal(5, lines.Length);
+                Assert.All(lines, l => Assert.Equal(139, l.Length));
+                Assert.Equal(names, lines.Skip(1).Select(l => l.Substring(16, 55).Trim()));
+                Assert.Equal(new[] { "03", "02", "75", "30" }, Enumerable.Range(0, 4).Select(i => lines[4].Substring(75 + 4 * i, 4).Trim()));
+            }
+            Assert.Equal(2, host.Run.Boxes.Shown.Count(b => b.Contains("Convertion Succeed")));
+            Assert.DoesNotContain("Error: ", host.Run.Boxes.All);
+        }
+    }
+
     // A log line's name, flag and bytes 0 and 2-6 (the key and the subject and data bytes after the echo).
     private static string[] Fields(string sLine)
     {

@@ -161,26 +161,37 @@ namespace CommMenu_ns
 
         private void btnConvertENT_LogFile_Click(object sender, EventArgs e)
         {
+            ConvertENT_LogFile(null);
+        }
+
+        /// <summary>
+        /// Converts the capture FileName into a log under CommMenu/Logs; with null the user chooses the capture.
+        /// </summary>
+        public void ConvertENT_LogFile(string FileName)
+        {
             try
             {
-                OpenFileDialog dialog = new OpenFileDialog();
-                dialog.InitialDirectory = Directory.GetCurrentDirectory() + @"\CommMenu\sniff";
-                dialog.Title = "Choose Sniff File to convert";
-
-                DialogResult resDlg;
-                try
+                if (FileName == null)
                 {
-                    resDlg = dialog.ShowDialog();
-                    // Cancelling the dialog ends the handler without reading or writing anything.
-                    if (resDlg != DialogResult.OK || dialog.FileName == null)
+                    OpenFileDialog dialog = new OpenFileDialog();
+                    dialog.InitialDirectory = Directory.GetCurrentDirectory() + "/CommMenu/sniff";
+                    dialog.Title = "Choose Sniff File to convert";
+
+                    DialogResult resDlg;
+                    try
+                    {
+                        resDlg = dialog.ShowDialog();
+                        // Cancelling the dialog ends the handler without reading or writing anything.
+                        if (resDlg != DialogResult.OK || dialog.FileName == null)
+                            return;
+                    }
+                    catch
+                    {
                         return;
-                }
-                catch
-                {
-                    return;
-                }
+                    }
 
-                string FileName = dialog.FileName;
+                    FileName = dialog.FileName;
+                }
 
                 // The whole source is read and closed before the output log is opened.
                 ArrayList arrLines = new ArrayList();
@@ -195,7 +206,7 @@ namespace CommMenu_ns
                 // The output name is the source file name with "Converted_" in front, placed under
                 // Logs in the current directory. A second conversion of the same source targets
                 // the same path.
-                string ConvertFileName = Directory.GetCurrentDirectory() + @"\CommMenu\Logs\Converted_" + Path.GetFileName(FileName);
+                string ConvertFileName = Directory.GetCurrentDirectory() + "/CommMenu/Logs/Converted_" + Path.GetFileName(FileName);
 
                 // Path.GetExtension returns the extension with its leading dot, so this test
                 // always passes. The converted file therefore always ends in .txt.
@@ -323,25 +334,36 @@ namespace CommMenu_ns
 
         private void btnConvertCalranex_Click(object sender, EventArgs e)
         {
+            ConvertCalranexLogFile(null);
+        }
+
+        /// <summary>
+        /// Converts the capture FileName into a log under CommMenu/Logs; with null the user chooses the capture.
+        /// </summary>
+        public void ConvertCalranexLogFile(string FileName)
+        {
             try
             {
-                OpenFileDialog dialog = new OpenFileDialog();
-                dialog.InitialDirectory = Directory.GetCurrentDirectory() +  @"\CommMenu\sniff";
-                dialog.Title = "Choose Sniff File to convert";
-
-                DialogResult resDlg;
-                try
+                if (FileName == null)
                 {
-                    resDlg = dialog.ShowDialog();
-                    if (resDlg != DialogResult.OK || dialog.FileName == null)
+                    OpenFileDialog dialog = new OpenFileDialog();
+                    dialog.InitialDirectory = Directory.GetCurrentDirectory() +  "/CommMenu/sniff";
+                    dialog.Title = "Choose Sniff File to convert";
+
+                    DialogResult resDlg;
+                    try
+                    {
+                        resDlg = dialog.ShowDialog();
+                        if (resDlg != DialogResult.OK || dialog.FileName == null)
+                            return;
+                    }
+                    catch
+                    {
                         return;
-                }
-                catch
-                {
-                    return;
-                }
+                    }
 
-                string FileName = dialog.FileName;
+                    FileName = dialog.FileName;
+                }
 
                 ArrayList arrLines = new ArrayList();
                 using (StreamReader sr = File.OpenText(FileName))
@@ -353,7 +375,7 @@ namespace CommMenu_ns
                 }
 
                 // Unlike the other converter, the source extension is kept here.
-                string ConvertFileName = Directory.GetCurrentDirectory() + @"\CommMenu\Logs\Converted_" + Path.GetFileName(FileName);
+                string ConvertFileName = Directory.GetCurrentDirectory() + "/CommMenu/Logs/Converted_" + Path.GetFileName(FileName);
 
                 if (!OpenLogFile(ConvertFileName))
                     return;
