@@ -182,6 +182,17 @@ public class CommMenuTests
         ModelToViewMessageEventHandler count = (ev, args) => { if (ev == ModelToView_Events_e.eCtrlCommMenu_NewTxMsgToLogFile) iRows++; };
         using (var host = Open())
         {
+            // An empty script doesn't run, nor does an admin script outside a password session.
+            host.Page.RunScript(DataFile("CommMenu", "Logs", "once.txt"));
+            Assert.Contains("your script file is empty", host.Run.Boxes.All);
+            string sAdmin = DataFile("CommMenu", "Scripts", "admin.xml");
+            File.WriteAllText(sAdmin, "<?xml version=\"1.0\"?><Script Type=\"0\" Admin=\"1\"><scr funcName=\"Reset\" DelayAfterSend=\"1\"><Data size=\"1\">0</Data></scr></Script>");
+            host.Page.OpenScript(sAdmin);
+            host.Page.RunScript(DataFile("CommMenu", "Logs", "once.txt"));
+            Assert.Contains("you are not authorize to run that script", host.Run.Boxes.All);
+            Assert.True(host.Find<Button>("btn_Run_Script").Enabled);
+
+            host.Page.btn_FileNew_Click();
             InsertSetAndGet(host);
             GlobalsGen.Global_ModelToViewEvent += count;
             host.Page.RunScript(DataFile("CommMenu", "Logs", "once.txt"));
