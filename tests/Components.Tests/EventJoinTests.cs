@@ -1,4 +1,7 @@
+using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Components_ns;
 using Global_ns;
@@ -10,6 +13,18 @@ using Xunit;
 // or in the model's report), and the model's reply event fills the page's fields.
 public class EventJoinTests
 {
+    /// <summary>A user's click on a control inside one of the page's smaller controls (PageHost.Click finds the page's own).</summary>
+    private static void ClickOn(Control c)
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>The image a ports page shows for a lit LED.</summary>
+    private static Image LedOn(Control page)
+    {
+        return ((PictureBox)page.GetType().GetField("led_on", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Image;
+    }
+
     // Set all banks writes each bank; Get shows what the controller holds for each bank.
     [Fact]
     public void PowerManagementSetAndGetAllBanks()
@@ -109,10 +124,9 @@ public class EventJoinTests
         }
     }
 
-    // Get shows the port's BT parameters. (Set stops in the page before any request: the set column's class
-    // limit is matched against set_Port_Class_Limit_single_e, which has no members.)
+    // Get shows the port's BT parameters; Set writes the set column's choices to the chosen port.
     [Fact]
-    public void BTPortParametersGet()
+    public void BTPortParametersGetAndSet()
     {
         using (var host = new PageHost<CtrlBT_port_parameters>())
         {
@@ -123,6 +137,19 @@ public class EventJoinTests
             host.Click("btn_Get_BT_port_parameters");
             Assert.True(host.Until(() => host.Find<Label>("lblGetAddPwrPort").Text == "7"));
             Assert.Equal(new[] { "PORT_ENABLE[0x1]", "HIGH[0x2]" }, new[] { host.Find<Label>("lbl_get_CFG1").Text, host.Find<Label>("lbl_get_Priority").Text });
+
+            ports.SelectedIndex = 4;
+            foreach (string sName in new[] { "cbx_set_CFG1", "cbx_Operation_Mode", "cbx_set_CFG2_1", "cbx_set_CFG2_2" })
+                host.Find<ComboBox>(sName).SelectedIndex = sName == "cbx_set_CFG2_2" ? 2 : 1;
+            host.Find<ComboBox>("cbx_set_Priority").SelectedIndex = 2;
+            host.Find<TextBox>("tbxAddPower4PortMode").Text = "5";
+            int iMark = host.Mark();
+            host.Click("btnSet_BT_port_parameters");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set BT port parameters operation succeed", iMark));
+            // CFG1 enable, CFG2 class-error select 2 over PM mode 1, oper mode 1, 5 W added, priority high.
+            Assert.Equal(new byte[] { 0x01, 0x21, 0x01, 0x05, 0x02 }, host.Stored(0x05, 0xC0, 0x03).Take(5));
+            Assert.DoesNotContain("Selection error", host.Run.Boxes.All);
+            Assert.DoesNotContain("Error:", host.Run.Boxes.All);
             Assert.Empty(host.Errors);
         }
     }
@@ -176,22 +203,35 @@ public class EventJoinTests
         }
     }
 
-    // Set writes the temperature limit of each working IC; Get reads each one's device status, whose TSH the
-    // stand-in leaves at its filler byte (0x4E, 78).
+    // Set writes the temperature limit of each working IC, after checking it (a value out of range is refused
+    // with the page's message and nothing is sent); Get reads each one's device status, whose TSH the stand-in
+    // leaves at its filler byte (0x4E, 78); Save and reset saves the system settings and resets the controller.
     [Fact]
-    public void ICsTemperatureLimitSetAndGet()
+    public void ICsTemperatureLimitSetGetAndSaveAndReset()
     {
         using (var host = new PageHost<CtrlICsStatus>())
         {
             CtrlSingleIcStatus ic0 = host.Find<CtrlSingleIcStatus>("ctrlSingleIcStatus_0");
-            ic0.tbxTempLimit.Text = "90";
+            ic0.tbxTempLimit.Text = "300";
             int iMark = host.Mark();
             host.Click("btnSetTemperaturelimit");
-            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Temperature limit succeed", iMark));
+            Assert.Contains("Error: Value must be between 0 and 255", host.Run.Boxes.All);
+
+            ic0.tbxTempLimit.Text = "90";
+            host.Click("btnSetTemperaturelimit");
+            object[] done = host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => ((string)a[0]).StartsWith("Set Temperature limit"), iMark);
+            Assert.Equal("Set Temperature limit succeed", done[0]);
             Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
 
             host.Click("btn_get_temperature_limit");
             Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
+
+            iMark = host.Mark();
+            host.Click("btn_Save_and_reset");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Save And Reset succeed", iMark));
+            // The save frame (06 0F, filler after it) and the reset frame (07 55 00 55 00 55) reached the controller.
+            Assert.Equal(0x4E, host.Stored(0x06, 0x0F)[0]);
+            Assert.Equal(new byte[] { 0x00, 0x55, 0x00, 0x55 }, host.Stored(0x07, 0x55).Take(4));
             Assert.Empty(host.Errors);
         }
     }
@@ -245,38 +285,55 @@ public class EventJoinTests
         }
     }
 
-    // Enable all writes each port's BT parameters; the steady state shows each port's status and priority.
+    // The steady state shows each port's status LED, enable state and priority; a port's Enable box writes that
+    // port's BT parameters, Enable all every port's. (The page offers no force power.)
     [Fact]
-    public void PortsBTEnableAllAndPortStatus()
+    public void PortsBTStatusLedsAndEnable()
     {
         using (var host = new PageHost<CtrlPortsBT>())
         {
-            int iMark = host.Mark();
-            host.Click("btn_en_EnableAll");
-            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
-            Assert.Equal(1, host.Stored(0x05, 0xC0, 2)[0]);
-
             CtrlSinglePortStatusBT port2 = host.Find<CtrlSinglePortStatusBT>("ctrlBT_SinglePortStatus_2");
             host.Seed(0x05, 0xC1, 2, 0x00, 0x01);
             host.Seed(0x05, 0xC0, 2, 0, 0, 0, 0, 0, 2);
-            Assert.True(host.Until(() => port2.chbEnable.Checked && port2.lblPriority.Text == "High"));
+            host.Seed(0x05, 0xC4, 2, (byte)BT_PORT_STATUS_e.BT_PORT_STATUS_DEVICE_2P_IEEE_PD);
+            Assert.True(host.Until(() => port2.chbEnable.Checked && port2.lblPriority.Text == "High" && port2.pbxLed.Image == LedOn(host.Page)));
+            Assert.Equal("IEEE" + Environment.NewLine + "2P as 2P", port2.lblStatusDes.Text);
+            host.Seed(0x05, 0xC4, 2, (byte)BT_PORT_STATUS_e.BT_PORT_STATUS_DISABLED_BY_USER);
+            Assert.True(host.Until(() => port2.pbxLed.Image != LedOn(host.Page)));
+
+            CtrlSinglePortStatusBT port3 = host.Find<CtrlSinglePortStatusBT>("ctrlBT_SinglePortStatus_3");
+            Assert.True(host.Until(() => port3.chbEnable.Visible && !port3.chbEnable.Checked));
+            int iMark = host.Mark();
+            ClickOn(port3.chbEnable);
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set Single BT Port: 3 EnDis operation succeed", iMark));
+            Assert.Equal(new byte[] { 1, 0 }, new[] { host.Stored(0x05, 0xC0, 3)[0], host.Stored(0x05, 0xC0, 4)[0] });
+
+            iMark = host.Mark();
+            host.Click("btn_en_EnableAll");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 4)[0]);
             Assert.Empty(host.Errors);
         }
     }
 
-    // On the PoH ports page (the window names it to the model), the steady state shows the detection and
-    // alternative settings; choosing IEEE and alternative A writes them.
+    // On the PoH ports page (the window names it to the model), the steady state shows each port's status LED and
+    // the detection and alternative settings; choosing IEEE and alternative A writes them, a port's Enable box
+    // writes that port (a BT controller here: its BT parameters), Force power all every port's force power.
     [Fact]
-    public void PortsPoHLineDetectionAndAlternative()
+    public void PortsPoHStatusLedsEnableForcePowerDetectionAndAlternative()
     {
         using (var host = new PageHost<CtrlPortsPOH>())
         {
             RadioButton ieee = host.Find<RadioButton>("rbt_IEEE"), ieeePS = host.Find<RadioButton>("rbt_IEEEPS");
             RadioButton altA = host.Find<RadioButton>("rbt_AltA"), altB = host.Find<RadioButton>("rbt_AltB");
+            CtrlSinglePortStatus port2 = host.Find<CtrlSinglePortStatus>("ctrlSinglePortStatus_2");
             host.Seed(0x07, 0x2B, 0x02);
             host.Seed(0x07, 0x56, 17, 1);
+            host.Seed(0x05, 0x0E, 2, 0x01, 0x02);
             host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabPortsPOH" });
-            Assert.True(host.Until(() => ieeePS.Checked && altB.Checked));
+            Assert.True(host.Until(() => ieeePS.Checked && altB.Checked && port2.pbxLed.Image == LedOn(host.Page)));
+            Assert.Equal("ON 4P", port2.lblStatusDes.Text);
+            Assert.True(port2.chbEnable.Checked);
 
             int iMark = host.Mark();
             host.Click("rbt_IEEE");
@@ -284,6 +341,17 @@ public class EventJoinTests
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Set Alternative operation succeed", iMark));
             Assert.Equal(new byte[] { 0, 0 }, new[] { host.Stored(0x07, 0x2B)[0], host.Stored(0x07, 0x56, 17)[0] });
             Assert.True(ieee.Checked && altA.Checked);
+
+            CtrlSinglePortStatus port3 = host.Find<CtrlSinglePortStatus>("ctrlSinglePortStatus_3");
+            Assert.True(host.Until(() => port3.Visible && !port3.chbEnable.Checked));
+            iMark = host.Mark();
+            ClickOn(port3.chbEnable);
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set Single BT Port: 3 EnDis operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 3)[0]);
+
+            host.Click("btn_en_All_force_power");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All Port Force Power operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0x51, 0x80)[0]);
             Assert.Empty(host.Errors);
         }
     }

@@ -92,7 +92,9 @@ namespace Globals_PoE_Enhanced_ns
         MODE_0x20 = 0x20, MODE_0x21, MODE_0x22, MODE_0x23, MODE_0x24, MODE_0x25, MODE_0x26, MODE_0x27, MODE_0x30 = 0x30,
         NO_CHANGE = 0xFF
     }
-    public enum set_Port_Class_Limit_single_e : byte { }
+    // The page matches the class limit against the text of its CFG2 list (the PM mode list), so it holds that
+    // list's values, named by value.
+    public enum set_Port_Class_Limit_single_e : byte { LIMIT_0x0, LIMIT_0x1, LIMIT_0x2, NO_CHANGE = 0xF }
     public enum set_Port_Class_Limit_dual_Primary_e : byte { }
     public enum set_Port_Class_Limit_dual_Secondary_e : byte { }
     public enum set_Priority_e : byte { NO_CHANGE, CRITICAL, HIGH, LOW }
