@@ -183,9 +183,11 @@ public class EventJoinTests
         }
     }
 
-    // A mask box writes the whole mask and the model reads it back; Get shows the controller's mask.
+    // A mask box writes the whole mask and the model reads it back, Mask all every bit; Get shows the controller's
+    // mask. Get interrupt events lights the system LEDs from the interrupt register of the system status, whose
+    // two bytes the stand-in leaves at its filler (0x4E4E: bits 1-3, 6 and 9-11 of the fourteen shown).
     [Fact]
-    public void InterruptMaskSetAndGet()
+    public void InterruptMaskSetGetAndEvents()
     {
         using (var host = new PageHost<CtrlInterruptPOH>())
         {
@@ -195,10 +197,19 @@ public class EventJoinTests
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Interrupt Mask Bit: 3 operation succeed", iMark));
             Assert.Equal(new byte[] { 0x00, 0x08 }, host.Stored(0x07, 0x63).Take(2));
 
+            host.Click("chbMaskAll");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set all Interrupt Mask Bits operation succeed", iMark));
+            Assert.Equal(new byte[] { 0xFF, 0xFF }, host.Stored(0x07, 0x63).Take(2));
+
             host.Seed(0x07, 0x63, 0x01, 0x05);
             host.Click("btnGetInterruptMask");
             Assert.True(host.Until(() => !boxes[3].Checked));
             Assert.Equal(new[] { 0, 2, 8 }, Enumerable.Range(0, boxes.Length).Where(i => boxes[i].Checked));
+
+            PictureBox[] leds = host.Find<Panel>("panelPbxLed").Controls.Cast<PictureBox>().ToArray();
+            host.Click("btnGetInterrupt");
+            Assert.True(host.Until(() => leds[1].Image == LedOn(host.Page)));
+            Assert.Equal(new[] { 1, 2, 3, 6, 9, 10, 11 }, Enumerable.Range(0, leds.Length).Where(i => leds[i].Image == LedOn(host.Page)));
             Assert.Empty(host.Errors);
         }
     }
