@@ -19,6 +19,12 @@ public class EventJoinTests
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
     }
 
+    /// <summary>Runs one of the page's own steps that a handler runs after its file dialog.</summary>
+    private static void PageStep(Control page, string sMethod)
+    {
+        page.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+    }
+
     /// <summary>The image a ports page shows for a lit LED.</summary>
     private static Image LedOn(Control page)
     {
@@ -247,9 +253,10 @@ public class EventJoinTests
         }
     }
 
-    // Set writes each logical port's physical port into the temporary matrix; Get shows the active matrix.
+    // Set writes each logical port's physical port into the temporary matrix; Get shows the active matrix;
+    // Default shows the one-to-one matrix.
     [Fact]
-    public void Matrix96SetAndGet()
+    public void Matrix96SetGetAndDefault()
     {
         using (var host = new PageHost<CtrlMatrix2P_96>())
         {
@@ -266,13 +273,22 @@ public class EventJoinTests
             host.Seed(0x05, 0x44, 1, 5, 0xFF, 0);
             host.Click("btnGetMatrix96");
             Assert.True(host.Until(() => combos[1].SelectedIndex == 5 && combos[0].SelectedIndex == 0));
+
+            // Default shows the one-to-one matrix, which Set then writes.
+            host.Click("btnDefaultMatrix");
+            Assert.Equal(Enumerable.Range(0, iPorts), combos.Select(c => c.SelectedIndex));
+            iMark = host.Mark();
+            host.Click("btnSetMatrix96");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set Matrix succeed", iMark));
+            Assert.Equal(new byte[] { 0, 1, (byte)(iPorts - 1) }, new[] { host.Stored(0x05, 0x43, 0)[0], host.Stored(0x05, 0x43, 1)[0], host.Stored(0x05, 0x43, (byte)(iPorts - 1))[0] });
             Assert.Empty(host.Errors);
         }
     }
 
-    // Set writes both physical ports and the group of each logical port; Get shows the active matrix.
+    // Set writes both physical ports and the group of each logical port; Get shows the active matrix; the matrix
+    // saved to an XML file comes back into the grid on load.
     [Fact]
-    public void Matrix4PairGroupsSetAndGet()
+    public void Matrix4PairGroupsSetGetAndXmlSaveLoad()
     {
         using (var host = new PageHost<CtrlMatrix4P_96_group>())
         {
@@ -292,6 +308,30 @@ public class EventJoinTests
             host.Click("btnGetMatrixHiP");
             Assert.True(host.Until(() => cells[0].CbxMatrixFirst.Text == "7"));
             Assert.Equal(new[] { "255", "2" }, new[] { cells[0].CbxMatrixSecond.Text, cells[0].cbx_group.Text });
+
+            // Save and Load run these steps once their file dialog has given the path (no dialog opens here).
+            string sPath = System.IO.Path.GetTempFileName();
+            try
+            {
+                for (int i = 0; i < cells.Length; i++)
+                {
+                    cells[i].CbxMatrixFirst.Text = (i % 10).ToString();
+                    cells[i].CbxMatrixSecond.Text = (i % 7).ToString();
+                }
+                iMark = host.Mark();
+                PageStep(host.Page, "LoadMatrixFromCbx");
+                host.Model.SaveObjectPacketInXmlFile(sPath);
+                Assert.NotNull(host.WaitFor(ModelToView_Events_e.eDisplayNewDebugMsg, a => (string)a[0] == "Packet saved to XML file '" + System.IO.Path.GetFileName(sPath) + "'", iMark));
+                Assert.Contains("<MatrixF>", System.IO.File.ReadAllText(sPath));
+
+                foreach (CtrlSingleMatrix cell in cells)
+                    cell.CbxMatrixFirst.Text = cell.CbxMatrixSecond.Text = "0";
+                host.Model.LoadObjectPacketFromXmlFile(sPath);
+                Assert.Equal(PoEGlobals.byMAX_NUMBER_OF_PORTS, host.Model.matrix.byNumberOfPorts);
+                PageStep(host.Page, "UpdateMatrixToCbx");
+                Assert.Equal(Enumerable.Range(0, cells.Length).Select(i => (i % 10) + "/" + (i % 7)), cells.Select(c => c.CbxMatrixFirst.Text + "/" + c.CbxMatrixSecond.Text));
+            }
+            finally { System.IO.File.Delete(sPath); }
             Assert.Empty(host.Errors);
         }
     }
