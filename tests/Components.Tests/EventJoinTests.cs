@@ -407,6 +407,36 @@ public class EventJoinTests
         }
     }
 
+    // Save writes the script box to the file named on the page, Load reads it back; a file that isn't there is
+    // refused with the page's message.
+    [Fact]
+    public void TestingScriptSaveAndLoad()
+    {
+        using (var host = new PageHost<CtrlTesting>())
+        {
+            RichTextBox script = host.Find<RichTextBox>("rtbx_errors");
+            string sPath = System.IO.Path.GetTempFileName();
+            try
+            {
+                host.Find<TextBox>("tbxH3CScriptFile").Text = sPath;
+                script.Text = "line 1\nline 2";
+                host.Click("btnSaveH3CScript");
+                Assert.Equal("line 1\nline 2", System.IO.File.ReadAllText(sPath).TrimEnd('\n'));
+
+                script.Text = "";
+                host.Click("btnLoadH3CScriptFile");
+                Assert.Equal("line 1\nline 2", script.Text.TrimEnd('\n'));
+
+                System.IO.File.Delete(sPath);
+                host.Click("btnLoadH3CScriptFile");
+                Assert.Contains("Error: " + sPath + " does not exist.", host.Run.Boxes.All);
+                Assert.Equal("line 1\nline 2", script.Text.TrimEnd('\n'));
+            }
+            finally { System.IO.File.Delete(sPath); }
+            Assert.Empty(host.Errors);
+        }
+    }
+
     // The counter rows are built at startup; each device status read refreshes them from the model's counters (set
     // here: the stand-in's replies end before the byte that carries an IC's communication status).
     [Fact]
