@@ -337,9 +337,9 @@ public class EventJoinTests
     }
 
     // The steady state shows each port's status LED, enable state and priority; a port's Enable box writes that
-    // port's BT parameters, Enable all every port's. (The page offers no force power.)
+    // port's BT parameters, Enable all every port's (the page offers no force power); Save and Restore send theirs.
     [Fact]
-    public void PortsBTStatusLedsAndEnable()
+    public void PortsBTStatusLedsEnableSaveAndRestore()
     {
         using (var host = new PageHost<CtrlPortsBT>())
         {
@@ -363,15 +363,26 @@ public class EventJoinTests
             host.Click("btn_en_EnableAll");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
             Assert.Equal(1, host.Stored(0x05, 0xC0, 4)[0]);
+
+            // Save sends the save frame (06 0F, filler after it); Restore the restore frame (2D), then reads the
+            // system status to see the factory defaults in use (bit 0 of its third byte).
+            host.Click("btnSave");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Save Command succeed", iMark));
+            Assert.Equal(0x4E, host.Stored(0x06, 0x0F)[0]);
+            host.Seed(0x07, 0xD0, 0x00, 0x00, 0x01, 0x00, 0xA5, 0x00, 0x01, 0x00, 0x00);
+            host.Click("btnRestore");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Restore Command succeed", iMark));
+            Assert.Equal(0x4E, host.Stored(0x2D)[0]);
             Assert.Empty(host.Errors);
         }
     }
 
     // On the PoH ports page (the window names it to the model), the steady state shows each port's status LED and
     // the detection and alternative settings; choosing IEEE and alternative A writes them, a port's Enable box
-    // writes that port (a BT controller here: its BT parameters), Force power all every port's force power.
+    // writes that port (a BT controller here: its BT parameters), Force power all every port's force power; Reset
+    // resets the controller.
     [Fact]
-    public void PortsPoHStatusLedsEnableForcePowerDetectionAndAlternative()
+    public void PortsPoHStatusLedsEnableForcePowerDetectionAlternativeAndReset()
     {
         using (var host = new PageHost<CtrlPortsPOH>())
         {
@@ -403,6 +414,10 @@ public class EventJoinTests
             host.Click("btn_en_All_force_power");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All Port Force Power operation succeed", iMark));
             Assert.Equal(1, host.Stored(0x05, 0x51, 0x80)[0]);
+
+            host.Click("btnReset");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Reset Command succeed", iMark));
+            Assert.Equal(new byte[] { 0x00, 0x55, 0x00, 0x55 }, host.Stored(0x07, 0x55).Take(4));
             Assert.Empty(host.Errors);
         }
     }
@@ -438,9 +453,9 @@ public class EventJoinTests
     }
 
     // The counter rows are built at startup; each device status read refreshes them from the model's counters (set
-    // here: the stand-in's replies end before the byte that carries an IC's communication status).
+    // here: the stand-in's replies end before the byte that carries an IC's communication status); Clear zeroes them.
     [Fact]
-    public void ASICCommunicationErrorCountersFollowTheModel()
+    public void ASICCommunicationErrorCountersFollowTheModelAndClear()
     {
         using (var host = new PageHost<CtrlASICCommunicationError>())
         {
@@ -449,6 +464,9 @@ public class EventJoinTests
             PoEGlobals.tSystemInfo.iArrCounterBus[0] = 3;
             host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabIC_Status" });
             Assert.True(host.Until(() => 3.Equals(grid[1, 3].Value)));
+
+            host.Click("btnClearASICCommunicationErrorCounters");
+            Assert.Equal(new object[] { 0, 0 }, new[] { grid[1, 3].Value, PoEGlobals.tSystemInfo.iArrCounterBus[0] });
             Assert.Empty(host.Errors);
         }
     }
