@@ -221,8 +221,9 @@ public class EventJoinTests
     }
 
     // Set writes the temperature limit of each working IC, after checking it (a value out of range is refused
-    // with the page's message and nothing is sent); Get reads each one's device status, whose TSH the stand-in
-    // leaves at its filler byte (0x4E, 78); Save and reset saves the system settings and resets the controller.
+    // with the page's message and nothing is sent); Get reads each one's device status, showing its temperature
+    // and its TSH, which the stand-in leaves at its filler byte (0x4E, 78); Save and reset saves the system
+    // settings and resets the controller.
     [Fact]
     public void ICsTemperatureLimitSetGetAndSaveAndReset()
     {
@@ -240,8 +241,11 @@ public class EventJoinTests
             Assert.Equal("Set Temperature limit succeed", done[0]);
             Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
 
+            // IC 0's device status as startup read it, at 45 degrees now.
+            host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 45);
             host.Click("btn_get_temperature_limit");
             Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
+            Assert.Equal("45", ic0.lblICAverageTemp.Text);
 
             iMark = host.Mark();
             host.Click("btn_Save_and_reset");
