@@ -235,17 +235,19 @@ public class EventJoinTests
             host.Click("btnSetTemperaturelimit");
             Assert.Contains("Error: Value must be between 0 and 255", host.Run.Boxes.All);
 
-            ic0.tbxTempLimit.Text = "90";
-            host.Click("btnSetTemperaturelimit");
-            object[] done = host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => ((string)a[0]).StartsWith("Set Temperature limit"), iMark);
-            Assert.Equal("Set Temperature limit succeed", done[0]);
-            Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
-
             // IC 0's device status as startup read it, at 45 degrees now.
             host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 45);
             host.Click("btn_get_temperature_limit");
             Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
             Assert.Equal("45", ic0.lblICAverageTemp.Text);
+            // The refused value reached neither the model nor the controller.
+            Assert.Null(host.Run.WaitFor(ModelToView_Events_e.Event_Exception, null, iMark, 0));
+            Assert.Equal(0, host.Stored(0x07, 0x87, 0)[1]);
+
+            ic0.tbxTempLimit.Text = "90";
+            host.Click("btnSetTemperaturelimit");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Temperature limit succeed", iMark));
+            Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
 
             iMark = host.Mark();
             host.Click("btn_Save_and_reset");
