@@ -1,4 +1,7 @@
+using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Components_ns;
 using Global_ns;
@@ -10,6 +13,24 @@ using Xunit;
 // or in the model's report), and the model's reply event fills the page's fields.
 public class EventJoinTests
 {
+    /// <summary>A user's click on a control inside one of the page's smaller controls (PageHost.Click finds the page's own).</summary>
+    private static void ClickOn(Control c)
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>Runs one of the page's own steps that a handler runs after its file dialog.</summary>
+    private static void PageStep(Control page, string sMethod)
+    {
+        page.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+    }
+
+    /// <summary>The image a ports page shows for a lit LED.</summary>
+    private static Image LedOn(Control page)
+    {
+        return ((PictureBox)page.GetType().GetField("led_on", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Image;
+    }
+
     // Set all banks writes each bank; Get shows what the controller holds for each bank.
     [Fact]
     public void PowerManagementSetAndGetAllBanks()
@@ -109,10 +130,9 @@ public class EventJoinTests
         }
     }
 
-    // Get shows the port's BT parameters. (Set stops in the page before any request: the set column's class
-    // limit is matched against set_Port_Class_Limit_single_e, which has no members.)
+    // Get shows the port's BT parameters; Set writes the set column's choices to the chosen port.
     [Fact]
-    public void BTPortParametersGet()
+    public void BTPortParametersGetAndSet()
     {
         using (var host = new PageHost<CtrlBT_port_parameters>())
         {
@@ -123,6 +143,19 @@ public class EventJoinTests
             host.Click("btn_Get_BT_port_parameters");
             Assert.True(host.Until(() => host.Find<Label>("lblGetAddPwrPort").Text == "7"));
             Assert.Equal(new[] { "PORT_ENABLE[0x1]", "HIGH[0x2]" }, new[] { host.Find<Label>("lbl_get_CFG1").Text, host.Find<Label>("lbl_get_Priority").Text });
+
+            ports.SelectedIndex = 4;
+            foreach (string sName in new[] { "cbx_set_CFG1", "cbx_Operation_Mode", "cbx_set_CFG2_1", "cbx_set_CFG2_2" })
+                host.Find<ComboBox>(sName).SelectedIndex = sName == "cbx_set_CFG2_2" ? 2 : 1;
+            host.Find<ComboBox>("cbx_set_Priority").SelectedIndex = 2;
+            host.Find<TextBox>("tbxAddPower4PortMode").Text = "5";
+            int iMark = host.Mark();
+            host.Click("btnSet_BT_port_parameters");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set BT port parameters operation succeed", iMark));
+            // CFG1 enable, CFG2 class-error select 2 over PM mode 1, oper mode 1, 5 W added, priority high.
+            Assert.Equal(new byte[] { 0x01, 0x21, 0x01, 0x05, 0x02 }, host.Stored(0x05, 0xC0, 0x03).Take(5));
+            Assert.DoesNotContain("Selection error", host.Run.Boxes.All);
+            Assert.DoesNotContain("Error:", host.Run.Boxes.All);
             Assert.Empty(host.Errors);
         }
     }
@@ -156,9 +189,11 @@ public class EventJoinTests
         }
     }
 
-    // A mask box writes the whole mask and the model reads it back; Get shows the controller's mask.
+    // A mask box writes the whole mask and the model reads it back, Mask all every bit; Get shows the controller's
+    // mask. Get interrupt events lights the system LEDs from the interrupt register of the system status, whose
+    // two bytes the stand-in leaves at its filler (0x4E4E: bits 1-3, 6 and 9-11 of the fourteen shown).
     [Fact]
-    public void InterruptMaskSetAndGet()
+    public void InterruptMaskSetGetAndEvents()
     {
         using (var host = new PageHost<CtrlInterruptPOH>())
         {
@@ -168,37 +203,66 @@ public class EventJoinTests
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Interrupt Mask Bit: 3 operation succeed", iMark));
             Assert.Equal(new byte[] { 0x00, 0x08 }, host.Stored(0x07, 0x63).Take(2));
 
+            host.Click("chbMaskAll");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set all Interrupt Mask Bits operation succeed", iMark));
+            Assert.Equal(new byte[] { 0xFF, 0xFF }, host.Stored(0x07, 0x63).Take(2));
+
             host.Seed(0x07, 0x63, 0x01, 0x05);
             host.Click("btnGetInterruptMask");
             Assert.True(host.Until(() => !boxes[3].Checked));
             Assert.Equal(new[] { 0, 2, 8 }, Enumerable.Range(0, boxes.Length).Where(i => boxes[i].Checked));
+
+            PictureBox[] leds = host.Find<Panel>("panelPbxLed").Controls.Cast<PictureBox>().ToArray();
+            host.Click("btnGetInterrupt");
+            Assert.True(host.Until(() => leds[1].Image == LedOn(host.Page)));
+            Assert.Equal(new[] { 1, 2, 3, 6, 9, 10, 11 }, Enumerable.Range(0, leds.Length).Where(i => leds[i].Image == LedOn(host.Page)));
             Assert.Empty(host.Errors);
         }
     }
 
-    // Set writes the temperature limit of each working IC; Get reads each one's device status, whose TSH the
-    // stand-in leaves at its filler byte (0x4E, 78).
+    // Set writes the temperature limit of each working IC, after checking it (a value out of range is refused
+    // with the page's message and nothing is sent); Get reads each one's device status, showing its temperature
+    // and its TSH, which the stand-in leaves at its filler byte (0x4E, 78); Save and reset saves the system
+    // settings and resets the controller.
     [Fact]
-    public void ICsTemperatureLimitSetAndGet()
+    public void ICsTemperatureLimitSetGetAndSaveAndReset()
     {
         using (var host = new PageHost<CtrlICsStatus>())
         {
             CtrlSingleIcStatus ic0 = host.Find<CtrlSingleIcStatus>("ctrlSingleIcStatus_0");
-            ic0.tbxTempLimit.Text = "90";
+            ic0.tbxTempLimit.Text = "300";
             int iMark = host.Mark();
+            host.Click("btnSetTemperaturelimit");
+            Assert.Contains("Error: Value must be between 0 and 255", host.Run.Boxes.All);
+
+            // IC 0's device status as startup read it, at 45 degrees now.
+            host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 45);
+            host.Click("btn_get_temperature_limit");
+            Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
+            Assert.Equal("45", ic0.lblICAverageTemp.Text);
+            // The refused value reached neither the model nor the controller.
+            Assert.Null(host.Run.WaitFor(ModelToView_Events_e.Event_Exception, null, iMark, 0));
+            Assert.Equal(0, host.Stored(0x07, 0x87, 0)[1]);
+
+            ic0.tbxTempLimit.Text = "90";
             host.Click("btnSetTemperaturelimit");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Temperature limit succeed", iMark));
             Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
 
-            host.Click("btn_get_temperature_limit");
-            Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
+            iMark = host.Mark();
+            host.Click("btn_Save_and_reset");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Save And Reset succeed", iMark));
+            // The save frame (06 0F, filler after it) and the reset frame (07 55 00 55 00 55) reached the controller.
+            Assert.Equal(0x4E, host.Stored(0x06, 0x0F)[0]);
+            Assert.Equal(new byte[] { 0x00, 0x55, 0x00, 0x55 }, host.Stored(0x07, 0x55).Take(4));
             Assert.Empty(host.Errors);
         }
     }
 
-    // Set writes each logical port's physical port into the temporary matrix; Get shows the active matrix.
+    // Set writes each logical port's physical port into the temporary matrix; Get shows the active matrix;
+    // Default shows the one-to-one matrix.
     [Fact]
-    public void Matrix96SetAndGet()
+    public void Matrix96SetGetAndDefault()
     {
         using (var host = new PageHost<CtrlMatrix2P_96>())
         {
@@ -215,13 +279,22 @@ public class EventJoinTests
             host.Seed(0x05, 0x44, 1, 5, 0xFF, 0);
             host.Click("btnGetMatrix96");
             Assert.True(host.Until(() => combos[1].SelectedIndex == 5 && combos[0].SelectedIndex == 0));
+
+            // Default shows the one-to-one matrix, which Set then writes.
+            host.Click("btnDefaultMatrix");
+            Assert.Equal(Enumerable.Range(0, iPorts), combos.Select(c => c.SelectedIndex));
+            iMark = host.Mark();
+            host.Click("btnSetMatrix96");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set Matrix succeed", iMark));
+            Assert.Equal(new byte[] { 0, 1, (byte)(iPorts - 1) }, new[] { host.Stored(0x05, 0x43, 0)[0], host.Stored(0x05, 0x43, 1)[0], host.Stored(0x05, 0x43, (byte)(iPorts - 1))[0] });
             Assert.Empty(host.Errors);
         }
     }
 
-    // Set writes both physical ports and the group of each logical port; Get shows the active matrix.
+    // Set writes both physical ports and the group of each logical port; Get shows the active matrix; the matrix
+    // saved to an XML file comes back into the grid on load.
     [Fact]
-    public void Matrix4PairGroupsSetAndGet()
+    public void Matrix4PairGroupsSetGetAndXmlSaveLoad()
     {
         using (var host = new PageHost<CtrlMatrix4P_96_group>())
         {
@@ -241,42 +314,94 @@ public class EventJoinTests
             host.Click("btnGetMatrixHiP");
             Assert.True(host.Until(() => cells[0].CbxMatrixFirst.Text == "7"));
             Assert.Equal(new[] { "255", "2" }, new[] { cells[0].CbxMatrixSecond.Text, cells[0].cbx_group.Text });
+
+            // Save and Load run these steps once their file dialog has given the path (no dialog opens here).
+            string sPath = System.IO.Path.GetTempFileName();
+            try
+            {
+                for (int i = 0; i < cells.Length; i++)
+                {
+                    cells[i].CbxMatrixFirst.Text = (i % 10).ToString();
+                    cells[i].CbxMatrixSecond.Text = (i % 7).ToString();
+                }
+                iMark = host.Mark();
+                PageStep(host.Page, "LoadMatrixFromCbx");
+                host.Model.SaveObjectPacketInXmlFile(sPath);
+                Assert.NotNull(host.WaitFor(ModelToView_Events_e.eDisplayNewDebugMsg, a => (string)a[0] == "Packet saved to XML file '" + System.IO.Path.GetFileName(sPath) + "'", iMark));
+                Assert.Contains("<MatrixF>", System.IO.File.ReadAllText(sPath));
+
+                foreach (CtrlSingleMatrix cell in cells)
+                    cell.CbxMatrixFirst.Text = cell.CbxMatrixSecond.Text = "0";
+                host.Model.LoadObjectPacketFromXmlFile(sPath);
+                Assert.Equal(PoEGlobals.byMAX_NUMBER_OF_PORTS, host.Model.matrix.byNumberOfPorts);
+                PageStep(host.Page, "UpdateMatrixToCbx");
+                Assert.Equal(Enumerable.Range(0, cells.Length).Select(i => (i % 10) + "/" + (i % 7)), cells.Select(c => c.CbxMatrixFirst.Text + "/" + c.CbxMatrixSecond.Text));
+            }
+            finally { System.IO.File.Delete(sPath); }
             Assert.Empty(host.Errors);
         }
     }
 
-    // Enable all writes each port's BT parameters; the steady state shows each port's status and priority.
+    // The steady state shows each port's status LED, enable state and priority; a port's Enable box writes that
+    // port's BT parameters, Enable all every port's (the page offers no force power); Save and Restore send theirs.
     [Fact]
-    public void PortsBTEnableAllAndPortStatus()
+    public void PortsBTStatusLedsEnableSaveAndRestore()
     {
         using (var host = new PageHost<CtrlPortsBT>())
         {
-            int iMark = host.Mark();
-            host.Click("btn_en_EnableAll");
-            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
-            Assert.Equal(1, host.Stored(0x05, 0xC0, 2)[0]);
-
             CtrlSinglePortStatusBT port2 = host.Find<CtrlSinglePortStatusBT>("ctrlBT_SinglePortStatus_2");
             host.Seed(0x05, 0xC1, 2, 0x00, 0x01);
             host.Seed(0x05, 0xC0, 2, 0, 0, 0, 0, 0, 2);
-            Assert.True(host.Until(() => port2.chbEnable.Checked && port2.lblPriority.Text == "High"));
+            host.Seed(0x05, 0xC4, 2, (byte)BT_PORT_STATUS_e.BT_PORT_STATUS_DEVICE_2P_IEEE_PD);
+            Assert.True(host.Until(() => port2.chbEnable.Checked && port2.lblPriority.Text == "High" && port2.pbxLed.Image == LedOn(host.Page)));
+            Assert.Equal("IEEE" + Environment.NewLine + "2P as 2P", port2.lblStatusDes.Text);
+            host.Seed(0x05, 0xC4, 2, (byte)BT_PORT_STATUS_e.BT_PORT_STATUS_DISABLED_BY_USER);
+            Assert.True(host.Until(() => port2.pbxLed.Image != LedOn(host.Page)));
+
+            CtrlSinglePortStatusBT port3 = host.Find<CtrlSinglePortStatusBT>("ctrlBT_SinglePortStatus_3");
+            Assert.True(host.Until(() => port3.chbEnable.Visible && !port3.chbEnable.Checked));
+            int iMark = host.Mark();
+            ClickOn(port3.chbEnable);
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set Single BT Port: 3 EnDis operation succeed", iMark));
+            Assert.Equal(new byte[] { 1, 0 }, new[] { host.Stored(0x05, 0xC0, 3)[0], host.Stored(0x05, 0xC0, 4)[0] });
+
+            iMark = host.Mark();
+            host.Click("btn_en_EnableAll");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 4)[0]);
+
+            // Save sends the save frame (06 0F, filler after it); Restore the restore frame (2D), then reads the
+            // system status to see the factory defaults in use (bit 0 of its third byte).
+            host.Click("btnSave");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Save Command succeed", iMark));
+            Assert.Equal(0x4E, host.Stored(0x06, 0x0F)[0]);
+            host.Seed(0x07, 0xD0, 0x00, 0x00, 0x01, 0x00, 0xA5, 0x00, 0x01, 0x00, 0x00);
+            host.Click("btnRestore");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Restore Command succeed", iMark));
+            Assert.Equal(0x4E, host.Stored(0x2D)[0]);
             Assert.Empty(host.Errors);
         }
     }
 
-    // On the PoH ports page (the window names it to the model), the steady state shows the detection and
-    // alternative settings; choosing IEEE and alternative A writes them.
+    // On the PoH ports page (the window names it to the model), the steady state shows each port's status LED and
+    // the detection and alternative settings; choosing IEEE and alternative A writes them, a port's Enable box
+    // writes that port (a BT controller here: its BT parameters), Force power all every port's force power; Reset
+    // resets the controller.
     [Fact]
-    public void PortsPoHLineDetectionAndAlternative()
+    public void PortsPoHStatusLedsEnableForcePowerDetectionAlternativeAndReset()
     {
         using (var host = new PageHost<CtrlPortsPOH>())
         {
             RadioButton ieee = host.Find<RadioButton>("rbt_IEEE"), ieeePS = host.Find<RadioButton>("rbt_IEEEPS");
             RadioButton altA = host.Find<RadioButton>("rbt_AltA"), altB = host.Find<RadioButton>("rbt_AltB");
+            CtrlSinglePortStatus port2 = host.Find<CtrlSinglePortStatus>("ctrlSinglePortStatus_2");
             host.Seed(0x07, 0x2B, 0x02);
             host.Seed(0x07, 0x56, 17, 1);
+            host.Seed(0x05, 0x0E, 2, 0x01, 0x02);
             host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabPortsPOH" });
-            Assert.True(host.Until(() => ieeePS.Checked && altB.Checked));
+            Assert.True(host.Until(() => ieeePS.Checked && altB.Checked && port2.pbxLed.Image == LedOn(host.Page)));
+            Assert.Equal("ON 4P", port2.lblStatusDes.Text);
+            Assert.True(port2.chbEnable.Checked);
 
             int iMark = host.Mark();
             host.Click("rbt_IEEE");
@@ -284,14 +409,59 @@ public class EventJoinTests
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Set Alternative operation succeed", iMark));
             Assert.Equal(new byte[] { 0, 0 }, new[] { host.Stored(0x07, 0x2B)[0], host.Stored(0x07, 0x56, 17)[0] });
             Assert.True(ieee.Checked && altA.Checked);
+
+            CtrlSinglePortStatus port3 = host.Find<CtrlSinglePortStatus>("ctrlSinglePortStatus_3");
+            Assert.True(host.Until(() => port3.Visible && !port3.chbEnable.Checked));
+            iMark = host.Mark();
+            ClickOn(port3.chbEnable);
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set Single BT Port: 3 EnDis operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 3)[0]);
+
+            host.Click("btn_en_All_force_power");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All Port Force Power operation succeed", iMark));
+            Assert.Equal(1, host.Stored(0x05, 0x51, 0x80)[0]);
+
+            host.Click("btnReset");
+            Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Reset Command succeed", iMark));
+            Assert.Equal(new byte[] { 0x00, 0x55, 0x00, 0x55 }, host.Stored(0x07, 0x55).Take(4));
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // Save writes the script box to the file named on the page, Load reads it back; a file that isn't there is
+    // refused with the page's message.
+    [Fact]
+    public void TestingScriptSaveAndLoad()
+    {
+        using (var host = new PageHost<CtrlTesting>())
+        {
+            RichTextBox script = host.Find<RichTextBox>("rtbx_errors");
+            string sPath = System.IO.Path.GetTempFileName();
+            try
+            {
+                host.Find<TextBox>("tbxH3CScriptFile").Text = sPath;
+                script.Text = "line 1\nline 2";
+                host.Click("btnSaveH3CScript");
+                Assert.Equal("line 1\nline 2", System.IO.File.ReadAllText(sPath).TrimEnd('\n'));
+
+                script.Text = "";
+                host.Click("btnLoadH3CScriptFile");
+                Assert.Equal("line 1\nline 2", script.Text.TrimEnd('\n'));
+
+                System.IO.File.Delete(sPath);
+                host.Click("btnLoadH3CScriptFile");
+                Assert.Contains("Error: " + sPath + " does not exist.", host.Run.Boxes.All);
+                Assert.Equal("line 1\nline 2", script.Text.TrimEnd('\n'));
+            }
+            finally { System.IO.File.Delete(sPath); }
             Assert.Empty(host.Errors);
         }
     }
 
     // The counter rows are built at startup; each device status read refreshes them from the model's counters (set
-    // here: the stand-in's replies end before the byte that carries an IC's communication status).
+    // here: the stand-in's replies end before the byte that carries an IC's communication status); Clear zeroes them.
     [Fact]
-    public void ASICCommunicationErrorCountersFollowTheModel()
+    public void ASICCommunicationErrorCountersFollowTheModelAndClear()
     {
         using (var host = new PageHost<CtrlASICCommunicationError>())
         {
@@ -300,6 +470,9 @@ public class EventJoinTests
             PoEGlobals.tSystemInfo.iArrCounterBus[0] = 3;
             host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabIC_Status" });
             Assert.True(host.Until(() => 3.Equals(grid[1, 3].Value)));
+
+            host.Click("btnClearASICCommunicationErrorCounters");
+            Assert.Equal(new object[] { 0, 0 }, new[] { grid[1, 3].Value, PoEGlobals.tSystemInfo.iArrCounterBus[0] });
             Assert.Empty(host.Errors);
         }
     }
