@@ -1,8 +1,10 @@
 // Starts the PoE controller stand-in: serves one PoEDevice on the UDP port and serial device that App.config's
 // appSettings name (UdpPort, SerialPort, BaudRate), each overridable on the command line as Key=value, until
-// the process is killed.
+// the process is killed. The device first takes the commands of the Frames file (a text file beside the program:
+// per line, the bytes 2-12 of one stored command in hex; '#' starts a comment), so that it starts as a controller.
 using System;
 using System.Configuration;
+using System.IO;
 using System.Threading;
 
 namespace PoEController
@@ -25,7 +27,20 @@ namespace PoEController
             string serialPort = settings.TryGetValue("SerialPort", out value) ? value : "";
             int baudRate = settings.TryGetValue("BaudRate", out value) && value != "" ? int.Parse(value) : 115200;
 
-            using (PoEServer server = PoEServer.Start(new PoEDevice(), udpPort, serialPort, baudRate))
+            PoEDevice device = new PoEDevice();
+            if (settings.TryGetValue("Frames", out value) && value != "")
+                foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, value)))
+                {
+                    string[] hex = line.Split('#')[0].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (hex.Length == 0)
+                        continue;
+                    byte[] frame = new byte[PoEDevice.FrameLength];
+                    for (int i = 0; i < hex.Length; i++)
+                        frame[2 + i] = Convert.ToByte(hex[i], 16);
+                    AccessoriesVelvonoPoE_ns.AccessoriesVelvonoPoE.setCheckSum(ref frame);
+                    device.Answer(frame);
+                }
+            using (PoEServer server = PoEServer.Start(device, udpPort, serialPort, baudRate))
             {
                 Console.WriteLine("PoE controller stand-in serving" +
                     (server.UdpPort >= 0 ? " UDP 127.0.0.1:" + server.UdpPort : "") +

@@ -60,13 +60,18 @@ public class ModelTests
         }
 
         // The first start copies the PoE manager's link settings into the active ones; only the port is the test's.
-        public void Start()
+        public void PointSettings()
         {
             Settings s = Settings.Default;
             s.bREGISTERY_INITIALIZED = false;
             s.iCOMM_TYPE = int.Parse((string)s.Properties["iCOMM_TYPE"].DefaultValue);
             s.sRemoteServerAddress = (string)s.Properties["sRemoteServerAddress"].DefaultValue;
             s.iServersPort = Server.UdpPort;
+        }
+
+        public void Start()
+        {
+            PointSettings();
             Model = new Model(new Controllers_ns.RptController());
             Model.Init(true);
         }

@@ -7,46 +7,47 @@ using System.Windows.Forms;
 using AccessoriesVelvonoPoE_ns;
 using Global_ns;
 using Models_ns;
+using PoEManagerEnhancedMode_ns;
 
-// One page of the PoE manager on a form, wired to the real model the way the main window wires every page: the
-// page's requests go to Model.RxEventsFromView, the model's events reach the page's RxEventsFromModel on the UI
-// thread. The model starts as in ModelTests (a BT controller stand-in, IC 0 with 8 ports); the test thread stands
-// for the UI thread.
+// The PoE manager's main window, started as Program.Main starts it, against the controller stand-in of ModelTests
+// (a BT controller, IC 0 with 8 ports), with the tab that holds the page T selected. The window wires the pages
+// to its model; the test thread stands for the UI thread. A page the product hides is shown for the test.
 sealed class PageHost<T> : IDisposable where T : Control, new()
 {
     public readonly ModelTests.Run Run = new ModelTests.Run();
-    public readonly Form Form = new Form();
-    public readonly T Page = new T();
+    public readonly FrmPoEManagerEnhancedMode Form = new FrmPoEManagerEnhancedMode();
+    public readonly T Page;
     /// <summary>What the page threw on a model event: "event: message".</summary>
     public readonly List<string> Errors = new List<string>();
-    private readonly Action<ModelToView_Events_e, object[]> rx;
-    private volatile bool bClosing;
 
     public PageHost()
     {
+        Page = (T)Form.Pages.Select(p => p.Key.Controls[0]).First(c => c is T);
+        Form.PageError += OnPageError;
         Run.SeedController();
-        Form.Controls.Add(Page);
+        Run.PointSettings();
         Form.Show();
-        rx = (Action<ModelToView_Events_e, object[]>)Delegate.CreateDelegate(typeof(Action<ModelToView_Events_e, object[]>), Page, "RxEventsFromModel");
-        GlobalsGen.Global_ModelToViewEvent += OnModelEvent;
-        Run.Start();
-        typeof(T).GetEvent("ViewToModelEvent").AddEventHandler(Page, new ViewToModelMessageEventHandler(Model.RxEventsFromView));
         // Startup is over, and requests are taken, once the steady state polls the ports page startup selects.
-        if (Run.WaitFor(ModelToView_Events_e.SetBTFormStatus) == null)
-            throw new TimeoutException("The model did not start: " + string.Join(", ", Errors) + Run.Boxes.All);
+        bool bStarted = Run.WaitFor(ModelToView_Events_e.SetBTFormStatus) != null;
+        Run.Model = Form.model;
+        if (!bStarted)
+        {
+            string sWhy = "The model did not start: " + string.Join(", ", Errors) + Run.Boxes.All;
+            Dispose();
+            throw new TimeoutException(sWhy);
+        }
+        TabPage page = (TabPage)Page.Parent;
+        if (!Form.tabMain.TabPages.Contains(page))
+            Form.tabMain.TabPages.Add(page);
+        Form.tabMain.SelectedTab = page;
     }
 
     public Model Model { get { return Run.Model; } }
 
-    private void OnModelEvent(ModelToView_Events_e ev, object[] args)
+    private void OnPageError(Control page, string sMessage)
     {
-        if (bClosing || !Page.IsHandleCreated)
-            return;
-        Page.Invoke((MethodInvoker)delegate
-        {
-            try { rx(ev, args); }
-            catch (Exception e) { lock (Errors) Errors.Add(e.Message); }
-        });
+        if (page == Page)
+            lock (Errors) Errors.Add(sMessage);
     }
 
     public void Seed(params byte[] body)
@@ -104,17 +105,16 @@ sealed class PageHost<T> : IDisposable where T : Control, new()
         return bDone();
     }
 
-    /// <summary>Stops the page's events (those on their way run first), then the model, the transport and the stand-in.</summary>
+    /// <summary>Stops the window's events (those on their way run first), then the model, the transport and the stand-in.</summary>
     public void Dispose()
     {
-        bClosing = true;
+        Form.StopEvents();
         for (int i = 0; i < 10; i++)
         {
             Application.DoEvents();
             Thread.Sleep(20);
         }
         Run.Dispose();
-        GlobalsGen.Global_ModelToViewEvent -= OnModelEvent;
         Form.Dispose();
     }
 }

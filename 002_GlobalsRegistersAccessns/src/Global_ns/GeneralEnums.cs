@@ -250,7 +250,6 @@ namespace Global_ns
         PD69000P2,
         PD69000_HighPower,
         PD69004p,
-        PD69008p,
         PD69008p5S_Plus_8S,
         PD69012DM,
         PD69012PM,
@@ -264,7 +263,6 @@ namespace Global_ns
         PD69204p,
         PD69208M_SYNC_MODE_EM_PRODUCT,
         PD69210_BT,
-        PD69210_or_69220_BT,
         PD69210_or_69220_preBT,
         PD69210_preBT,
         PD69224DM,
@@ -303,7 +301,6 @@ namespace Global_ns
         PoE_MATRIX_bt_1x42,
         PoE_PLUS_44xx_e,
         PoE_PLUS_48xx_e,
-        PoE_PRODUCT_EPoE_BT_48VM,
         PoE_PRODUCT_EPoE_BT_L1_48VM,
         PoE_PRODUCT_EPoE_BT_L1_NE_48VM,
         PoE_PRODUCT_EPoE_BT_L2_48VM,
@@ -337,6 +334,10 @@ namespace Global_ns
         fourbyte_BT_internal_e,
         hyPoE_44x8_e,
         hyPoE_48xx_e,
+        // The startup names a controller by its firmware product, the pages by its chips: one product each.
+        PD69210_or_69220_BT = BT_8844_e,
+        PoE_PRODUCT_EPoE_BT_48VM = BT_8844_e,
+        PD69008p = PoE_88xx_noBT_e,
     }
 
     public enum RegAccess_PRODUCT_IC_BASED_e
