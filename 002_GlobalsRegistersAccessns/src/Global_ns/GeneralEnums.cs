@@ -230,7 +230,6 @@ namespace Global_ns
         LCB16PPT_VER_BSH,
         LCB16P_PSE,
         LCB24PPB,
-        LCB24PPBT,
         LCB24PPT_VER_BSH,
         LCB32PPBT,
         LCB32PPTB_VER_BSH,
@@ -242,7 +241,6 @@ namespace Global_ns
         Obvedex,
         PD552U12,
         PD552U22,
-        PD552U24,
         PD63000,
         PD63012a,
         PD69000,
@@ -337,6 +335,8 @@ namespace Global_ns
         // The startup names a controller by its firmware product, the pages by its chips: one product each.
         PD69210_or_69220_BT = BT_8844_e,
         PoE_PRODUCT_EPoE_BT_48VM = BT_8844_e,
+        PD552U24 = BT_8844_e,
+        LCB24PPBT = BT_8844_e,
         PD69008p = PoE_88xx_noBT_e,
     }
 

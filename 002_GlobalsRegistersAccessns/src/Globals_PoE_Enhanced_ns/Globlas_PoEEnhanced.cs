@@ -576,7 +576,6 @@ namespace Globals_PoE_Enhanced_ns
         SIC_PRODUCT_IC_BASED_PD69204,
         TPS_VIRTUAL,
         TWO_PAIR_IC_BASED,
-        UNDEFINED,
         UNIVERSE_GEN2,
         eIC_BASED_64x4_4PB_minus_30W,
         eIC_BASED_64x6_4PPIB,
@@ -591,6 +590,7 @@ namespace Globals_PoE_Enhanced_ns
         eIC_BASED_9X04_4PBT_BT_APP,
         eIC_BASED_BT_9000_minus_30W,
         ProductICBased_AF_Compatible,
+        UNDEFINED = ePRODUCT_IC_BASED_NOT_SET,
     }
 
     public enum CHIP_STATE_e
