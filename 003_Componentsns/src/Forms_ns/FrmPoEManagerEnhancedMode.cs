@@ -21,7 +21,7 @@ namespace PoEManagerEnhancedMode_ns
     {
         public readonly TabControl tabMain = new TabControl() { Dock = DockStyle.Fill };
         public readonly StatusStrip statusStrip = new StatusStrip();
-        public readonly ToolStripStatusLabel lblCommStatus = new ToolStripStatusLabel() { Name = "lblCommStatus" };
+        public readonly ToolStripStatusLabel lblCommStatus = new ToolStripStatusLabel() { Name = "lblCommStatus", BorderSides = ToolStripStatusLabelBorderSides.Right };
         public readonly ToolStripStatusLabel lblStatusLine = new ToolStripStatusLabel() { Name = "lblStatusLine", Spring = true, TextAlign = ContentAlignment.MiddleLeft };
         private readonly Label lblOverlay = new Label() { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Visible = false, Font = new Font(FontFamily.GenericSansSerif, 16f) };
         /// <summary>Every page the window can show, with the flag of CONTROLS_PoEMng.CtrlExist that shows it.</summary>

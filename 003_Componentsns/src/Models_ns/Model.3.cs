@@ -441,9 +441,8 @@ namespace Models_ns
 
                         for (byte byPortIndex1 = 0; byPortIndex1 < returnVal.iNumberOfValidPorts; byPortIndex1++)
                         {
-                            // The check uses the index within the block, not the absolute slot.
-                            // The offset plus this index must stay below 96, the array length.
-                            if (PoEGlobals.tSystemInfo.byLastPortIndex > byPortIndex1)
+                            // The check bounds the absolute slot, the offset plus this index.
+                            if (PoEGlobals.tSystemInfo.byLastPortIndex > byPortIndex1 + PoEGlobals.tSystemInfo.byArrTmpPortStatusIndex[byPortIndex])
                                 PoEGlobals.tSystemInfo.byArrPortsStatus[byPortIndex1 + PoEGlobals.tSystemInfo.byArrTmpPortStatusIndex[byPortIndex]] = (byte)returnVal.iArr[byPortIndex1];
                         }
                     }
