@@ -2,6 +2,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Components_ns;
 using Global_ns;
+using Globals_PoE_Enhanced_ns;
+using PoEManagerEnhancedMode_ns;
 using Xunit;
 
 // The PoE manager's main window as Program.Main starts it, against the controller stand-in (a BT controller).
@@ -43,6 +45,34 @@ public class WindowTests
             object[] priority = host.WaitFor(ModelToView_Events_e.vtDisplayByPortPriority, a => (byte)a[0] == 0, iMark);
             Assert.NotNull(priority);
             Assert.Equal((byte)3, priority[1]);
+        }
+    }
+
+    // A PoH controller: startup reads IC 0's device status and every port's status, and the window shows the PoH pages.
+    [Fact]
+    public void PoHControllerStartsWithItsPages()
+    {
+        var run = new ModelTests.Run();
+        var form = new FrmPoEManagerEnhancedMode();
+        try
+        {
+            run.Seed(0x07, 0x1E, 0x21, 0x11, 0x00, (byte)PoE_PRODUCTS_e.PoE_88xx_noBT_e, 0x00, 0xEB, 0x00, 0x00, 0x00);
+            run.Seed(0x07, 0x87, 0x00, 0x00, 0x00, 0x00, 0x01, 0x01, 0x08, 0x00, 0x1E);
+            run.PointSettings();
+            form.Show();
+            object[] status = run.WaitFor(ModelToView_Events_e.eSetCommunicationStatus);
+            run.Model = form.model;
+            Assert.NotNull(status);
+            Assert.Equal(new object[] { 8, CHIP_STATE_e.OK, 96 }, new object[] { PoEGlobals.tChipInfo[0].iHW, PoEGlobals.tChipInfo[0].eChipState, (int)PoEGlobals.tSystemInfo.byNumberOfLogicalPorts });
+            Assert.Equal(new[] { "tabPortsPOH", "tabPM", "tabIC_Status", "tabInterruptPOH", "tabMatrix2P_96", "tabPriority", "tabPPL", "tabTPPL", "tabDerating" },
+                form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
+        }
+        finally
+        {
+            form.StopEvents();
+            run.Model = form.model;
+            run.Dispose();
+            form.Dispose();
         }
     }
 }
