@@ -48,24 +48,17 @@ public class WindowTests
         }
     }
 
-    // A PoH controller: startup reads IC 0's device status and every port's status, and the window shows the PoH pages.
-    [Fact]
-    public void PoHControllerStartsWithItsPages()
+    // The window started as Program.Main starts it against the stand-in that seed fills, then test; then all stopped.
+    private static void WithWindow(System.Action<ModelTests.Run> seed, System.Action<ModelTests.Run, FrmPoEManagerEnhancedMode> test)
     {
         var run = new ModelTests.Run();
         var form = new FrmPoEManagerEnhancedMode();
         try
         {
-            run.Seed(0x07, 0x1E, 0x21, 0x11, 0x00, (byte)PoE_PRODUCTS_e.PoE_88xx_noBT_e, 0x00, 0xEB, 0x00, 0x00, 0x00);
-            run.Seed(0x07, 0x87, 0x00, 0x00, 0x00, 0x00, 0x01, 0x01, 0x08, 0x00, 0x1E);
+            seed(run);
             run.PointSettings();
             form.Show();
-            object[] status = run.WaitFor(ModelToView_Events_e.eSetCommunicationStatus);
-            run.Model = form.model;
-            Assert.NotNull(status);
-            Assert.Equal(new object[] { 8, CHIP_STATE_e.OK, 96 }, new object[] { PoEGlobals.tChipInfo[0].iHW, PoEGlobals.tChipInfo[0].eChipState, (int)PoEGlobals.tSystemInfo.byNumberOfLogicalPorts });
-            Assert.Equal(new[] { "tabPortsPOH", "tabPM", "tabIC_Status", "tabInterruptPOH", "tabMatrix2P_96", "tabPriority", "tabPPL", "tabTPPL", "tabDerating" },
-                form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
+            test(run, form);
         }
         finally
         {
@@ -74,5 +67,43 @@ public class WindowTests
             run.Dispose();
             form.Dispose();
         }
+    }
+
+    // A PoH controller: startup reads IC 0's device status and every port's status, and the window shows the PoH pages.
+    [Fact]
+    public void PoHControllerStartsWithItsPages()
+    {
+        WithWindow(run =>
+        {
+            run.Seed(0x07, 0x1E, 0x21, 0x11, 0x00, (byte)PoE_PRODUCTS_e.PoE_88xx_noBT_e, 0x00, 0xEB, 0x00, 0x00, 0x00);
+            run.Seed(0x07, 0x87, 0x00, 0x00, 0x00, 0x00, 0x01, 0x01, 0x08, 0x00, 0x1E);
+        }, (run, form) =>
+        {
+            Assert.NotNull(run.WaitFor(ModelToView_Events_e.eSetCommunicationStatus));
+            Assert.Equal(new object[] { 8, CHIP_STATE_e.OK, 96 }, new object[] { PoEGlobals.tChipInfo[0].iHW, PoEGlobals.tChipInfo[0].eChipState, (int)PoEGlobals.tSystemInfo.byNumberOfLogicalPorts });
+            Assert.Equal(new[] { "tabPortsPOH", "tabPM", "tabIC_Status", "tabInterruptPOH", "tabMatrix2P_96", "tabPriority", "tabPPL", "tabTPPL", "tabDerating" },
+                form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
+        });
+    }
+
+    // A controller that reports a CPU error: the model tells the user and asks the program to exit; the window closes.
+    [Fact]
+    public void ControllerErrorClosesTheWindow()
+    {
+        WithWindow(run =>
+        {
+            run.SeedController();
+            run.Seed(0x07, 0xD0, 0x00, 0x01, 0x00, 0x00, 0xA5, 0x00, 0x01, 0x00, 0x00);
+        }, (run, form) =>
+        {
+            bool bClosed = false;
+            form.FormClosed += delegate { bClosed = true; };
+            Assert.NotNull(run.WaitFor(ModelToView_Events_e.eExitApp));
+            System.DateTime deadline = System.DateTime.Now.AddSeconds(10);
+            while (!bClosed && System.DateTime.Now < deadline)
+                Application.DoEvents();
+            Assert.True(bClosed);
+            Assert.Contains("PoE controller error", run.Boxes.All);
+        });
     }
 }

@@ -145,8 +145,9 @@ namespace PoEManagerEnhancedMode_ns
                     RxEventsFromModel(ev, objArgsArr);
                 });
             }
-            catch (ObjectDisposedException)
+            catch (Exception) when (bClosing || IsDisposed)
             {
+                // The window closed while the event was on its way.
             }
         }
 
