@@ -230,7 +230,6 @@ namespace Global_ns
         LCB16PPT_VER_BSH,
         LCB16P_PSE,
         LCB24PPB,
-        LCB24PPBT,
         LCB24PPT_VER_BSH,
         LCB32PPBT,
         LCB32PPTB_VER_BSH,
@@ -242,7 +241,6 @@ namespace Global_ns
         Obvedex,
         PD552U12,
         PD552U22,
-        PD552U24,
         PD63000,
         PD63012a,
         PD69000,
@@ -250,7 +248,6 @@ namespace Global_ns
         PD69000P2,
         PD69000_HighPower,
         PD69004p,
-        PD69008p,
         PD69008p5S_Plus_8S,
         PD69012DM,
         PD69012PM,
@@ -264,7 +261,6 @@ namespace Global_ns
         PD69204p,
         PD69208M_SYNC_MODE_EM_PRODUCT,
         PD69210_BT,
-        PD69210_or_69220_BT,
         PD69210_or_69220_preBT,
         PD69210_preBT,
         PD69224DM,
@@ -303,7 +299,6 @@ namespace Global_ns
         PoE_MATRIX_bt_1x42,
         PoE_PLUS_44xx_e,
         PoE_PLUS_48xx_e,
-        PoE_PRODUCT_EPoE_BT_48VM,
         PoE_PRODUCT_EPoE_BT_L1_48VM,
         PoE_PRODUCT_EPoE_BT_L1_NE_48VM,
         PoE_PRODUCT_EPoE_BT_L2_48VM,
@@ -337,6 +332,12 @@ namespace Global_ns
         fourbyte_BT_internal_e,
         hyPoE_44x8_e,
         hyPoE_48xx_e,
+        // The startup names a controller by its firmware product, the pages by its chips: one product each.
+        PD69210_or_69220_BT = BT_8844_e,
+        PoE_PRODUCT_EPoE_BT_48VM = BT_8844_e,
+        PD552U24 = BT_8844_e,
+        LCB24PPBT = BT_8844_e,
+        PD69008p = PoE_88xx_noBT_e,
     }
 
     public enum RegAccess_PRODUCT_IC_BASED_e

@@ -1,0 +1,109 @@
+using System.Linq;
+using System.Windows.Forms;
+using Components_ns;
+using Global_ns;
+using Globals_PoE_Enhanced_ns;
+using PoEManagerEnhancedMode_ns;
+using Xunit;
+
+// The PoE manager's main window as Program.Main starts it, against the controller stand-in (a BT controller).
+public class WindowTests
+{
+    private static Label Label(Control page, string sName)
+    {
+        return (Label)page.Controls.Find(sName, true).First();
+    }
+
+    // Start and connect: the status bar shows the link online, the ports page the controller's product and firmware,
+    // the ICs page the found chip; the tabs are the pages the product has, the ports page the model selected first.
+    [Fact]
+    public void StartConnectsAndShowsSystemAndChipInfo()
+    {
+        using (var host = new PageHost<CtrlICsStatus>())
+        {
+            Assert.Equal("Online: Connected UDP: 127.0.0.1:" + host.Run.Server.UdpPort, host.Form.lblCommStatus.Text);
+            Control portsBT = host.Form.tabMain.TabPages["tabPortsBT"].Controls[0];
+            Assert.Equal(new[] { ((int)PoE_PRODUCTS_e.BT_8844_e).ToString(), "2.3.5" }, new[] { Label(portsBT, "lblProduct").Text, Label(portsBT, "lblFirmware").Text });
+            Assert.Equal(new[] { "tabPortsBT", "tabBT_PORT_PARAMETERS", "tabPM", "tabIC_Status", "tabMatrix4P_96_group", "tabPriority", "tabTPPL" },
+                host.Form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
+
+            CtrlSingleIcStatus ic0 = host.Find<CtrlSingleIcStatus>("ctrlSingleIcStatus_0");
+            Assert.True(host.Until(() => ic0.TextIcNumber.Contains("OK") && ic0.lblICType.Text == "8"), ic0.TextIcNumber + " " + ic0.lblICType.Text);
+            Assert.Empty(host.Errors);
+        }
+    }
+
+    // Choosing a tab tells the model, whose steady state then polls that page: the priority page shows port 0's priority.
+    [Fact]
+    public void SelectingATabMakesTheModelPollItsPage()
+    {
+        using (var host = new PageHost<CtrlPortsBT>())
+        {
+            host.Seed(0x05, 0xC0, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x03, 0x00, 0x00);
+            int iMark = host.Mark();
+            host.Form.tabMain.SelectedTab = host.Form.tabMain.TabPages["tabPriority"];
+            object[] priority = host.WaitFor(ModelToView_Events_e.vtDisplayByPortPriority, a => (byte)a[0] == 0, iMark);
+            Assert.NotNull(priority);
+            Assert.Equal((byte)3, priority[1]);
+        }
+    }
+
+    // The window started as Program.Main starts it against the stand-in that seed fills, then test; then all stopped.
+    private static void WithWindow(System.Action<ModelTests.Run> seed, System.Action<ModelTests.Run, FrmPoEManagerEnhancedMode> test)
+    {
+        var run = new ModelTests.Run();
+        var form = new FrmPoEManagerEnhancedMode();
+        try
+        {
+            seed(run);
+            run.PointSettings();
+            form.Show();
+            test(run, form);
+        }
+        finally
+        {
+            form.StopEvents();
+            run.Model = form.model;
+            run.Dispose();
+            form.Dispose();
+        }
+    }
+
+    // A PoH controller: startup reads IC 0's device status and every port's status, and the window shows the PoH pages.
+    [Fact]
+    public void PoHControllerStartsWithItsPages()
+    {
+        WithWindow(run =>
+        {
+            run.Seed(0x07, 0x1E, 0x21, 0x11, 0x00, (byte)PoE_PRODUCTS_e.PoE_88xx_noBT_e, 0x00, 0xEB, 0x00, 0x00, 0x00);
+            run.Seed(0x07, 0x87, 0x00, 0x00, 0x00, 0x00, 0x01, 0x01, 0x08, 0x00, 0x1E);
+        }, (run, form) =>
+        {
+            Assert.NotNull(run.WaitFor(ModelToView_Events_e.eSetCommunicationStatus));
+            Assert.Equal(new object[] { 8, CHIP_STATE_e.OK, 96 }, new object[] { PoEGlobals.tChipInfo[0].iHW, PoEGlobals.tChipInfo[0].eChipState, (int)PoEGlobals.tSystemInfo.byNumberOfLogicalPorts });
+            Assert.Equal(new[] { "tabPortsPOH", "tabPM", "tabIC_Status", "tabInterruptPOH", "tabMatrix2P_96", "tabPriority", "tabPPL", "tabTPPL", "tabDerating" },
+                form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
+        });
+    }
+
+    // A controller that reports a CPU error: the model tells the user and asks the program to exit; the window closes.
+    [Fact]
+    public void ControllerErrorClosesTheWindow()
+    {
+        WithWindow(run =>
+        {
+            run.SeedController();
+            run.Seed(0x07, 0xD0, 0x00, 0x01, 0x00, 0x00, 0xA5, 0x00, 0x01, 0x00, 0x00);
+        }, (run, form) =>
+        {
+            bool bClosed = false;
+            form.FormClosed += delegate { bClosed = true; };
+            Assert.NotNull(run.WaitFor(ModelToView_Events_e.eExitApp));
+            System.DateTime deadline = System.DateTime.Now.AddSeconds(10);
+            while (!bClosed && System.DateTime.Now < deadline)
+                Application.DoEvents();
+            Assert.True(bClosed);
+            Assert.Contains("PoE controller error", run.Boxes.All);
+        });
+    }
+}
