@@ -11,7 +11,8 @@ using PoEManagerEnhancedMode_ns;
 
 // The PoE manager's main window, started as Program.Main starts it, against the controller stand-in of ModelTests
 // (a BT controller, IC 0 with 8 ports), with the tab that holds the page T selected. The window wires the pages
-// to its model; the test thread stands for the UI thread. A page the product hides is shown for the test.
+// to its model; the test thread stands for the UI thread. A page the product hides is shown for the test, and
+// hears the model through the host, as the window hands its pages the model's events.
 sealed class PageHost<T> : IDisposable where T : Control, new()
 {
     public readonly ModelTests.Run Run = new ModelTests.Run();
@@ -24,6 +25,8 @@ sealed class PageHost<T> : IDisposable where T : Control, new()
     {
         Page = (T)Form.Pages.Select(p => p.Key.Controls[0]).First(c => c is T);
         Form.PageError += OnPageError;
+        rx = (Action<ModelToView_Events_e, object[]>)Delegate.CreateDelegate(typeof(Action<ModelToView_Events_e, object[]>), Page, "RxEventsFromModel");
+        GlobalsGen.Global_ModelToViewEvent += OnModelEvent;
         Run.SeedController();
         Run.PointSettings();
         Form.Show();
@@ -43,6 +46,22 @@ sealed class PageHost<T> : IDisposable where T : Control, new()
     }
 
     public Model Model { get { return Run.Model; } }
+
+    private readonly Action<ModelToView_Events_e, object[]> rx;
+    private volatile bool bClosing;
+
+    private void OnModelEvent(ModelToView_Events_e ev, object[] args)
+    {
+        if (bClosing || !Form.IsHandleCreated)
+            return;
+        Form.Invoke((MethodInvoker)delegate
+        {
+            if (bClosing || Form.Hears(Page))
+                return;
+            try { rx(ev, args); }
+            catch (Exception e) { lock (Errors) Errors.Add(e.Message); }
+        });
+    }
 
     private void OnPageError(Control page, string sMessage)
     {
@@ -108,6 +127,8 @@ sealed class PageHost<T> : IDisposable where T : Control, new()
     /// <summary>Stops the window's events (those on their way run first), then the model, the transport and the stand-in.</summary>
     public void Dispose()
     {
+        bClosing = true;
+        GlobalsGen.Global_ModelToViewEvent -= OnModelEvent;
         Form.StopEvents();
         for (int i = 0; i < 10; i++)
         {

@@ -30,6 +30,8 @@ public class WindowTests
             CtrlSingleIcStatus ic0 = host.Find<CtrlSingleIcStatus>("ctrlSingleIcStatus_0");
             Assert.True(host.Until(() => ic0.TextIcNumber.Contains("OK") && ic0.lblICType.Text == "8"), ic0.TextIcNumber + " " + ic0.lblICType.Text);
             Assert.Empty(host.Errors);
+            // Only the product's pages hear the model: no other page reports an unknown product.
+            Assert.DoesNotContain(host.Run.Boxes.Shown, b => b.Contains("Unknown product number"));
         }
     }
 

@@ -14,7 +14,7 @@ namespace PoEManagerEnhancedMode_ns
 {
     /// <summary>
     /// The PoE manager's main window ("FRM_MAIN" to the model): one tab page per page control, named as the model's
-    /// steady state switches on them. It starts the model, hands the model's events to every page on the UI thread and
+    /// steady state switches on them. It starts the model, hands the model's events to the product's pages on the UI thread and
     /// the pages' requests to the model, and tells the model which page is selected.
     /// </summary>
     public class FrmPoEManagerEnhancedMode : Form
@@ -131,6 +131,8 @@ namespace PoEManagerEnhancedMode_ns
                         return;
                     foreach (var r in receivers)
                     {
+                        if (!Hears(r.Key))
+                            continue;
                         try
                         {
                             r.Value(ev, objArgsArr);
@@ -149,6 +151,13 @@ namespace PoEManagerEnhancedMode_ns
             {
                 // The window closed while the event was on its way.
             }
+        }
+
+        /// <summary>Whether a page hears the model: the product has it (its CtrlExist flag). The pages of other products
+        /// don't know the product.</summary>
+        public bool Hears(Control ctrl)
+        {
+            return Pages.First(p => p.Key == ctrl.Parent).Value();
         }
 
         /// <summary>The model's events for the window itself.</summary>
