@@ -103,12 +103,15 @@ namespace PoEManagerEnhancedMode_ns
         private void ShowPages()
         {
             tabMain.SuspendLayout();
+            int iShown = 0;
             foreach (var p in Pages)
             {
                 if (!p.Value())
                     tabMain.TabPages.Remove(p.Key);
                 else if (!tabMain.TabPages.Contains(p.Key))
-                    tabMain.TabPages.Insert(Pages.Where(q => tabMain.TabPages.Contains(q.Key)).Count(q => Pages.IndexOf(q) < Pages.IndexOf(p)), p.Key);
+                    tabMain.TabPages.Insert(iShown++, p.Key);
+                else
+                    iShown++;
             }
             tabMain.ResumeLayout();
             TabPage selected = tabMain.TabPages[PoEGlobals.tSystemInfo == null ? "" : PoEGlobals.tSystemInfo.sSelectedTabName ?? ""];
