@@ -1,7 +1,8 @@
 // Starts the PoE controller stand-in: serves one PoEDevice on the UDP port and serial device that App.config's
 // appSettings name (UdpPort, SerialPort, BaudRate), each overridable on the command line as Key=value, until
-// the process is killed. The device first takes the commands of the Frames file (a text file beside the program:
-// per line, the bytes 2-12 of one stored command in hex; '#' starts a comment), so that it starts as a controller.
+// the process is killed. The device first holds the data of the Frames file (a text file beside the program: per
+// line, a request's subject and the data its reply carries from byte 2 on, in hex; '#' starts a comment), so that it
+// starts as a controller.
 using System;
 using System.Configuration;
 using System.IO;
@@ -34,11 +35,7 @@ namespace PoEController
                     string[] hex = line.Split('#')[0].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (hex.Length == 0)
                         continue;
-                    byte[] frame = new byte[PoEDevice.FrameLength];
-                    for (int i = 0; i < hex.Length; i++)
-                        frame[2 + i] = Convert.ToByte(hex[i], 16);
-                    AccessoriesVelvonoPoE_ns.AccessoriesVelvonoPoE.setCheckSum(ref frame);
-                    device.Answer(frame);
+                    device.Hold(Array.ConvertAll(hex, h => Convert.ToByte(h, 16)));
                 }
             using (PoEServer server = PoEServer.Start(device, udpPort, serialPort, baudRate))
             {

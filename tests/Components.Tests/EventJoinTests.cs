@@ -95,10 +95,10 @@ public class EventJoinTests
             int iMark = host.Mark();
             host.Click("btnSetPPL");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set TPPL succeed", iMark));
-            Assert.Equal(new byte[] { 0x0F, 0xA0 }, host.Stored(0x05, 0xAE, 0).Take(2));
+            Assert.Equal(new byte[] { 0x0F, 0xA0 }, host.Stored(0x05, 0xAD, 0).Skip(2).Take(2));
 
             // TPPL is bytes 9-10 of the port class: 0x014E tenths of a watt.
-            host.Seed(0x05, 0xC4, 0x01, 0, 0, 0, 0, 0, 0, 0, 0x01);
+            host.Seed(0x05, 0xC4, 0x01, 0, 0, 0, 0, 0, 0, 0, 0x01, 0x4E);
             host.Click("btnGetPPL");
             Assert.True(host.Until(() => cells[1].tbxPPL.Text == "33.4"));
             Assert.Empty(host.Errors);
@@ -119,8 +119,8 @@ public class EventJoinTests
             int iMark = host.Mark();
             host.Click("btnSetPriority");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set BT Ports Priority succeed", iMark));
-            Assert.Equal(1, host.Stored(0x05, 0xC0, 0)[4]);
-            Assert.Equal(3, host.Stored(0x05, 0xC0, 1)[4]);
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 0)[5]);
+            Assert.Equal(3, host.Stored(0x05, 0xC0, 1)[5]);
 
             for (byte i = 0; i < cells.Length; i++)
                 host.Seed(0x05, 0xC0, i, 0, 0, 0, 0, 0, (byte)(i == 1 ? 2 : 3));
@@ -130,21 +130,15 @@ public class EventJoinTests
         }
     }
 
-    // Get shows the port's BT parameters; Set writes the set column's choices to the chosen port.
+    // Set writes the set column's choices to the chosen port; Get shows them back from the controller.
     [Fact]
-    public void BTPortParametersGetAndSet()
+    public void BTPortParametersSetAndGet()
     {
         using (var host = new PageHost<CtrlBT_port_parameters>())
         {
             ComboBox ports = host.Find<ComboBox>("cbx_Ports");
             Assert.Equal(PoEGlobals.tSystemInfo.byNumberOfLogicalPorts + 1, ports.Items.Count);
             ports.SelectedIndex = 3;
-            host.Seed(0x05, 0xC0, 0x02, 0x00, 0x01, 0x00, 0x01, 0x07, 0x02);
-            host.Click("btn_Get_BT_port_parameters");
-            Assert.True(host.Until(() => host.Find<Label>("lblGetAddPwrPort").Text == "7"));
-            Assert.Equal(new[] { "PORT_ENABLE[0x1]", "HIGH[0x2]" }, new[] { host.Find<Label>("lbl_get_CFG1").Text, host.Find<Label>("lbl_get_Priority").Text });
-
-            ports.SelectedIndex = 4;
             foreach (string sName in new[] { "cbx_set_CFG1", "cbx_Operation_Mode", "cbx_set_CFG2_1", "cbx_set_CFG2_2" })
                 host.Find<ComboBox>(sName).SelectedIndex = sName == "cbx_set_CFG2_2" ? 2 : 1;
             host.Find<ComboBox>("cbx_set_Priority").SelectedIndex = 2;
@@ -153,7 +147,12 @@ public class EventJoinTests
             host.Click("btnSet_BT_port_parameters");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set BT port parameters operation succeed", iMark));
             // CFG1 enable, CFG2 class-error select 2 over PM mode 1, oper mode 1, 5 W added, priority high.
-            Assert.Equal(new byte[] { 0x01, 0x21, 0x01, 0x05, 0x02 }, host.Stored(0x05, 0xC0, 0x03).Take(5));
+            Assert.Equal(new byte[] { 0x01, 0x21, 0x01, 0x05, 0x02 }, host.Stored(0x05, 0xC0, 0x02).Skip(1).Take(5));
+
+            host.Click("btn_Get_BT_port_parameters");
+            Assert.True(host.Until(() => host.Find<Label>("lblGetAddPwrPort").Text == "5"));
+            Assert.Equal(new[] { "PORT_ENABLE[0x1]", "TPPL_BT[0x1]", "SSPD_4_DSPD_3[0x2]", "MODE_0x01[0x1]", "HIGH[0x2]" },
+                new[] { "lbl_get_CFG1", "lbl_get_CFG2_1", "lbl_get_CFG2_2", "lbl_get_Oper_Mode", "lbl_get_Priority" }.Select(n => host.Find<Label>(n).Text));
             Assert.DoesNotContain("Selection error", host.Run.Boxes.All);
             Assert.DoesNotContain("Error:", host.Run.Boxes.All);
             Assert.Empty(host.Errors);
@@ -190,8 +189,8 @@ public class EventJoinTests
     }
 
     // A mask box writes the whole mask and the model reads it back, Mask all every bit; Get shows the controller's
-    // mask. Get interrupt events lights the system LEDs from the interrupt register of the system status, whose
-    // two bytes the stand-in leaves at its filler (0x4E4E: bits 1-3, 6 and 9-11 of the fourteen shown).
+    // mask. Get interrupt events lights the system LEDs from the interrupt register of the system status (bytes
+    // 11-12, here 0x4E4E: bits 1-3, 6 and 9-11 of the fourteen shown).
     [Fact]
     public void InterruptMaskSetGetAndEvents()
     {
@@ -213,6 +212,7 @@ public class EventJoinTests
             Assert.Equal(new[] { 0, 2, 8 }, Enumerable.Range(0, boxes.Length).Where(i => boxes[i].Checked));
 
             PictureBox[] leds = host.Find<Panel>("panelPbxLed").Controls.Cast<PictureBox>().ToArray();
+            host.Seed(0x07, 0x3D, 0x00, 0x00, 0x00, 0x00, 0xA5, 0x00, 0x00, 0x00, 0x00, 0x4E, 0x4E);
             host.Click("btnGetInterrupt");
             Assert.True(host.Until(() => leds[1].Image == LedOn(host.Page)));
             Assert.Equal(new[] { 1, 2, 3, 6, 9, 10, 11 }, Enumerable.Range(0, leds.Length).Where(i => leds[i].Image == LedOn(host.Page)));
@@ -222,32 +222,30 @@ public class EventJoinTests
 
     // Set writes the temperature limit of each working IC, after checking it (a value out of range is refused
     // with the page's message and nothing is sent); Get reads each one's device status, showing its temperature
-    // and its TSH, which the stand-in leaves at its filler byte (0x4E, 78); Save and reset saves the system
-    // settings and resets the controller.
+    // and its TSH; Save and reset saves the system settings and resets the controller.
     [Fact]
     public void ICsTemperatureLimitSetGetAndSaveAndReset()
     {
         using (var host = new PageHost<CtrlICsStatus>())
         {
             CtrlSingleIcStatus ic0 = host.Find<CtrlSingleIcStatus>("ctrlSingleIcStatus_0");
+            // IC 0's device status as startup read it, at 45 degrees now.
+            host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 45);
             ic0.tbxTempLimit.Text = "300";
             int iMark = host.Mark();
             host.Click("btnSetTemperaturelimit");
             Assert.Contains("Error: Value must be between 0 and 255", host.Run.Boxes.All);
-
-            // IC 0's device status as startup read it, at 45 degrees now.
-            host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 45);
-            host.Click("btn_get_temperature_limit");
-            Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "78"));
-            Assert.Equal("45", ic0.lblICAverageTemp.Text);
             // The refused value reached neither the model nor the controller.
             Assert.Null(host.Run.WaitFor(ModelToView_Events_e.Event_Exception, null, iMark, 0));
-            Assert.Equal(0, host.Stored(0x07, 0x87, 0)[1]);
+            Assert.Equal(0, host.Stored(0x07, 0xD3, 0)[8]);
 
             ic0.tbxTempLimit.Text = "90";
             host.Click("btnSetTemperaturelimit");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, a => (string)a[0] == "Set Temperature limit succeed", iMark));
-            Assert.Equal(90, host.Stored(0x07, 0x87, 0)[1]);
+            ic0.tbxTempLimit.Text = "";
+            host.Click("btn_get_temperature_limit");
+            Assert.True(host.Until(() => ic0.tbxTempLimit.Text == "90"));
+            Assert.Equal("45", ic0.lblICAverageTemp.Text);
 
             iMark = host.Mark();
             host.Click("btn_Save_and_reset");
@@ -259,8 +257,8 @@ public class EventJoinTests
         }
     }
 
-    // Set writes each logical port's physical port into the temporary matrix; Get shows the active matrix;
-    // Default shows the one-to-one matrix.
+    // Set writes each logical port's physical port into the temporary matrix and makes it the active one; Default
+    // shows the one-to-one matrix; Get shows the active matrix.
     [Fact]
     public void Matrix96SetGetAndDefault()
     {
@@ -276,17 +274,10 @@ public class EventJoinTests
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set Matrix succeed", iMark));
             Assert.Equal((byte)(iPorts - 1), host.Stored(0x05, 0x43, 0)[0]);
 
-            host.Seed(0x05, 0x44, 1, 5, 0xFF, 0);
-            host.Click("btnGetMatrix96");
-            Assert.True(host.Until(() => combos[1].SelectedIndex == 5 && combos[0].SelectedIndex == 0));
-
-            // Default shows the one-to-one matrix, which Set then writes.
             host.Click("btnDefaultMatrix");
             Assert.Equal(Enumerable.Range(0, iPorts), combos.Select(c => c.SelectedIndex));
-            iMark = host.Mark();
-            host.Click("btnSetMatrix96");
-            Assert.NotNull(host.WaitFor(ModelToView_Events_e.vtWriteToStatusBox, a => (string)a[0] == "Set Matrix succeed", iMark));
-            Assert.Equal(new byte[] { 0, 1, (byte)(iPorts - 1) }, new[] { host.Stored(0x05, 0x43, 0)[0], host.Stored(0x05, 0x43, 1)[0], host.Stored(0x05, 0x43, (byte)(iPorts - 1))[0] });
+            host.Click("btnGetMatrix96");
+            Assert.True(host.Until(() => combos.Select(c => c.SelectedIndex).SequenceEqual(Enumerable.Range(0, iPorts).Reverse())));
             Assert.Empty(host.Errors);
         }
     }
@@ -363,12 +354,15 @@ public class EventJoinTests
             int iMark = host.Mark();
             ClickOn(port3.chbEnable);
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set Single BT Port: 3 EnDis operation succeed", iMark));
-            Assert.Equal(new byte[] { 1, 0 }, new[] { host.Stored(0x05, 0xC0, 3)[0], host.Stored(0x05, 0xC0, 4)[0] });
+            Assert.Equal(new byte[] { 1, 0 }, new[] { host.Stored(0x05, 0xC0, 3)[1], host.Stored(0x05, 0xC0, 4)[1] });
+            // The next poll reads the port enabled in its status, which keeps the box ticked.
+            object[] status = host.WaitFor(ModelToView_Events_e.SetBTFormStatus, a => (byte)a[0] == 3, host.Mark());
+            Assert.Equal(1, ((BT_Port_Status_t)status[2]).Port_Mode_CFG1);
 
             iMark = host.Mark();
             host.Click("btn_en_EnableAll");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
-            Assert.Equal(1, host.Stored(0x05, 0xC0, 4)[0]);
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 4)[1]);
 
             // Save sends the save frame (06 0F, filler after it); Restore the restore frame (2D), then reads the
             // system status to see the factory defaults in use (bit 0 of its third byte).
@@ -415,11 +409,12 @@ public class EventJoinTests
             iMark = host.Mark();
             ClickOn(port3.chbEnable);
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set Single BT Port: 3 EnDis operation succeed", iMark));
-            Assert.Equal(1, host.Stored(0x05, 0xC0, 3)[0]);
+            Assert.Equal(1, host.Stored(0x05, 0xC0, 3)[1]);
 
             host.Click("btn_en_All_force_power");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All Port Force Power operation succeed", iMark));
-            Assert.Equal(1, host.Stored(0x05, 0x51, 0x80)[0]);
+            // Channel 0x80 is every channel: each port's status shows force power.
+            Assert.Equal(new byte[] { 1, 1 }, new[] { host.Stored(0x05, 0x0E, 0)[2], host.Stored(0x05, 0x0E, 95)[2] });
 
             host.Click("btnReset");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Reset Command succeed", iMark));
@@ -468,6 +463,8 @@ public class EventJoinTests
             DataGridView grid = host.Find<DataGridView>("dgvASICCommunicationError");
             Assert.Equal(new object[] { "ASIC error", "Bus", 0 }, new[] { grid[0, 0].Value, grid[0, 3].Value, grid[1, 3].Value });
             PoEGlobals.tSystemInfo.iArrCounterBus[0] = 3;
+            // IC 0 reports an ASIC error in its device status (byte 12), which makes the model refresh the counters.
+            host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 0x1E, 0x00, 0x00, (byte)E_COMM_STATUS.ASIC_ERROR);
             host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabIC_Status" });
             Assert.True(host.Until(() => 3.Equals(grid[1, 3].Value)));
 

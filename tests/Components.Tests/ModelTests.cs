@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using AccessoriesVelvonoPoE_ns;
 using Global_ns;
 using Globals_PoE_Enhanced_ns;
 using Models_ns;
@@ -41,14 +40,10 @@ public class ModelTests
             lock (events) events.Add(new KeyValuePair<ModelToView_Events_e, object[]>(ev, args));
         }
 
-        // Stores a command in the controller, so the requests of the same subject read its data bytes.
+        // The controller holds a subject's data, which the requests of that subject read from reply byte 2 on.
         public void Seed(params byte[] body)
         {
-            byte[] frame = Enumerable.Repeat((byte)0x4E, 15).ToArray();
-            frame[0] = 0x00;
-            body.CopyTo(frame, 2);
-            AccessoriesVelvonoPoE.setCheckSum(ref frame);
-            Device.Answer(frame);
+            Device.Hold(body);
         }
 
         // A BT controller (its version names product BT_8844_e, software 235), its private label set, IC 0 found (status 1) with 8 ports.

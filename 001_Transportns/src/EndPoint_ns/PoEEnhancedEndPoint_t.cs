@@ -1335,7 +1335,8 @@ namespace EndPoint_ns
       try
       {
         mut.WaitOne();
-        this.SendPoESyncCommand(ref msg, "Get_PoE_Device_Status", (byte)0x02, 0x00, 0x07, 0x87, inCS_Num, 0x4E, 0x4E, 0x4E, 0x4E, 0x4E, 0x4E, 0x4E, 0x4E, this.I2cAddress);
+        // Unused frame bytes are sent as 0 here, not as the filler byte the other commands use.
+        this.SendPoESyncCommand(ref msg, "Get_PoE_Device_Status", (byte)0x02, 0x00, 0x07, 0x87, inCS_Num, 0, 0, 0, 0, 0, 0, 0, 0, this.I2cAddress);
         PoE_Device_Status.byOutCS_Num = (byte)msg.byArrRxData[2];
         int iTemp_Data = (int)msg.byArrRxData[3] << 8 | (int)msg.byArrRxData[4];
         PoE_Device_Status.iPoE_DeviceVersion = iTemp_Data;
