@@ -12,6 +12,7 @@
 // It is a slave on the simulated I2C bus and SPI bus too; PoEServer hands it the frames of UDP and serial peers.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using AccessoriesVelvonoPoE_ns;
 using SimDevices;
@@ -129,6 +130,17 @@ namespace PoEController
             Array.Copy(body, length, data, 2, Math.Min(11, body.Length - length));
             lock (held)
                 held[subject] = data;
+        }
+
+        /// <summary>Holds the data of a frames file: per line, a subject and its data in hex; '#' starts a comment.</summary>
+        public void Load(string path)
+        {
+            foreach (string line in File.ReadAllLines(path))
+            {
+                string[] hex = line.Split('#')[0].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (hex.Length > 0)
+                    Hold(Array.ConvertAll(hex, h => Convert.ToByte(h, 16)));
+            }
         }
 
         private void Apply(string target, byte[] command)

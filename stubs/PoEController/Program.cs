@@ -30,13 +30,7 @@ namespace PoEController
 
             PoEDevice device = new PoEDevice();
             if (settings.TryGetValue("Frames", out value) && value != "")
-                foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, value)))
-                {
-                    string[] hex = line.Split('#')[0].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                    if (hex.Length == 0)
-                        continue;
-                    device.Hold(Array.ConvertAll(hex, h => Convert.ToByte(h, 16)));
-                }
+                device.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, value));
             using (PoEServer server = PoEServer.Start(device, udpPort, serialPort, baudRate))
             {
                 Console.WriteLine("PoE controller stand-in serving" +

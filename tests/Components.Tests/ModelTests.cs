@@ -46,12 +46,11 @@ public class ModelTests
             Device.Hold(body);
         }
 
-        // A BT controller (its version names product BT_8844_e, software 235), its private label set, IC 0 found (status 1) with 8 ports.
-        public void SeedController()
+        // The controller of a frames file beside the stand-in: by default a BT controller (product BT_8844_e,
+        // software 235, its private label set, IC 0 found (status 1) with 8 ports, power supply bank 0).
+        public void SeedController(string sFrames = "controller.txt")
         {
-            Seed(0x07, 0x1E, 0x21, 0x11, 0x00, (byte)PoE_PRODUCTS_e.BT_8844_e, 0x00, 0xEB, 0x00, 0x00, 0x00);
-            Seed(0x07, 0xD0, 0x00, 0x00, 0x00, 0x00, 0xA5, 0x00, 0x01, 0x00, 0x00);
-            Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 0x1E);
+            Device.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sFrames));
         }
 
         // The first start copies the PoE manager's link settings into the active ones; only the port is the test's.

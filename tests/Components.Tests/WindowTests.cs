@@ -71,20 +71,24 @@ public class WindowTests
         }
     }
 
-    // A PoH controller: startup reads IC 0's device status and every port's status, and the window shows the PoH pages.
+    // A PoH controller (the stand-in's PoH frames file): startup reads IC 0's device status and every port's status,
+    // and the window shows the PoH pages, each knowing the product: no box comes up before the ports page is polled.
     [Fact]
     public void PoHControllerStartsWithItsPages()
     {
-        WithWindow(run =>
-        {
-            run.Seed(0x07, 0x1E, 0x21, 0x11, 0x00, (byte)PoE_PRODUCTS_e.PoE_88xx_noBT_e, 0x00, 0xEB, 0x00, 0x00, 0x00);
-            run.Seed(0x07, 0x87, 0x00, 0x00, 0x00, 0x00, 0x01, 0x01, 0x08, 0x00, 0x1E);
-        }, (run, form) =>
+        WithWindow(run => run.SeedController("controller_poh.txt"), (run, form) =>
         {
             Assert.NotNull(run.WaitFor(ModelToView_Events_e.eSetCommunicationStatus));
-            Assert.Equal(new object[] { 8, CHIP_STATE_e.OK, 96 }, new object[] { PoEGlobals.tChipInfo[0].iHW, PoEGlobals.tChipInfo[0].eChipState, (int)PoEGlobals.tSystemInfo.byNumberOfLogicalPorts });
+            Assert.Equal(new object[] { PoE_PRODUCTS_e.PoE_88xx_noBT_e, 8, CHIP_STATE_e.OK, 96 },
+                new object[] { PoEGlobals.tSystemInfo.eProduct, PoEGlobals.tChipInfo[0].iHW, PoEGlobals.tChipInfo[0].eChipState, (int)PoEGlobals.tSystemInfo.byNumberOfLogicalPorts });
             Assert.Equal(new[] { "tabPortsPOH", "tabPM", "tabIC_Status", "tabInterruptPOH", "tabMatrix2P_96", "tabPriority", "tabPPL", "tabTPPL", "tabDerating" },
                 form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
+            Assert.NotNull(run.WaitFor(ModelToView_Events_e.SetFormStatus));
+            // The window hands on the events on their way; a box a page raises is closed and noted meanwhile.
+            System.DateTime until = System.DateTime.Now.AddSeconds(1);
+            while (System.DateTime.Now < until)
+                Application.DoEvents();
+            Assert.Equal("", run.Boxes.All);
         });
     }
 

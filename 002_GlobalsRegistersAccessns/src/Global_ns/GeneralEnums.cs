@@ -237,7 +237,6 @@ namespace Global_ns
         LCB32PPT_VER_COMPETITION,
         LCB48PPC_VER_COMPETITION,
         Montoya_16P_PoE,
-        NT4A84_VER_MIDSPAN,
         Obvedex,
         PD552U12,
         PD552U22,
@@ -271,7 +270,6 @@ namespace Global_ns
         PSE80G_032A,
         PSE90G_032A,
         PSE90G_DC,
-        PSE90K,
         PSE90K_DC,
         PSE92G,
         PSE92K,
@@ -281,12 +279,11 @@ namespace Global_ns
         PoE_44xx_e,
         PoE_48xx_e,
         PoE_88xx_e,
-        PoE_88xx_noBT_e,
+        PoE_88xx_noBT_e = 80, // 0x50, its number before three pages' names below became its aliases
         PoE_API,
         PoE_DEV_KIT_PD67200,
         PoE_DEV_KIT_PD69200,
         PoE_MATRIX_10PORT,
-        PoE_MATRIX_14PORT,
         PoE_MATRIX_8PORT,
         PoE_MATRIX_RJ45_10_SPI1,
         PoE_MATRIX_RJ45_10_SPI2,
@@ -332,12 +329,16 @@ namespace Global_ns
         fourbyte_BT_internal_e,
         hyPoE_44x8_e,
         hyPoE_48xx_e,
-        // The startup names a controller by its firmware product, the pages by its chips: one product each.
+        // The startup names a controller by its firmware product, the pages by its board: one product each (the BT
+        // and the PoH controller).
         PD69210_or_69220_BT = BT_8844_e,
         PoE_PRODUCT_EPoE_BT_48VM = BT_8844_e,
         PD552U24 = BT_8844_e,
         LCB24PPBT = BT_8844_e,
         PD69008p = PoE_88xx_noBT_e,
+        PoE_MATRIX_14PORT = PoE_88xx_noBT_e,
+        NT4A84_VER_MIDSPAN = PoE_88xx_noBT_e,
+        PSE90K = PoE_88xx_noBT_e,
     }
 
     public enum RegAccess_PRODUCT_IC_BASED_e
