@@ -453,8 +453,8 @@ public class EventJoinTests
         }
     }
 
-    // The counter rows are built at startup; each device status read refreshes them from the model's counters (set
-    // here: the stand-in's replies end before the byte that carries an IC's communication status); Clear zeroes them.
+    // The counter rows are built at startup; a device status read that reports a communication error refreshes them
+    // from the model's counters (set here); Clear zeroes them.
     [Fact]
     public void ASICCommunicationErrorCountersFollowTheModelAndClear()
     {
@@ -463,7 +463,7 @@ public class EventJoinTests
             DataGridView grid = host.Find<DataGridView>("dgvASICCommunicationError");
             Assert.Equal(new object[] { "ASIC error", "Bus", 0 }, new[] { grid[0, 0].Value, grid[0, 3].Value, grid[1, 3].Value });
             PoEGlobals.tSystemInfo.iArrCounterBus[0] = 3;
-            // IC 0 reports an ASIC error in its device status (byte 12), which makes the model refresh the counters.
+            // IC 0 reports an ASIC error in its device status (byte 12).
             host.Seed(0x07, 0xD3, 0x00, 0x00, 0x12, 0x34, 0x01, 0x00, 0x08, 0x00, 0x1E, 0x00, 0x00, (byte)E_COMM_STATUS.ASIC_ERROR);
             host.Model.RxEventsFromView(ViewToModelEvents_e.eNOTIFY_SELECTED_TAB_CHANGED, new object[] { "tabIC_Status" });
             Assert.True(host.Until(() => 3.Equals(grid[1, 3].Value)));
