@@ -9,6 +9,10 @@
 //   filler, and the command's data is held as a controller keeps a setting: at the reply bytes of the requests that
 //   Links names for it, or else from reply byte 2 on under its own subject (so Get_Port_Priority (05 0A ch) reads
 //   what Set_Port_Priority (05 0A ch pri) set).
+// Like a controller, it keeps what it holds now apart from a saved copy, which starts as what it was first given
+// (a frames file, Hold): Save System Settings (06 0F) makes what is held the saved copy, Reset (07 55 00 55 00 55)
+// takes the saved copy back, and Restore Factory Defaults (2D) what it was first given, with the system status
+// saying that factory defaults are in use (BT 07 D0 reply byte 4 bit 0, PoH 07 3D reply byte 7 0xFF).
 // It is a slave on the simulated I2C bus and SPI bus too; PoEServer hands it the frames of UDP and serial peers.
 using System;
 using System.Collections.Generic;
@@ -67,6 +71,8 @@ namespace PoEController
 
         /// <summary>The data held per subject (its bytes in hex): reply bytes 2-12 at their frame positions.</summary>
         private readonly Dictionary<string, byte[]> held = new Dictionary<string, byte[]>();
+        /// <summary>The same for the saved copy, and for what the controller was first given (its factory defaults).</summary>
+        private readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>(), factory = new Dictionary<string, byte[]>();
         /// <summary>Bus side: bytes written that don't make a whole frame yet, and the reply not read yet.</summary>
         private readonly List<byte> busIn = new List<byte>();
         private readonly Queue<byte> busOut = new Queue<byte>();
@@ -100,6 +106,17 @@ namespace PoEController
                 else
                 {
                     reply[2] = reply[3] = 0;
+                    if (Fits("06 0F", request))
+                        Copy(held, saved);
+                    else if (Fits("07 55 00 55 00 55", request))
+                        Copy(saved, held);
+                    else if (Fits("2D", request))
+                    {
+                        Copy(factory, held);
+                        Apply("07 D0 : 4=0&01", new byte[] { 1 });
+                        Apply("07 3D : 7=0", new byte[] { 0xFF });
+                    }
+                    else
                     // A port command to channel 0x80 is one to every channel.
                     foreach (byte channel in request[2] == 0x05 && request[4] == 0x80 ? Enumerable.Range(0, Channels).Select(c => (byte)c) : new[] { request[4] })
                     {
@@ -107,7 +124,7 @@ namespace PoEController
                         command[4] = channel;
                         string link = Links.FirstOrDefault(l => Fits(l.Split('|')[0].Trim(), command));
                         if (link == null)
-                            Hold(command.Skip(2).Take(11).ToArray());
+                            Put(held, command.Skip(2).Take(11).ToArray());
                         else
                             foreach (string target in link.Split('|').Skip(1))
                                 Apply(target.Trim(), command);
@@ -118,18 +135,33 @@ namespace PoEController
             return reply;
         }
 
-        /// <summary>Holds a subject's data, for its requests to read from reply byte 2 on: the subject's bytes, then
-        /// the data (as a frames file's line gives them; a command's bytes 2-12 where no link names it).</summary>
+        /// <summary>Gives the controller a subject's data, as it holds it now, saved and as its factory defaults, for
+        /// its requests to read from reply byte 2 on: the subject's bytes, then the data (as a frames file's line gives them).</summary>
         public void Hold(params byte[] body)
+        {
+            lock (held)
+                foreach (var data in new[] { held, saved, factory })
+                    Put(data, body);
+        }
+
+        /// <summary>Puts a subject's data (as Hold takes it; a command's bytes 2-12 where no link names it) in data.</summary>
+        private static void Put(Dictionary<string, byte[]> data, byte[] body)
         {
             byte[] frame = new byte[2 + body.Length];
             body.CopyTo(frame, 2);
             string subject = Subject(frame);
             int length = subject.Split('-').Length;
-            var data = new byte[FrameLength];
-            Array.Copy(body, length, data, 2, Math.Min(11, body.Length - length));
-            lock (held)
-                held[subject] = data;
+            var bytes = new byte[FrameLength];
+            Array.Copy(body, length, bytes, 2, Math.Min(11, body.Length - length));
+            data[subject] = bytes;
+        }
+
+        /// <summary>Makes to hold what from holds.</summary>
+        private static void Copy(Dictionary<string, byte[]> from, Dictionary<string, byte[]> to)
+        {
+            to.Clear();
+            foreach (var subject in from)
+                to[subject.Key] = (byte[])subject.Value.Clone();
         }
 
         /// <summary>Holds the data of a frames file: per line, a subject and its data in hex; '#' starts a comment.</summary>

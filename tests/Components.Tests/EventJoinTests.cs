@@ -250,9 +250,8 @@ public class EventJoinTests
             iMark = host.Mark();
             host.Click("btn_Save_and_reset");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Save And Reset succeed", iMark));
-            // The save frame (06 0F, filler after it) and the reset frame (07 55 00 55 00 55) reached the controller.
-            Assert.Equal(0x4E, host.Stored(0x06, 0x0F)[0]);
-            Assert.Equal(new byte[] { 0x00, 0x55, 0x00, 0x55 }, host.Stored(0x07, 0x55).Take(4));
+            // The limit was saved before the reset, which takes the saved settings back.
+            Assert.Equal(90, host.Stored(0x07, 0xD3, 0)[8]);
             Assert.Empty(host.Errors);
         }
     }
@@ -364,15 +363,14 @@ public class EventJoinTests
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.DISPLAY_ALERT_MESSAGE_EVENT, a => (string)a[0] == "Set All BT Ports EnDis operation succeed", iMark));
             Assert.Equal(1, host.Stored(0x05, 0xC0, 4)[1]);
 
-            // Save sends the save frame (06 0F, filler after it); Restore the restore frame (2D), then reads the
-            // system status to see the factory defaults in use (bit 0 of its third byte).
+            // Restore brings back the factory defaults, not what Save stored, and the system status read after it
+            // says that they are in use (bit 0 of its third byte); the next poll shows port 3 disabled again.
             host.Click("btnSave");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Save Command succeed", iMark));
-            Assert.Equal(0x4E, host.Stored(0x06, 0x0F)[0]);
-            host.Seed(0x07, 0xD0, 0x00, 0x00, 0x01, 0x00, 0xA5, 0x00, 0x01, 0x00, 0x00);
             host.Click("btnRestore");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Restore Command succeed", iMark));
-            Assert.Equal(0x4E, host.Stored(0x2D)[0]);
+            Assert.Equal(new byte[] { 0, 0 }, new[] { host.Stored(0x05, 0xC0, 3)[1], host.Stored(0x05, 0xC0, 4)[1] });
+            Assert.True(host.Until(() => !port3.chbEnable.Checked));
             Assert.Empty(host.Errors);
         }
     }
@@ -416,9 +414,10 @@ public class EventJoinTests
             // Channel 0x80 is every channel: each port's status shows force power.
             Assert.Equal(new byte[] { 1, 1 }, new[] { host.Stored(0x05, 0x0E, 0)[2], host.Stored(0x05, 0x0E, 95)[2] });
 
+            // Reset takes back the saved settings, which nothing has changed.
             host.Click("btnReset");
             Assert.NotNull(host.WaitFor(ModelToView_Events_e.AddLog, a => (string)a[0] == "Reset Command succeed", iMark));
-            Assert.Equal(new byte[] { 0x00, 0x55, 0x00, 0x55 }, host.Stored(0x07, 0x55).Take(4));
+            Assert.Equal(new byte[] { 0, 0 }, new[] { host.Stored(0x05, 0xC0, 3)[1], host.Stored(0x05, 0x0E, 0)[2] });
             Assert.Empty(host.Errors);
         }
     }
