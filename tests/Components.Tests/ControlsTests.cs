@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -30,6 +31,26 @@ public class ControlsTests
             Application.DoEvents();
             Assert.True(form.Controls[0].IsHandleCreated);
             Assert.Equal("", boxes.All);
+        }
+    }
+
+    // On the PoH ports page, each row name on the left and each row's En/Dis buttons on the right are level with
+    // the port columns' row they act on.
+    [Fact]
+    public void PortsPoHRowNamesAndButtonsAreLevelWithThePortRows()
+    {
+        using (Form form = new Form())
+        {
+            var page = new Components_ns.CtrlPortsPOH();
+            form.Controls.Add(page);
+            form.Show();
+            Application.DoEvents();
+            var column = (TableLayoutPanel)typeof(Components_ns.CtrlSinglePortStatus).GetField("panelPorts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(page.ctrlSinglePortStatus_0);
+            foreach (TableLayoutPanel rows in new[] { page.tableLayoutPanel2, page.tableLayoutPanel4 })
+            {
+                Assert.Equal(column.PointToScreen(Point.Empty).Y, rows.PointToScreen(Point.Empty).Y);
+                Assert.Equal(column.GetRowHeights(), rows.GetRowHeights());
+            }
         }
     }
 }

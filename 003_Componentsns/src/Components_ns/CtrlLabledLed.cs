@@ -9,11 +9,13 @@ namespace Components_ns
     public class CtrlLabledLed : UserControl
     {
         private int iIndex = 0;
-        private Label lblIndex = new Label() { Location = new Point(0, 3), Size = new Size(22, 13), TextAlign = ContentAlignment.MiddleRight };
+        private Label lblIndex = new Label() { Location = new Point(0, 3), Width = 22, TextAlign = ContentAlignment.MiddleRight };
         private PictureBox pbxLed = new PictureBox() { Location = new Point(24, 1), Size = new Size(16, 16), SizeMode = PictureBoxSizeMode.StretchImage };
 
         public CtrlLabledLed()
         {
+            // A line of the label's font, which Mono draws only where it fits.
+            this.lblIndex.Height = this.lblIndex.PreferredHeight;
             this.Controls.Add(this.lblIndex);
             this.Controls.Add(this.pbxLed);
             this.Margin = new Padding(0);

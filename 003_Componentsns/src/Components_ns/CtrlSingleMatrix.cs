@@ -18,7 +18,9 @@ namespace Components_ns
 
         public CtrlSingleMatrix()
         {
-            this.lblPort = new Label() { Location = new Point(2, 5), Size = new Size(24, 13), Text = "99", Visible = false };
+            this.lblPort = new Label() { Location = new Point(2, 5), Width = 24, Text = "99", Visible = false };
+            // A line of the label's font, which Mono draws only where it fits.
+            this.lblPort.Height = this.lblPort.PreferredHeight;
             this.CbxMatrixFirst = new ComboBox() { Location = new Point(28, 1), Size = new Size(46, 21), Visible = false };
             this.CbxMatrixSecond = new ComboBox() { Location = new Point(76, 1), Size = new Size(46, 21), Visible = false };
             this.cbx_group = new ComboBox() { Location = new Point(124, 1), Size = new Size(46, 21) };
