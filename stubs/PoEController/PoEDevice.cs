@@ -112,13 +112,13 @@ namespace PoEController
                         Copy(saved, held);
                     else if (Fits("2D", request))
                     {
+                        // The system status, BT and not, says that factory defaults are in use.
                         Copy(factory, held);
                         Apply("07 D0 : 4=0&01", new byte[] { 1 });
                         Apply("07 3D : 7=0", new byte[] { 0xFF });
                     }
-                    else
                     // A port command to channel 0x80 is one to every channel.
-                    foreach (byte channel in request[2] == 0x05 && request[4] == 0x80 ? Enumerable.Range(0, Channels).Select(c => (byte)c) : new[] { request[4] })
+                    else foreach (byte channel in request[2] == 0x05 && request[4] == 0x80 ? Enumerable.Range(0, Channels).Select(c => (byte)c) : new[] { request[4] })
                     {
                         byte[] command = (byte[])request.Clone();
                         command[4] = channel;
