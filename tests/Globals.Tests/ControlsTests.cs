@@ -6,6 +6,9 @@ using Global_ns;
 using RichTextLabelDemoCS;
 using Xunit;
 
+// The forms of these tests and the settings file are not run from several threads at once (Mono's runtime has crashed so).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class ControlsTests
 {
     [Fact]
