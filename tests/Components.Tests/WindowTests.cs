@@ -73,6 +73,7 @@ public class WindowTests
 
     // A PoH controller (the stand-in's PoH frames file): startup reads IC 0's device status and every port's status,
     // and the window shows the PoH pages, each knowing the product: no box comes up before the ports page is polled.
+    // The Interrupts page shows what its start and its product leave of it.
     [Fact]
     public void PoHControllerStartsWithItsPages()
     {
@@ -89,6 +90,18 @@ public class WindowTests
             while (System.DateTime.Now < until)
                 Application.DoEvents();
             Assert.Equal("", run.Boxes.All);
+
+            // The Interrupts page was cleared at start: its working IC shows its state once the page is polled, the
+            // slots past it are blank, the port-cause grid is hidden and bit 7 is unused for this product.
+            TabPage tab = form.tabMain.TabPages["tabInterruptPOH"];
+            form.tabMain.SelectedTab = tab;
+            Label[] ics = tab.Controls.Find("panel_lbl_IC", true).Single().Controls.Cast<Label>().ToArray();
+            until = System.DateTime.Now.AddSeconds(20);
+            while (!ics[0].Text.EndsWith("OK") && System.DateTime.Now < until)
+                Application.DoEvents();
+            Assert.Equal(new[] { "IC#0" + System.Environment.NewLine + "OK" }.Concat(Enumerable.Repeat("", 11)), ics.Select(l => l.Text));
+            Label bit7 = Label(tab, "lblInterruptReg7");
+            Assert.Equal(new object[] { false, "Future use", false }, new object[] { tab.Controls.Find("tlp_Port_Event_Cause", true).Single().Visible, bit7.Text, bit7.Enabled });
         });
     }
 

@@ -606,10 +606,9 @@ namespace Globals_PoE_Enhanced_ns
         CHIP_STATE_FAULT,
         NOT_PRODUCTED,
         PRODUCTION_FAILED,
-        PoeManager,
-        ApplicationVersion,
-        // The names the model's and the IC page's readers give the state the device status sets for a working chip.
-        CHIP_IS_UP = OK, CHIP_PRESENT = OK, PRODUCTED = OK,
+        ApplicationVersion = 12,
+        // The names the model's, the IC page's and the Interrupts page's readers give the state the device status sets for a working chip.
+        CHIP_IS_UP = OK, CHIP_PRESENT = OK, PRODUCTED = OK, PoeManager = OK,
     }
 
     public enum PoE_Actual_PORT_STATUS_e
