@@ -606,7 +606,7 @@ namespace Globals_PoE_Enhanced_ns
         CHIP_STATE_FAULT,
         NOT_PRODUCTED,
         PRODUCTION_FAILED,
-        ApplicationVersion = 12,
+        ApplicationVersion = 12, // its number before PoeManager below became an alias
         // The names the model's, the IC page's and the Interrupts page's readers give the state the device status sets for a working chip.
         CHIP_IS_UP = OK, CHIP_PRESENT = OK, PRODUCTED = OK, PoeManager = OK,
     }
