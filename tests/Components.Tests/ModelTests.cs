@@ -75,6 +75,18 @@ public class ModelTests
             lock (events) return events.Count;
         }
 
+        /// <summary>Pumps the UI thread until bDone holds, 20 s at most by default; answers bDone.</summary>
+        public bool Until(Func<bool> bDone, int iTimeout_ms = 20000)
+        {
+            DateTime deadline = DateTime.Now.AddMilliseconds(iTimeout_ms);
+            while (!bDone() && DateTime.Now < deadline)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return bDone();
+        }
+
         // The arguments of the first event ev fired after mark that match, within 20 s.
         public object[] WaitFor(ModelToView_Events_e ev, Func<object[], bool> match = null, int iMark = 0, int iTimeout_ms = 20000)
         {

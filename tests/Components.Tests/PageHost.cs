@@ -112,16 +112,9 @@ sealed class PageHost<T> : IDisposable where T : Control, new()
         return Run.WaitFor(ev, match, iMark);
     }
 
-    /// <summary>Pumps the UI thread until bDone holds, 20 s at most; answers bDone.</summary>
     public bool Until(Func<bool> bDone)
     {
-        DateTime deadline = DateTime.Now.AddSeconds(20);
-        while (!bDone() && DateTime.Now < deadline)
-        {
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-        return bDone();
+        return Run.Until(bDone);
     }
 
     /// <summary>Stops the window's events (those on their way run first), then the model, the transport and the stand-in.</summary>

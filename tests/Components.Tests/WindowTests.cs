@@ -86,9 +86,7 @@ public class WindowTests
                 form.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name));
             Assert.NotNull(run.WaitFor(ModelToView_Events_e.SetFormStatus));
             // The window hands on the events on their way; a box a page raises is closed and noted meanwhile.
-            System.DateTime until = System.DateTime.Now.AddSeconds(1);
-            while (System.DateTime.Now < until)
-                Application.DoEvents();
+            run.Until(() => false, 1000);
             Assert.Equal("", run.Boxes.All);
 
             // The Interrupts page was cleared at start: its working IC shows its state once the page is polled, the
@@ -96,9 +94,7 @@ public class WindowTests
             TabPage tab = form.tabMain.TabPages["tabInterruptPOH"];
             form.tabMain.SelectedTab = tab;
             Label[] ics = tab.Controls.Find("panel_lbl_IC", true).Single().Controls.Cast<Label>().ToArray();
-            until = System.DateTime.Now.AddSeconds(20);
-            while (!ics[0].Text.EndsWith("OK") && System.DateTime.Now < until)
-                Application.DoEvents();
+            run.Until(() => ics[0].Text.EndsWith("OK"));
             Assert.Equal(new[] { "IC#0" + System.Environment.NewLine + "OK" }.Concat(Enumerable.Repeat("", 11)), ics.Select(l => l.Text));
             Label bit7 = Label(tab, "lblInterruptReg7");
             Assert.Equal(new object[] { false, "Future use", false }, new object[] { tab.Controls.Find("tlp_Port_Event_Cause", true).Single().Visible, bit7.Text, bit7.Enabled });
@@ -118,10 +114,7 @@ public class WindowTests
             bool bClosed = false;
             form.FormClosed += delegate { bClosed = true; };
             Assert.NotNull(run.WaitFor(ModelToView_Events_e.eExitApp));
-            System.DateTime deadline = System.DateTime.Now.AddSeconds(10);
-            while (!bClosed && System.DateTime.Now < deadline)
-                Application.DoEvents();
-            Assert.True(bClosed);
+            Assert.True(run.Until(() => bClosed, 10000));
             Assert.Contains("PoE controller error", run.Boxes.All);
         });
     }
