@@ -38,7 +38,7 @@ namespace EndPoint_ns
         {
             // The read is built with no payload; numberOfBytesToTx is the count of bytes requested
             // back.
-            tPacketManager.tE2Packet.BuildReadCommand(ref txMsg, OperationType_e.READ, RegAddress, null, 0, numberOfBytesToTx);
+            tPacketManager.tE2Packet.BuildReadCommand(ref txMsg, OperationType_e.EEPROM, RegAddress, null, 0, numberOfBytesToTx);
             tDeviceTransportDriver.PushAndTriggerMessage(ref txMsg, ref SyncOperationDone_EP);
         }
     }
