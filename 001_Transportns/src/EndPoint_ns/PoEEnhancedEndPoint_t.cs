@@ -2008,13 +2008,13 @@ namespace EndPoint_ns
         for (byte index = 0; (int)index <= 5; ++index)
         {
           byte mask = 192;
-          UDLCounter_24_ports[(int)index * 4 + 3] = Convert.ToByte((int)((byte)((int)mask & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) / 64);
+          UDLCounter_24_ports[(int)index * 4 + 3] = Convert.ToByte((int)((byte)((int)mask & (int)msg.byArrRxData[(int)index + 2])) / 64);
           mask = 48;
-          UDLCounter_24_ports[(int)index * 4 + 2] = ((double)Convert.ToByte((int)((byte)((int)mask & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) / 16));
+          UDLCounter_24_ports[(int)index * 4 + 2] = ((double)Convert.ToByte((int)((byte)((int)mask & (int)msg.byArrRxData[(int)index + 2])) / 16));
           mask = 12;
-          UDLCounter_24_ports[(int)index * 4 + 1] = ((double)Convert.ToByte((int)((byte)((int)mask & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) / 4));
+          UDLCounter_24_ports[(int)index * 4 + 1] = ((double)Convert.ToByte((int)((byte)((int)mask & (int)msg.byArrRxData[(int)index + 2])) / 4));
           mask = 3;
-          UDLCounter_24_ports[(int)index * 4] = ((double)Convert.ToByte((int)((byte)((int)mask & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2]))));
+          UDLCounter_24_ports[(int)index * 4] = ((double)Convert.ToByte((int)((byte)((int)mask & (int)msg.byArrRxData[(int)index + 2]))));
         }
       }
       catch (Exception ex)
@@ -2038,7 +2038,7 @@ namespace EndPoint_ns
         for (byte index0 = 0; (int)index0 <= 5; ++index0)
         {
           for (byte index1 = 0; (int)index1 < 4; ++index1)
-            byArrDetection_Failure_Counters_24ports[(int)index0 * 4 + (int)index1] = Convert.ToByte((int)(byte)((uint)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index0 + 2] >> (int)index1 * 2) & 3);
+            byArrDetection_Failure_Counters_24ports[(int)index0 * 4 + (int)index1] = Convert.ToByte((int)(byte)((uint)msg.byArrRxData[(int)index0 + 2] >> (int)index1 * 2) & 3);
         }
       }
       catch (Exception ex)
@@ -2062,24 +2062,24 @@ namespace EndPoint_ns
         for (byte index = 0; (int)index <= 5; ++index)
         {
           byte mask1 = 64;
-          ports_UDL_Latches_24ports[(int)index * 4 + 3] = Convert.ToByte((int)((byte)((int)mask1 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) >> 6);
+          ports_UDL_Latches_24ports[(int)index * 4 + 3] = Convert.ToByte((int)((byte)((int)mask1 & (int)msg.byArrRxData[(int)index + 2])) >> 6);
           byte mask2 = 16;
-          ports_UDL_Latches_24ports[(int)index * 4 + 2] = Convert.ToByte((int)((byte)((int)mask2 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) >> 4);
+          ports_UDL_Latches_24ports[(int)index * 4 + 2] = Convert.ToByte((int)((byte)((int)mask2 & (int)msg.byArrRxData[(int)index + 2])) >> 4);
           byte mask3 = 4;
-          ports_UDL_Latches_24ports[(int)index * 4 + 1] = Convert.ToByte((int)((byte)((int)mask3 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) >> 2);
+          ports_UDL_Latches_24ports[(int)index * 4 + 1] = Convert.ToByte((int)((byte)((int)mask3 & (int)msg.byArrRxData[(int)index + 2])) >> 2);
           byte mask4 = 1;
-          ports_UDL_Latches_24ports[(int)index * 4] = Convert.ToByte((int)((byte)((int)mask4 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])));
+          ports_UDL_Latches_24ports[(int)index * 4] = Convert.ToByte((int)((byte)((int)mask4 & (int)msg.byArrRxData[(int)index + 2])));
         }
         for (byte index = 0; (int)index <= 5; ++index)
         {
           byte mask1 = 128;
-          ports_OVL_Latches_24ports[(int)index * 4 + 3] = Convert.ToByte((int)((byte)((int)mask1 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) >> 6);
+          ports_OVL_Latches_24ports[(int)index * 4 + 3] = Convert.ToByte((int)((byte)((int)mask1 & (int)msg.byArrRxData[(int)index + 2])) >> 7);
           byte mask2 = 32;
-          ports_OVL_Latches_24ports[(int)index * 4 + 2] = Convert.ToByte((int)((byte)((int)mask2 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) >> 4);
+          ports_OVL_Latches_24ports[(int)index * 4 + 2] = Convert.ToByte((int)((byte)((int)mask2 & (int)msg.byArrRxData[(int)index + 2])) >> 5);
           byte mask3 = 8;
-          ports_OVL_Latches_24ports[(int)index * 4 + 1] = Convert.ToByte((int)((byte)((int)mask3 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])) >> 2);
+          ports_OVL_Latches_24ports[(int)index * 4 + 1] = Convert.ToByte((int)((byte)((int)mask3 & (int)msg.byArrRxData[(int)index + 2])) >> 3);
           byte mask4 = 2;
-          ports_OVL_Latches_24ports[(int)index * 4] = Convert.ToByte((int)((byte)((int)mask4 & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 2])));
+          ports_OVL_Latches_24ports[(int)index * 4] = Convert.ToByte((int)((byte)((int)mask4 & (int)msg.byArrRxData[(int)index + 2])) >> 1);
         }
       }
       catch (Exception ex)
@@ -2128,10 +2128,10 @@ namespace EndPoint_ns
         for (byte index = 0; (int)index <= 7; ++index)
         {
           byte mask = 15;
-          byPortsClass_24_ports[(int)index * 2] = Convert.ToByte((int)((byte)((int)mask & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 3])));
+          byPortsClass_24_ports[(int)index * 2] = Convert.ToByte((int)((byte)((int)mask & (int)msg.byArrRxData[(int)index + 3])));
           Globals_PoE_Enhanced_ns.ATS_Globals.byArrPortData[(int)index * 2] = Convert.ToByte((int)byPortsClass_24_ports[(int)index * 2]);
           mask = 240;
-          byPortsClass_24_ports[(int)index * 2 + 1] = Convert.ToByte((int)((byte)((int)mask & (int)Globals_PoE_Enhanced_ns.Globals_PoE_Enhanced.tMsg.byArrRxData[(int)index + 3])) >> 4);
+          byPortsClass_24_ports[(int)index * 2 + 1] = Convert.ToByte((int)((byte)((int)mask & (int)msg.byArrRxData[(int)index + 3])) >> 4);
           Globals_PoE_Enhanced_ns.ATS_Globals.byArrPortData[(int)index * 2 + 1] = Convert.ToByte((int)byPortsClass_24_ports[(int)index * 2 + 1]);
         }
       }
@@ -2571,8 +2571,8 @@ namespace EndPoint_ns
         Power_Budget = Convert.ToUInt16(((int)msg.byArrRxData[3] << 8) + (int)msg.byArrRxData[4]);
         Actual_Budget = Convert.ToUInt16(((int)msg.byArrRxData[5] << 8) + (int)msg.byArrRxData[6]);
         Temperature_zone = (byte)msg.byArrRxData[7];
-        // Only reply byte 8 is read here, so values above 255 cannot appear.
-        Derating_Temperature_DeciCelsius = (byte)msg.byArrRxData[8];
+        // The temperature is a big-endian word from reply bytes 8-9.
+        Derating_Temperature_DeciCelsius = Convert.ToUInt16(((int)msg.byArrRxData[8] << 8) + (int)msg.byArrRxData[9]);
       }
       catch (Exception ex)
       {
