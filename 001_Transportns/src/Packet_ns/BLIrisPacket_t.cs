@@ -217,6 +217,7 @@ namespace Packet_ns
                             }
                         /******************************************************/
                         case BL_COMMAND_TYPE_e.eOPcode_No_data:
+                        default:
                             {
                                 rx_array_Length = 0;
                                 break;
@@ -224,7 +225,7 @@ namespace Packet_ns
                     }
 
                     // The payload moves to the start of the Rx buffer. Command types not listed
-                    // above keep the previous rx_array_Length.
+                    // above carry no payload.
                     for (int i = 0; i < rx_array_Length; i++)
                         RecMsg.byArrRxData[i] = rx_arr[i];
                     // ulData takes the byte just after the payload, read from the reply copy held
