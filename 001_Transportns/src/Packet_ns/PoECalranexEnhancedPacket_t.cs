@@ -123,9 +123,9 @@ namespace Packet_ns
 
                 txMsg.byArrRxData = Packet_t.RxDataArr[iRxBuffIndex];
 
-                // The length comes from the read register count, not from
-                // iNumberOfRegistersToWrite. Each value is cut to its low byte.
-                int iWriteBytesArrLength = tSinglePacket.iNumberOfRegistersToRead * tSinglePacket.byRegisterDataSizeInBytes;
+                // The length comes from iNumberOfRegistersToWrite.
+                // Each value is cut to its low byte.
+                int iWriteBytesArrLength = tSinglePacket.iNumberOfRegistersToWrite * tSinglePacket.byRegisterDataSizeInBytes;
                 txMsg.iBytesArrTxData_length = iWriteBytesArrLength;
                 txMsg.iNumber_of_data_bytes_to_read = 0;
 
