@@ -68,7 +68,7 @@ namespace Packet_ns
             {
                 txMsg.bTxByteByByte = GlobalsGen.bAddTxBytesDelay;
                 txMsg.iDelayBetweenTxBytes_ms = GlobalsGen.iTxBytesDelayValue;
-                txMsg.eOperationType = OperationType_e.eWrite;
+                txMsg.eOperationType = OperationType_e.ei2cSlaveWrite;
                 txMsg.byArrTxData = TxDataArr[iTxBuffIndex];
                 txMsg.byArrRxData = RxDataArr[iRxBuffIndex];
                 txMsg.eCommandType = BL_COMMAND_TYPE_e.eWrite_registers;
@@ -79,7 +79,7 @@ namespace Packet_ns
 
                 // This uses the same layout as the read but with the write code. There is no pad
                 // byte, so the length is 2 plus the data.
-                txMsg.byArrTxData[0] = Convert.ToByte(OperationType_e.ei2cSlaveWrite + (txMsg.byDevice_Address << 1));
+                txMsg.byArrTxData[0] = Convert.ToByte(OperationType_e.eWrite + (txMsg.byDevice_Address << 1));
                 txMsg.byArrTxData[1] = (byte)register_address;
                 for (int i = 0; i < number_of_bytes; i++)
                 {
