@@ -260,10 +260,11 @@ namespace TransportManager_ns
         // Initialize the device driver instance
         public void InitCommunication(ProductTypes_e productTypes, ref Hashtable m_TransportClassNameToClassMap)
         {
-            // The lookup key is the product enum's name. When no class has that exact Name, the
-            // result is null and Activator.CreateInstance throws ArgumentNullException before the
-            // null check below is reached.
-            Type transportClassType = m_TransportClassNameToClassMap[productTypes.ToString()] as Type;
+            // The lookup key is the name of the product's transport type, as in
+            // CommEndPoint_t.InitTransport. When no class has that exact Name, the result is null and
+            // Activator.CreateInstance throws ArgumentNullException before the null check below is reached.
+            CommTypeInfo_t.ProductInfo productInfo = (CommTypeInfo_t.ProductInfo)CommTypeInfo_t.Instance().htProductClass[productTypes];
+            Type transportClassType = m_TransportClassNameToClassMap[productInfo.TransportType.ToString()] as Type;
             // Needs a public parameterless constructor. A class that only takes an argument, like
             // FPGA_Uart_Transport_t(object), makes Activator throw MissingMethodException. The
             // null check catches only types that are not DeviceDriver_t.
