@@ -78,7 +78,7 @@ namespace Transport_ns
 
                         // Sample the line before the write so the read afterwards can tell whether
                         // the write made it fall.
-                        bLineStateBefore = checkTheStateOfThePin(7);
+                        bLineStateBefore = checkTheStateOfThePin(10);
                         mDriverDelegate_WriteBytesArr(out tMsg.eCommStatus, out tMsg.sCommErrorDescription,
                          tMsg.byDevice_Address, tMsg.iRegisterAddress, tMsg.byRegisterAddressSizeInBytes, ref tMsg.byArrTxData, ref tMsg.iBytesArrTxData_length, tMsg.iDelayBetweenTxBytes_ms,
                          tMsg.bTxByteByByte, tMsg.tObjArgs);
