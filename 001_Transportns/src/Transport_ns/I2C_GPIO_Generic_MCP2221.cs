@@ -161,9 +161,9 @@ namespace Transport_ns
                 }
                 else
                 {
-                    // The length is cast to byte, so a count above 255 wraps. For example, 300
-                    // becomes 44.
-                    iStatus = MCP2221.M_Mcp2221_I2cWrite(Handle, (byte)numberOfBytesToWrite, deviceAddress, USE_7BIT_ADDRESS, RxData);
+                    // The length is passed as an unsigned count, so counts above 255 are sent
+                    // whole in one transfer.
+                    iStatus = MCP2221.M_Mcp2221_I2cWrite(Handle, (uint)numberOfBytesToWrite, deviceAddress, USE_7BIT_ADDRESS, RxData);
                     if (iStatus == 0)
                     {
                         commStatus = COMM_STATUS_e.COMM_SUCCESS;
