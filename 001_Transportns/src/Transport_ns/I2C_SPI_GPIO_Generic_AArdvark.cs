@@ -361,8 +361,7 @@ namespace Transport_ns
 
         /// <summary>
         /// Full-duplex exchange. On success the received bytes overwrite TxDataArr, and the length
-        /// becomes the received count. The method reports success even when the transaction fails;
-        /// only an exception leaves eGeneral_Err.
+        /// becomes the received count. On failure the status from SPI_Transaction is passed on.
         /// </summary>
         public void Write_SPI_Bytes(out COMM_STATUS_e eCommStatus, out string sErrorStatusDescription, byte byDevice_Address, int iRegisterAddress, int iRegisterAddressSize, ref byte[] TxDataArr, ref int iTxDataArr_Length, int iDelayBetweenBytes_ms, bool bTxByteByByte, ObjArgs_t tObjArgs)
         {
@@ -376,7 +375,6 @@ namespace Transport_ns
                     Array.Copy(RxDataArr, TxDataArr, RxDataLength);
                     iTxDataArr_Length = RxDataLength;
                 }
-                eCommStatus = COMM_STATUS_e.eFunction_Succeed;
             }
             catch (Exception ex)
             {
@@ -542,11 +540,12 @@ namespace Transport_ns
 
         /// <summary>
         /// Opens the first Aardvark not marked in use, then applies I2C and/or SPI setup. It throws
-        /// if the link is already open. Any exception after the open leaves the handle open while
+        /// if the link is already open. Any exception after the open closes the handle again, and
         /// LinkStatus stays DISCONNECT.
         /// </summary>
         public override OpenDevice_e OpenLink(ref CommunicationParameters_t tCommParams)
         {
+            bool bHandleOpened = false;
             try
             {
                 if (LinkStatus == LINK_STATUS_e.CONNECT) throw new Exception("Link already open");
@@ -590,6 +589,8 @@ namespace Transport_ns
                         AccessoriesGlobal.ShowMessageBox(TotalPhase.AardvarkApi.aa_status_string(iAArdvarkHandle) + Environment.NewLine + "Unable to open Aardvark device on port " + devices[device_index].ToString(), "Aardvark driver message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     throw new Exception(COMM_STATUS_e.eDevice_Not_Open.ToString());
                 }
+
+                bHandleOpened = true;
 
                 //////// I2C Configuration
                 if (tCommParams.bI2C == true)
@@ -644,6 +645,11 @@ namespace Transport_ns
             }
             catch (Exception ex)
             {
+                if (bHandleOpened)
+                {
+                    TotalPhase.AardvarkApi.aa_close(iAArdvarkHandle);
+                    iAArdvarkHandle = -1;
+                }
                 throw ex;
             }
 
