@@ -78,17 +78,21 @@ namespace Transport_ns
                             throw new Exception(msg.eCommStatus.ToString());
                         }
 
-                        // Only the first byte that was read feeds the merge, so fields wider than
-                        // 8 bits draw on just that byte.
-                        Byte data_2 = msg.byArrRxData[0];
+                        // All register data bytes that were read feed the merge, least significant
+                        // byte first.
+                        UInt32 data_2 = 0;
+                        for (int i = msg.byRegisterDataSizeInBytes - 1; i >= 0; i--)
+                        {
+                            data_2 = (data_2 << 8) | msg.byArrRxData[i];
+                        }
                         // The field's start bit, bit width and new value come from msg, and the
                         // merged register value comes back.
                         UInt32 ibyNewData = AccessoriesGlobal.ExtractRegisterData((int)msg.byField_start_bit, (UInt32)msg.byField_number_of_bits, (UInt32)data_2, (UInt32)msg.ulData);
                         showMessage(MESSAGE_TYPE_e.MESSAGE_TELEMETRY_BYTES_ARRAY_PLUS_EXTRA_DATA, "Rx");
                         if (msg.iDelay_between_tx_and_rx > 0) Thread.Sleep(msg.iDelay_between_tx_and_rx);
 
-                        // The write length is the register data size, but the loop below fills
-                        // byArrTxData according to the register address size, least significant
+                        // The write length is the register data size, and the loop below fills
+                        // byArrTxData according to the register data size, least significant
                         // byte first.
                         msg.iBytesArrTxData_length = msg.byRegisterDataSizeInBytes;
                         if (msg.byRegisterAddressSizeInBytes == 0)
@@ -97,7 +101,7 @@ namespace Transport_ns
                             // forced to 0 before the write.
                             msg.iRegisterAddress = 0;
                         }
-                        for (int i = 0; i < msg.byRegisterAddressSizeInBytes; i++)
+                        for (int i = 0; i < msg.byRegisterDataSizeInBytes; i++)
                         {
                             msg.byArrTxData[i] = (Byte)ibyNewData;
                             ibyNewData = (ibyNewData >> 8);
