@@ -78,9 +78,10 @@ namespace Transport_ns
                             if (GlobalsGen.bAdminMode) showMessage(MESSAGE_TYPE_e.ERROR_MESSAGE, msg.sCommErrorDescription);
                             throw new Exception(msg.eCommStatus.ToString());
                         }
-                        // Only the first received byte goes into the merge, so fields are taken
-                        // from the low byte of the register.
-                        byte RxData = msg.byArrRxData[0];
+                        // All received register bytes go into the merge, least significant
+                        // byte first, so bits outside the field are kept.
+                        UInt32 RxData = 0;
+                        for (int i = msg.byRegisterDataSizeInBytes - 1; i >= 0; i--) RxData = (RxData << 8) | msg.byArrRxData[i];
                         // Replaces byField_number_of_bits bits starting at byField_start_bit in
                         // RxData with ulData, and returns the whole register value to write back.
                         UInt32 Tx_data = AccessoriesGlobal.ExtractRegisterData(msg.byField_start_bit, msg.byField_number_of_bits, RxData, msg.ulData);
