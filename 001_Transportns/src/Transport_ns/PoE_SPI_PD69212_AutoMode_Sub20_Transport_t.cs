@@ -70,9 +70,9 @@ namespace Transport_ns
                     {
                         msg.iBytesArrTxData_length = 5;
                         // The command byte holds the operation type plus the device address
-                        // shifted left by one. The read masks the address to 4 bits, while the
-                        // write below masks it to 7 bits.
-                        msg.byArrTxData[0] = Convert.ToByte(OperationType_e.READ + ((msg.byDevice_Address & 0x0F) << 1));
+                        // shifted left by one. The read masks the address to 7 bits, as does the
+                        // write below.
+                        msg.byArrTxData[0] = Convert.ToByte(OperationType_e.READ + ((msg.byDevice_Address & 0x7F) << 1));
                         msg.byArrTxData[1] = (byte)msg.iRegisterAddress;
                         // The filler bytes clock the reply in. SPI overwrites the Tx buffer, so
                         // the data comes back in bytes 3 and 4.
