@@ -170,10 +170,13 @@ namespace Transport_ns
                         tMsg.byArrTxData[4] = (byte)(0xF5);
                         writeAndAsyncReadOperation(ref tMsg, ref mDriverDelegate_WriteBytesArr, ref mDriverDelegate_ReadBytesArr);
                         // A failed echo check throws "Rx error", which does not match the retry
-                        // message, so it goes straight to the outer catch and only sets the
-                        // description.
+                        // message, so it goes straight to the outer catch with a failed status and
+                        // the description set.
                         if ((tMsg.iBytesArrRxData_length != 3) || (tMsg.byArrRxData[0] != 0x55) || (tMsg.byArrRxData[1] != tMsg.byDevice_Address << 1) || (tMsg.byArrRxData[2] != 0xF5))
+                        {
+                            if (tMsg.eCommStatus == COMM_STATUS_e.SUCCESS) tMsg.eCommStatus = COMM_STATUS_e.CMD_CORRUPTION;
                             throw new System.Text.EncoderFallbackException("Rx error");
+                        }
                         if (tMsg.iDelay_between_tx_and_rx > 0) Thread.Sleep(tMsg.iDelay_between_tx_and_rx);
                         return;
 
@@ -216,6 +219,7 @@ namespace Transport_ns
                             if (serialPort.BytesToRead == 0){return;}
                                 TimeSpan timeToRead;
                                 DateTime now = DateTime.Now;
+                                RxDataLength = 0;
 
                                 do
                                 {
@@ -234,8 +238,8 @@ namespace Transport_ns
 
                                 } while (RxDataLength != PacketLenth && timeToRead.Milliseconds < 500);
 
-                                // RxDataLength is never cleared here, so after one full frame this
-                                // test stays false.
+                                // RxDataLength is cleared at the start of each pass, so this test
+                                // only sees frames read in this pass.
                                 if (RxDataLength != PacketLenth) serialPort.DiscardInBuffer();
 
                             break;
