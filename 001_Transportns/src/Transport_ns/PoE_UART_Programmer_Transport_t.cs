@@ -91,17 +91,17 @@ namespace Transport_ns
                         }
                         Thread.Sleep(5);
                         Application.DoEvents();
-                        while (serialPort.BytesToRead > 0)
+                        while (serialPort.BytesToRead > 0 && iReadBufferLen < byReadBuffer.Length)
                         {
                             // Appends at the current length, so partial reads build up until the
-                            // port is empty.
-                            iReadBufferLen += serialPort.Read(byReadBuffer,iReadBufferLen, serialPort.BytesToRead);
+                            // port is empty or the staging buffer is full.
+                            iReadBufferLen += serialPort.Read(byReadBuffer,iReadBufferLen, Math.Min(serialPort.BytesToRead, byReadBuffer.Length - iReadBufferLen));
                             if (iReadBufferLen < PacketLenth)
                                 System.Threading.Thread.Sleep(20);
                             Application.DoEvents();
                         }
 
-                        // WaitOne(0) checks and consumes the signal without blocking. The data is
+                        // WaitOne(0) checks the signal without blocking and it is restored if set. The data is
                         // only copied out while no completion is pending; otherwise it stays
                         // buffered for the next reader.
                         if (!receiveDone_ARE.WaitOne(0))
@@ -113,6 +113,8 @@ namespace Transport_ns
                             iReadBufferLen = 0;
                             receiveDone_ARE.Set();
                         }
+                        else
+                            receiveDone_ARE.Set();
                     }
                 }
                 catch (Exception err)
