@@ -127,7 +127,7 @@ namespace Transport_ns
 
         /// <summary>
         /// Polling receive loop, used when event-driven receive is off. It ends when bRun is
-        /// cleared or an exception occurs. The finally block sets bRun back to true, which is the
+        /// cleared; an exception in one pass is dropped and polling goes on. The finally block sets bRun back to true, which is the
         /// handshake CloseRxThread waits on.
         /// </summary>
         private void Thread_SerialReceiving(object sender, DoWorkEventArgs e)
@@ -145,6 +145,8 @@ namespace Transport_ns
 
                 while (bRun)
                 {
+                    try
+                    {
                     // Short sleep so an idle port does not spin a core at Highest priority.
                     Thread.Sleep(5);
 
@@ -155,7 +157,7 @@ namespace Transport_ns
                     {
                         // Blocks here while the port is closed, so the loop pauses rather than
                         // failing across a close/reopen.
-                        while (!serialPort.IsOpen)
+                        while (bRun && !serialPort.IsOpen)
                             Thread.Sleep(500);
 
                         bytesToRead = serialPort.BytesToRead;
@@ -222,6 +224,10 @@ namespace Transport_ns
                         }
                     }
                     #endregion
+                    }
+                    catch
+                    {
+                    }
                 }
 
             }
@@ -260,8 +266,7 @@ namespace Transport_ns
 
         /// <summary>
         /// Clears bRun and then spins until the worker's finally sets it back to true. This returns
-        /// only after the loop has exited. If the worker was never started, the caller would hang
-        /// here.
+        /// only after the loop has exited, or at once if the worker is no longer running.
         /// </summary>
         void CloseRxThread()
         {
@@ -273,7 +278,7 @@ namespace Transport_ns
                 {
                     backgroundWorkerRx.CancelAsync();
                     // The loop relies on Thread_SerialReceiving resetting bRun to true on exit.
-                    while (this.bRun == false)
+                    while (this.bRun == false && backgroundWorkerRx.IsBusy)
                         Thread.Sleep(10);
                 }
             }
@@ -730,6 +735,9 @@ namespace Transport_ns
                 if (serialPort.IsOpen == false)
                 {
                     LinkStatus = Global_ns.LINK_STATUS_e.LINK_NOT_OPEN;
+
+                    if (!this.bUART_Rx_Event_Driving)
+                        CloseRxThread();
 
                     if (bIsQuiet == false)
                         throw new Exception(serialPort.PortName + " is already Closed");
