@@ -115,11 +115,12 @@ namespace Accessories_ns
             if (iNumber < -(1 << 7))
                 throw new Exception("Number is too small :" + iNumber);
             // This is the encoding that pairs with the inverted decoder above. Only positive
-            // numbers get bit 7, so 5 becomes 0x85. Zero and negative numbers are returned
-            // unchanged, so the negative int keeps its two's complement bits through the ushort
-            // cast.
+            // numbers get bit 7, so 5 becomes 0x85. Zero and negative numbers keep only their
+            // magnitude, so -5 becomes 0x05.
             if (iNumber > 0)
                 iNumber = Math.Abs(iNumber) | (1 << 7);
+            else
+                iNumber = Math.Abs(iNumber);
 
             return (ushort)iNumber;
         }
@@ -244,13 +245,13 @@ namespace Accessories_ns
                 // matter.
                 double dCheckCT = AccessoriesGlobal.CheckInputText(dCT.ToString(), dMinCT, dMaxCT, false, 5, Global_ns.MESSAGE_FORMAT_e.DECIMAL);
 
-                // Only 4000..12000 K gets a polynomial. Any other CT leaves x at 0, and y then
+                // Only 4000..25000 K gets a polynomial. Any other CT leaves x at 0, and y then
                 // becomes -0.275.
                 if (dCT >= 4000 && dCT <= 7000)
                 {
                     dCIE_x = calc_x(dCT, -4.607, 2.9678, 0.09911, 0.244063);
                 }
-                else if (dCT > 7000 && dCT <= 12000)
+                else if (dCT > 7000 && dCT <= dMaxCT)
                 {
                     dCIE_x = calc_x(dCT, -2.0064, 1.9018, 0.24748, 0.23704);
                 }
