@@ -138,15 +138,15 @@ namespace Components_ns
                         dActualValue = value;
                         // The value is truncated to int for the hex string, so 12.7 becomes the
                         // hex of 12.
-                        sActual_hex_value = AccessoriesGlobal.DecToHex((int)this.dActualValue) ;
+                        sActual_hex_value = AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue)) ;
                         this.Text = value.ToString();
                     }
                     else
                     {
                         dActualValue = AccessoriesGlobal.CheckInputText(value.ToString(), 0.0, (double)uint.MaxValue, true,
                         this.DECIMAL_POINT, MESSAGE_FORMAT_e.DECIMAL);
-                        sActual_hex_value = AccessoriesGlobal.DecToHex((int)this.dActualValue);
-                        this.Text = AccessoriesGlobal.DecToHex((int)(value));
+                        sActual_hex_value = AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue));
+                        this.Text = AccessoriesGlobal.DecToHex(unchecked((int)(long)value));
                     }
                     // The change event fires only when EventOnValChange is set and the stored
                     // number actually differs.
@@ -177,7 +177,7 @@ namespace Components_ns
                         double outdValue = AccessoriesGlobal.CheckInputText(value, 0.0, (double)uint.MaxValue, true,
                         this.DECIMAL_POINT, MESSAGE_FORMAT_e.DECIMAL);
                         dActualValue = outdValue;
-                        this.sActual_hex_value = AccessoriesGlobal.DecToHex((int)this.dActualValue);
+                        this.sActual_hex_value = AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue));
                         // The decimal text is reformatted with at most five fractional digits, so
                         // 3.1400000 is shown as 3.14.
                         base.Text = outdValue.ToString("#####0.#####");
@@ -188,8 +188,8 @@ namespace Components_ns
                         // Hex text is parsed in base 16 after the range check against 0 to
                         // uint.MaxValue.
                         dActualValue = Convert.ToUInt64( value, 16 );
-                        this.sActual_hex_value = AccessoriesGlobal.DecToHex((int)this.dActualValue);
-                        base.Text = string.Format(AccessoriesGlobal.DecToHex((int)(this.dActualValue)), "#####0.#####");
+                        this.sActual_hex_value = AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue));
+                        base.Text = string.Format(AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue)), "#####0.#####");
                     }
                     if (eventOnChange && (oldValue != dActualValue))
                     {
@@ -263,7 +263,7 @@ namespace Components_ns
                             MESSAGE_FORMAT_e.DECIMAL);
                     
                     dActualValue = outdValue;
-                    this.sActual_hex_value = AccessoriesGlobal.DecToHex((int)this.dActualValue);
+                    this.sActual_hex_value = AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue));
 
 
                     // This raises the event on every Enter, regardless of EventOnValChange or
@@ -315,7 +315,7 @@ namespace Components_ns
                                         this.DECIMAL_POINT,
                                         MESSAGE_FORMAT_e.HEX);
                 dActualValue = d;
-                this.sActual_hex_value = AccessoriesGlobal.DecToHex((int)this.dActualValue);
+                this.sActual_hex_value = AccessoriesGlobal.DecToHex(unchecked((int)(long)this.dActualValue));
                 FireEventVtbxValueChanged(dActualValue);
 
             }
