@@ -64,8 +64,7 @@ namespace Global_ns
         private COMM_TYPE_e m_eComm_type;
         private PROGRAMMER_PRODUCT_TYPE_e m_eProgProductType;
         /// <summary>
-        /// This is saved by its setter but not read back in the constructor, so it starts at the
-        /// enum's zero value in every session.
+        /// This is saved by its setter and read back in the constructor of the main instance.
         /// </summary>
         private FirmwareDownload_PRODUCT_TYPE_e m_eFirmwareDownload_PRODUCT_TYPE;
         private int m_iI2C_Rate;
@@ -149,6 +148,7 @@ namespace Global_ns
                 m_sFileName = settingsProperties.sFILE_NAME;
                 m_eComm_type = (COMM_TYPE_e)settingsProperties.iCOMM_TYPE;
                 m_eProgProductType = (PROGRAMMER_PRODUCT_TYPE_e)settingsProperties.iPROG_PRODUCT_TYPE;
+                m_eFirmwareDownload_PRODUCT_TYPE = (FirmwareDownload_PRODUCT_TYPE_e)settingsProperties.iFirmwareDownload_PRODUCT_TYPE;
                 m_iI2C_Rate = settingsProperties.iI2C_RATE;
                 m_byI2C_Address = settingsProperties.byI2C_ADDRESS;
                 m_iSPI_Rate = settingsProperties.iSPI_RATE;
