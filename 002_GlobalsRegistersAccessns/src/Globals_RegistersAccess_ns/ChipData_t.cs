@@ -11,6 +11,7 @@ namespace Globals_RegistersAccess_ns
         private int numberOfPortsPerIC = 0;
         public ChipData_t(int iNumberOfPortsPerIC)
         {
+            numberOfPortsPerIC = iNumberOfPortsPerIC;
             IcRegisters = new ICRegistersData_t();            
         }
 
