@@ -198,7 +198,7 @@ namespace Components_ns
             if (tGET_BT_Port_Parameters.tSet_CFG2_Class_Error_Operation_Select.bSet_CFG2_Class_Error_Operation_Select)
                 lbl_get_CFG2_2.Text = tGET_BT_Port_Parameters.showPortModeCFG2ClassErrorOperationSelect(tGET_BT_Port_Parameters.tSet_CFG2_Class_Error_Operation_Select);
             else
-                lbl_get_CFG2_1.Text = tGET_BT_Port_Parameters.tSet_CFG2_PM_mode.bySet_CFG2_PM_mode.ToString();
+                lbl_get_CFG2_2.Text = tGET_BT_Port_Parameters.tSet_CFG2_Class_Error_Operation_Select.bySet_CFG2_Class_Error_Operation_Select.ToString();
 
             // The "0.#" format keeps at most one decimal. For example, 12.46 shows as "12.5" and
             // 12.0 as "12".
