@@ -313,7 +313,7 @@ namespace Components_ns
 								if (panelIcStatus.Controls[updatedIC].Enabled == true)
 									panelIcStatus.Controls[updatedIC].Enabled = false;
 							}
-							else if (eChipState == CHIP_STATE_e.NOT_PRODUCTED)
+							else
 							{
 								if (panelIcStatus.Controls[updatedIC].Enabled == false)
 									panelIcStatus.Controls[updatedIC].Enabled = true;
