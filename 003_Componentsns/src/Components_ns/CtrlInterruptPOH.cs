@@ -219,6 +219,8 @@ namespace Components_ns
 						// The port grid is rebuilt from scratch on each InterruptEvents. The
 						// SwPinStatus branch reads these cells by position, so it needs this
 						// branch to have run first.
+						for (int j = tlp_Port_Event_Cause.Controls.Count - 1; j >= 0; j--)
+							tlp_Port_Event_Cause.Controls[j].Dispose();
 						tlp_Port_Event_Cause.Controls.Clear();
 						for (int i=0; i<byNumberOfPorts; i++)
 						{
