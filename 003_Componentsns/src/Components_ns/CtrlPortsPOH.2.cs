@@ -13,6 +13,8 @@ namespace Components_ns
 {
     public partial class CtrlPortsPOH : UserControl
     {
+        private byte byFirstPortShownForClass = 0;
+
         public void RxEventsFromModel(ModelToView_Events_e ev, object[] objArgsArr)
         {
             try
@@ -128,6 +130,7 @@ namespace Components_ns
                         // from objArgsArr, throws InvalidCastException, which the outer catch
                         // rewraps.
                         byte byPortFirstPortInGroup = (byte)objArgsArr[0];
+                        byFirstPortShownForClass = byPortFirstPortInGroup;
 
                         // Integer division maps the first port of a group to its button index.
                         // With 12 ports per screen, port 24 gives group 2 and port 30 would give
@@ -312,6 +315,7 @@ namespace Components_ns
 
                         //update view
                         byte byPortInBundle = Convert.ToByte(byPortNumber - byFirstLogicalPortInBundle);
+                        byFirstPortShownForClass = byFirstLogicalPortInBundle;
 
                         // The event's port number is turned into a slot inside the current group,
                         // and that slot indexes both PM_arr and panelPorts.Controls. Example: port
@@ -583,15 +587,16 @@ namespace Components_ns
                         lbl_CalcPower.Text = iTotalCalculatedPowerConsumption.ToString();
                         break;
                     case ModelToView_Events_e.e_GetAllPortPriority:
-                        // j runs over every logical port and indexes both panelPorts.Controls and
-                        // byArrPortsClass. Both must hold at least byNumberOfLogicalPorts entries,
-                        // or the indexer throws.
-                        for (int j = 0; j < PoEGlobals.tSystemInfo.byNumberOfLogicalPorts; j++)
+                        // j runs over the slots of the displayed group and indexes
+                        // panelPorts.Controls; the class array is indexed by the group's first
+                        // port plus j, limited to byNumberOfLogicalPorts.
+                        for (int j = 0; j < PoEGlobals.iNUMBER_OF_PORTS_PER_SCREEN && byFirstPortShownForClass + j < PoEGlobals.tSystemInfo.byNumberOfLogicalPorts; j++)
                         {
                             CtrlSinglePortStatus CtrlSinglePortStatus_11 = (CtrlSinglePortStatus)panelPorts.Controls[j];
+                            int iClassIdx = byFirstPortShownForClass + j;
 
-                            if (PoEGlobals.tSystemInfo.byArrPortsClass[j] >= 0 && PoEGlobals.tSystemInfo.byArrPortsClass[j] <= 4 && CtrlSinglePortStatus_11.pbxLed.Image == led_on.Image)
-                                CtrlSinglePortStatus_11.lblClass.Text = PoEGlobals.tSystemInfo.byArrPortsClass[j].ToString();
+                            if (PoEGlobals.tSystemInfo.byArrPortsClass[iClassIdx] >= 0 && PoEGlobals.tSystemInfo.byArrPortsClass[iClassIdx] <= 4 && CtrlSinglePortStatus_11.pbxLed.Image == led_on.Image)
+                                CtrlSinglePortStatus_11.lblClass.Text = PoEGlobals.tSystemInfo.byArrPortsClass[iClassIdx].ToString();
                             else
                                 CtrlSinglePortStatus_11.lblClass.Text = "---";
 
