@@ -543,11 +543,11 @@ namespace Models_ns {
 
           case COMM_TYPE_e.I2C:
 
-            // The adapter is chosen from the stored active parameters, not from tDes_commParams;
+            // The adapter is chosen from the requested parameters in tDes_commParams;
             // any adapter other than AArdvark or USB_I2C uses the generic I2C device.
-            if (tActiveCommParams.eAdapter_Type == AdapterType_e.AArdvark)
+            if (tDes_commParams.eAdapter_Type == AdapterType_e.AArdvark)
               tPoEEnhancedEndPoint = new PoEEnhancedEndPoint_t(ProductTypes_e.AArdvark);
-            else if (tActiveCommParams.eAdapter_Type == AdapterType_e.USB_I2C)
+            else if (tDes_commParams.eAdapter_Type == AdapterType_e.USB_I2C)
               tPoEEnhancedEndPoint = new PoEEnhancedEndPoint_t(ProductTypes_e.USB_I2C);
             else
               tPoEEnhancedEndPoint = new PoEEnhancedEndPoint_t(ProductTypes_e.I2cDevice);
