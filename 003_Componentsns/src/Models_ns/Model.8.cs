@@ -636,7 +636,7 @@ namespace Models_ns
 
                         ledsValue = (iBitMask & iValue);
 
-                        sTempText = PrintSelectLedsBehave(ledsValue);
+                        sTempText = sTempText + Environment.NewLine + PrintSelectLedsBehave(ledsValue);
 
                         break;
 
