@@ -2287,10 +2287,9 @@ namespace vbapp
             }
             else
             {
-                // Freq goes through ToInteger directly, as decimal Hz. Empty or non-numeric text
-                // throws InvalidCastException instead of falling back to 0 as the Val-based fields
-                // do.
-                f = Conversions.ToInteger(Freq.Text);
+                // Freq goes through Val, as decimal Hz. Empty or non-numeric text falls back to 0
+                // as the other Val-based fields do.
+                f = Conversions.ToInteger(Conversion.Val(Freq.Text));
                 // f is passed by reference. On success the box is overwritten with the value that
                 // came back in f, so it shows what the call returned rather than what was typed.
                 if (Dev.I2C_SetFrequency(ref f) == false)
@@ -2703,12 +2702,11 @@ namespace vbapp
             }
             else
             {
-                // GPIO_Read returns a uint by reference. The checked cast to int throws
-                // OverflowException when bit 31 is set, for example 0x80000000. Values up to
-                // 0x7FFFFFFF pass.
+                // GPIO_Read returns a uint by reference. The unchecked cast to int keeps all 32
+                // bits, so 0x80000000 becomes a negative int that still formats as 80000000.
                 uint uintValue = (uint)Value;
                 bool successful = Dev.GPIO_Read(ref uintValue);
-                Value = checked((int)uintValue);
+                Value = unchecked((int)uintValue);
                 if (successful == false)
                 {
                     AddInfoLine("failed, err=" + Conversions.ToString(Dev.GetLastError()));
@@ -2781,10 +2779,9 @@ namespace vbapp
                 var loopTo = n - 1;
                 for (Index = 0; Index <= loopTo; Index++)
                     Buf[Index] = Conversions.ToByte(Conversion.Val("&H" + chars[Index]));
-                // FifoTimeout goes through ToInteger directly, in milliseconds as its label says.
-                // Empty or non-numeric text throws InvalidCastException. BytesWritten is filled by
-                // reference.
-                if (Dev.FIFO_Write(Buf, Conversions.ToInteger(FifoTimeout.Text), ref BytesWritten) == false)
+                // FifoTimeout goes through Val, in milliseconds as its label says. Empty or
+                // non-numeric text gives 0. BytesWritten is filled by reference.
+                if (Dev.FIFO_Write(Buf, Conversions.ToInteger(Conversion.Val(FifoTimeout.Text)), ref BytesWritten) == false)
                 {
                     AddInfoLine("failed, err=" + Conversions.ToString(Dev.GetLastError()));
                 }
@@ -2818,7 +2815,7 @@ namespace vbapp
                 Buf = new byte[(Length - 1) + 1];
                 // Same timeout rule as DoFifoWrite. On success the dump uses the 16-per-line
                 // layout of DoI2CRead.
-                if (Dev.FIFO_Read(Buf, Conversions.ToInteger(FifoTimeout.Text), ref BytesRead) == true)
+                if (Dev.FIFO_Read(Buf, Conversions.ToInteger(Conversion.Val(FifoTimeout.Text)), ref BytesRead) == true)
                 {
                     Str = "";
                     var loopTo = (int)(Length - 1);
@@ -2933,11 +2930,11 @@ namespace vbapp
             }
             else
             {
-                // Same round trip as DoGPIORead: a uint comes back by reference, and the checked
-                // cast throws when bit 31 is set.
+                // Same round trip as DoGPIORead: a uint comes back by reference, and the unchecked
+                // cast keeps bit 31.
                 uint uintConfig = (uint)Config;
                 bool successful = Dev.GPIO_GetConfig(ref uintConfig);
-                Config = checked((int)uintConfig);
+                Config = unchecked((int)uintConfig);
                 if (successful == false)
                 {
                     AddInfoLine("failed, err=" + Conversions.ToString(Dev.GetLastError()));
@@ -3219,9 +3216,9 @@ namespace vbapp
         private void DebugLevel_TextChanged(object sender, EventArgs e)
         {
             // This runs on every change to the text, so the level is applied as each key is typed:
-            // entering "12" sets 1 and then 12. Clearing the box hands ToInteger an empty string,
-            // which throws InvalidCastException.
-            Sub20Enum.SetDebugLevel(Conversions.ToInteger(DebugLevel.Text));
+            // entering "12" sets 1 and then 12. Clearing the box sets 0, since Val reads empty
+            // text as 0.
+            Sub20Enum.SetDebugLevel(Conversions.ToInteger(Conversion.Val(DebugLevel.Text)));
         }
     }
 }
