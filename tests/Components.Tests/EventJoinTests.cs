@@ -153,6 +153,12 @@ public class EventJoinTests
             Assert.True(host.Until(() => host.Find<Label>("lblGetAddPwrPort").Text == "5"));
             Assert.Equal(new[] { "PORT_ENABLE[0x1]", "TPPL_BT[0x1]", "SSPD_4_DSPD_3[0x2]", "MODE_0x01[0x1]", "HIGH[0x2]" },
                 new[] { "lbl_get_CFG1", "lbl_get_CFG2_1", "lbl_get_CFG2_2", "lbl_get_Oper_Mode", "lbl_get_Priority" }.Select(n => host.Find<Label>(n).Text));
+
+            // A class-error select the page has no name for shows as its number, in its own label.
+            host.Seed(0x05, 0xC0, 0x02, host.Stored(0x05, 0xC0, 0x02)[0], 0x01, 0x51, 0x01, 0x05, 0x02);
+            host.Click("btn_Get_BT_port_parameters");
+            Assert.True(host.Until(() => host.Find<Label>("lbl_get_CFG2_2").Text == "5"));
+            Assert.Equal("TPPL_BT[0x1]", host.Find<Label>("lbl_get_CFG2_1").Text);
             Assert.DoesNotContain("Selection error", host.Run.Boxes.All);
             Assert.DoesNotContain("Error:", host.Run.Boxes.All);
             Assert.Empty(host.Errors);

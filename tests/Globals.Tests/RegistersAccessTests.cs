@@ -61,6 +61,7 @@ public class RegistersAccessTests
         Assert.Equal(REGISTERS_ACCESS_PRODUCT_TYPE_e.PD69208_SPI, q.eREGISTERS_ACCESS_PRODUCT_TYPE);
         Assert.Equal(PROGRAMMER_PRODUCT_TYPE_e.PD82000, q.eProgProductType);
         Assert.Equal((int)FirmwareDownload_PRODUCT_TYPE_e.PRODUCT_MAX, Settings.Default.iFirmwareDownload_PRODUCT_TYPE);
+        Assert.Equal(FirmwareDownload_PRODUCT_TYPE_e.PRODUCT_MAX, q.eFirmwareDownload_PRODUCT_TYPE);
         Assert.Equal(new object[] { 400, (byte)0x20, 2000, (byte)3, 9600, "/dev/ttyS1", "script.xml", true, "127.0.0.1", 5005 },
                      new object[] { q.iI2C_Rate_KHz, q.byI2C_Address, q.iSPI_Rate_KHz, q.bySPI_Address, q.iUART_Rate, q.sUART_COM, q.sFileName, q.bI2C_HS_Mode, q.sRemoteServerAddress, q.iServersPort });
         Assert.Equal(COMM_TYPE_e.SPI, q.eComm_type);

@@ -186,6 +186,21 @@ public class AdapterTests
             tPacket.uiArrRegData = null;
             ep.ReadBytesCommand(ref msg, ref tPacket);
             Assert.Equal(0x3Au, tPacket.uiArrRegData[0]);
+
+            // A two-byte register keeps its bits outside the field.
+            tPacket.byRegister_Address = 0x20;
+            tPacket.byRegisterDataSizeInBytes = 2;
+            tPacket.bIsLittleIndian = true;
+            tPacket.iNumberOfRegistersToWrite = 1;
+            tPacket.uiArrRegData = new uint[] { 0x1234 };
+            ep.SendWriteCommand(ref msg, tPacket);
+            tPacket.byField_start_bit = 0;
+            tPacket.uiData = 0xF;
+            msg = new Node_t();
+            ep.SendReadModifyWriteCommand(ref msg, tPacket);
+            tPacket.uiArrRegData = null;
+            ep.ReadBytesCommand(ref msg, ref tPacket);
+            Assert.Equal(0x123Fu, tPacket.uiArrRegData[0]);
         }));
     }
 

@@ -234,6 +234,11 @@ namespace vbapp.Tests
             Set("SlaveAddress", "33");
             Set("WriteData", "01");
             Assert.Equal(Lines("i2c: write", "failed, err=11"), Click("I2C", "Write"));
+
+            // An empty frequency box is read as 0, which the adapter refuses.
+            Click("I2C", "Clean");
+            Set("Freq", "");
+            Assert.Equal(Lines("i2c: set frequency", "failed, err=14"), Click("I2C", "SetFreq"));
         }
     }
 }
