@@ -5,7 +5,7 @@ namespace Components_ns
         #region Component Designer generated code
 
         /// <summary>
-        /// The PoH ports page: the controls that CtrlPortsPOH.2.cs and .3.cs use, with their handlers. Fields are
+        /// The PoH ports page: the controls that CtrlPortsPOH.ModelEvents.cs and .Handlers.cs use, with their handlers. Fields are
         /// declared in CtrlPortsPOH.cs.
         /// </summary>
         private void InitializeComponent()
