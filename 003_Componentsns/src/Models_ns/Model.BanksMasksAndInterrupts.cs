@@ -237,10 +237,10 @@ using EndPoint_ns;
         {
             try
             {
-                double dVmainHighTh = (double)objArgsArr[0];
-                double dVmainLowTh = (double)objArgsArr[1];
+                double dVmainLowTh = (double)objArgsArr[0];
+                double dVmainHighTh = (double)objArgsArr[1];
 
-                if (SetVmainThresholdsForSelectedBank(dVmainLowTh, dVmainHighTh))
+                if (SetVmainThresholdsForSelectedBank(dVmainHighTh, dVmainLowTh))
                 {
                     GlobalsGen.Global_FireModelToViewEvent(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, new object[] { "Set Vmain Thresholds for active bank succeed" });
                     // The active bank is refreshed only when the write returned true.
@@ -257,10 +257,10 @@ using EndPoint_ns;
         {
             try
             {
-                double[] dVmainHighTh = (double[])objArgsArr[0];
-                double[] dVmainLowTh = (double[])objArgsArr[1];
+                double[] dVmainLowTh = (double[])objArgsArr[0];
+                double[] dVmainHighTh = (double[])objArgsArr[1];
 
-                if (SetVmainThresholdsForAllBanks(dVmainLowTh, dVmainHighTh))
+                if (SetVmainThresholdsForAllBanks(dVmainHighTh, dVmainLowTh))
                 {
                     GlobalsGen.Global_FireModelToViewEvent(ModelToView_Events_e.INFORMATION_MESSAGE_BOX, new object[] { "Set Vmain Thresholds for all banks succeed" });
                     // After a successful write, all banks are re-read without cancellation and
