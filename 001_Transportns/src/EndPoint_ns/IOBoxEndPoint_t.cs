@@ -43,7 +43,7 @@ namespace EndPoint_ns
 
 					if (RxMsg.eCommStatus != COMM_STATUS_e.COMM_OK)
 						throw new Exception(RxMsg.eCommStatus.ToString());
-					// The boolean result of the checksum test is discarded here.
+					// A wrong checksum makes CheckSumTest throw.
 					tPacketManager.tIOUartPacket.CheckSumTest(ref RxMsg.byArrRxData);
 				}
 				else
