@@ -219,6 +219,15 @@ public class CommMenuTests
     {
         using (var host = Open())
         {
+            // A script that can't be built (a negative value) is refused, and the Run and log buttons stay on.
+            string sBad = DataFile("CommMenu", "Scripts", "negative.xml");
+            File.WriteAllText(sBad, "<?xml version=\"1.0\"?><Script Type=\"0\" Admin=\"0\"><scr funcName=\"Reset\" DelayAfterSend=\"1\"><Data size=\"1\">-1</Data></scr></Script>");
+            host.Page.OpenScript(sBad);
+            host.Page.RunScript(DataFile("CommMenu", "Logs", "negative.txt"));
+            Assert.True(host.Until(() => host.Run.Boxes.All.Contains("Error: ")));
+            Assert.True(host.Find<Button>("btn_Run_Script").Enabled && host.Find<Button>("btn_Open_Log_Form").Enabled);
+
+            host.Page.btn_FileNew_Click();
             string sLog = DataFile("CommMenu", "Logs", "log.txt");
             InsertSetAndGet(host);
             host.Page.RunScript(sLog);

@@ -385,6 +385,7 @@ namespace CommMenu_ns
             }
             catch (Exception ex)
             {
+                initAfterCommand();
                 AccessoriesGlobal.ShowExceptionMessageBox(ex);
             }
         }
