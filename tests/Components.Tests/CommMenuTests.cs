@@ -153,6 +153,10 @@ public class CommMenuTests
             host.Find<ListBox>("lbxFuncName").SelectedIndex = 0;
             host.Click("btn_Remove_Message");
             Assert.StartsWith("Get Port Power Limit", Items(host, "lbxFuncName")[0]);
+            // A save that fails leaves the script unsaved, so closing it asks first (and Cancel keeps it).
+            Assert.ThrowsAny<Exception>(() => host.Page.SaveScript(DataFile("CommMenu", "missing", "edit.xml")));
+            host.Page.btn_FileClose_Click();
+            Assert.Contains("is not saved", host.Run.Boxes.All);
             host.Page.SaveScript(sScript);
 
             // Saved, a new script starts without asking, and the saved one opens again.

@@ -42,10 +42,10 @@ namespace CommMenu_ns
 
                 if (FileName != null && FileName != "")
                 {
-                    FileSaved = true;
                     ModelInstance.model.scriptXmlDoc.Save(FileName);
-                    // The name is recorded only after Save returns, so a failed save keeps the old
-                    // name.
+                    // The script is marked saved and the name recorded only after Save returns, so a
+                    // failed save keeps the old name and the unsaved state.
+                    FileSaved = true;
                     ScriptFileName = FileName;
 
                 }
