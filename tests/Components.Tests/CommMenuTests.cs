@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CommMenu_ns;
 using Forms_ns;
@@ -163,6 +164,9 @@ public class CommMenuTests
             host.Page.btn_FileNew_Click();
             Assert.Equal(new[] { "end of script" }, Items(host, "lbxFuncName"));
             host.Page.OpenScript(sScript);
+            // Save As cancelled writes nothing and keeps the script's name, which Save then writes to.
+            host.Page.FileSaveAs_Click();
+            Assert.Contains("Save As: ", host.Run.Boxes.All);
             Assert.Equal(2, Items(host, "lbxFuncName").Length);
             Assert.StartsWith("Get Port Power Limit", Items(host, "lbxFuncName")[0]);
             host.Click("btn_Remove_All_Messages");
@@ -230,6 +234,13 @@ public class CommMenuTests
             host.Page.RunScript(DataFile("CommMenu", "Logs", "negative.txt"));
             Assert.True(host.Until(() => host.Run.Boxes.All.Contains("Error: ")));
             Assert.True(host.Find<Button>("btn_Run_Script").Enabled && host.Find<Button>("btn_Open_Log_Form").Enabled);
+            // Cancelling the log dialog runs nothing, not even into the log that was chosen in it before.
+            string sChosen = DataFile("CommMenu", "Logs", "chosen.txt");
+            File.Delete(sChosen);
+            ((FileDialog)typeof(CtrlPoECommMenu).GetField("dlgOpenLogFile", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.Page)).FileName = sChosen;
+            host.Page.RunScript(null);
+            Assert.Contains("Choose Log file for Script: ", host.Run.Boxes.All);
+            Assert.False(File.Exists(sChosen));
 
             host.Page.btn_FileNew_Click();
             string sLog = DataFile("CommMenu", "Logs", "log.txt");

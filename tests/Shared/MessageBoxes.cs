@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 // A message box under Xvfb waits forever for a click. While a MessageBoxes is alive, a background thread closes
 // every message box that opens (answering Cancel, or OK where that is its only button) and keeps its caption and
-// text, so a test can check what the program told the user.
+// text, so a test can check what the program told the user. A file dialog is cancelled the same way.
 sealed class MessageBoxes : IDisposable
 {
     public readonly List<string> Shown = new List<string>();
@@ -20,7 +20,7 @@ sealed class MessageBoxes : IDisposable
             while (!bStop)
             {
                 Thread.Sleep(50);
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "DialogForm")).ToArray())
                 {
                     string sText = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
                     lock (Shown) Shown.Add(f.Text + ": " + sText);

@@ -285,11 +285,17 @@ namespace CommMenu_ns
                 {
                     dlgOpenLogFile.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "/CommMenu/Logs";
                     dlgOpenLogFile.Title = "Choose Log file for Script";
+                    DialogResult tempResult;
                     try
                     {
-                        dlgOpenLogFile.ShowDialog();
+                        tempResult = dlgOpenLogFile.ShowDialog();
                     }
                     catch
+                    {
+                        initAfterCommand();
+                        return;
+                    }
+                    if (tempResult == DialogResult.Cancel)
                     {
                         initAfterCommand();
                         return;
@@ -841,14 +847,17 @@ namespace CommMenu_ns
             try
             {
                 dlgScriptSave.InitialDirectory = System.IO.Directory.GetCurrentDirectory() + "/CommMenu/Scripts";
+                DialogResult tempResult;
                 try
                 {
-                    dlgScriptSave.ShowDialog();
+                    tempResult = dlgScriptSave.ShowDialog();
                 }
                 catch
                 {
                     return;
                 }
+                if (tempResult == DialogResult.Cancel)
+                    return;
                 string tempStr;
                 tempStr = dlgScriptSave.FileName;
                 SaveScript(tempStr);
