@@ -24,9 +24,9 @@ public class AdapterTests
         return new CommunicationParameters_t(false) { eComm_type = COMM_TYPE_e.I2C, bI2C = true, iI2C_Rate_KHz = iKHz, byI2C_Address = PoEDevice.I2CAddress };
     }
 
-    static CommunicationParameters_t Spi()
+    static CommunicationParameters_t Spi(SPI_MODE_e eMode = SPI_MODE_e.SPI_MODE_0)
     {
-        return new CommunicationParameters_t(false) { eComm_type = COMM_TYPE_e.SPI, bSPI = true, iSPI_Rate_KHz = 1000, eSpiMode = SPI_MODE_e.SPI_MODE_0 };
+        return new CommunicationParameters_t(false) { eComm_type = COMM_TYPE_e.SPI, bSPI = true, iSPI_Rate_KHz = 1000, eSpiMode = eMode };
     }
 
     // Opens the endpoint's link as the program does, runs the job, then closes the link and stops the
@@ -342,12 +342,14 @@ public class AdapterTests
         });
     }
 
-    // An SPI EEPROM: opcode 2 writes, 3 reads, two address bytes.
-    [Fact]
-    public void E2EepromWritesAndReadsBack()
+    // An SPI EEPROM: opcode 2 writes, 3 reads, two address bytes; the bytes go MSB first in either clock mode.
+    [Theory]
+    [InlineData(SPI_MODE_e.eSpiMode_Rising)]
+    [InlineData(SPI_MODE_e.eSpiMode_Falling)]
+    public void E2EepromWritesAndReadsBack(SPI_MODE_e eMode)
     {
         SimBus.Spi = new SpiMemorySlave(0x10000, 2, 1, 0);
-        Run(new E2EndPoint_t(ProductTypes_e.E2Box), Spi(), ep =>
+        Run(new E2EndPoint_t(ProductTypes_e.E2Box), Spi(eMode), ep =>
         {
             // The senders return at once; the reply comes through WaitGetData.
             var msg = new Node_t();

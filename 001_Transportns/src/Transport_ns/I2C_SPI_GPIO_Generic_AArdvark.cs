@@ -616,9 +616,9 @@ namespace Transport_ns
 
                     if (tCommParams.eSpiMode == SPI_MODE_e.UNDEFINE_SPI_MODE) throw new Exception("Spi Mode not set");
 
-                    // Mode 0 uses rising/falling polarity, sample-then-setup phase and MSB-first
-                    // order. Every other defined mode falls through to falling/rising polarity,
-                    // setup-then-sample phase and LSB-first order.
+                    // Mode 0 (rising) uses rising/falling polarity and sample-then-setup phase. The
+                    // falling mode uses falling/rising polarity and setup-then-sample phase. Both send
+                    // MSB first.
                     if (tCommParams.eSpiMode == SPI_MODE_e.SPI_MODE_0)
                     {
                         conf = TotalPhase.AardvarkApi.aa_spi_configure(iAArdvarkHandle, TotalPhase.AardvarkSpiPolarity.AA_SPI_POL_RISING_FALLING, TotalPhase.AardvarkSpiPhase.AA_SPI_PHASE_SAMPLE_SETUP, TotalPhase.AardvarkSpiBitorder.AA_SPI_BITORDER_MSB);
@@ -626,7 +626,7 @@ namespace Transport_ns
                     }
                     else
                     {
-                        conf = TotalPhase.AardvarkApi.aa_spi_configure(iAArdvarkHandle, TotalPhase.AardvarkSpiPolarity.AA_SPI_POL_FALLING_RISING, TotalPhase.AardvarkSpiPhase.AA_SPI_PHASE_SETUP_SAMPLE, TotalPhase.AardvarkSpiBitorder.AA_SPI_BITORDER_LSB);
+                        conf = TotalPhase.AardvarkApi.aa_spi_configure(iAArdvarkHandle, TotalPhase.AardvarkSpiPolarity.AA_SPI_POL_FALLING_RISING, TotalPhase.AardvarkSpiPhase.AA_SPI_PHASE_SETUP_SAMPLE, TotalPhase.AardvarkSpiBitorder.AA_SPI_BITORDER_MSB);
                         if (conf < 0) throw new Exception(TotalPhase.AardvarkApi.aa_status_string(conf));
                     }
                     /////// Set the bitrate
