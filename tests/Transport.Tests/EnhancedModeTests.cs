@@ -23,4 +23,19 @@ public class EnhancedModeTests
             Assert.Equal(30000, iPPL_mW);
         });
     }
+
+    // The HiP matrix is set by IC and port (chip 2 port 6 is physical port 30) and programmed as the active one.
+    [Fact]
+    public void HiPMatrixProgramsThePhysicalPorts()
+    {
+        Links.Run(false, null, () => new PoEEnhancedEndPoint_t(ProductTypes_e.ETHERNET), (tEndPoint, tLink) =>
+        {
+            tEndPoint.OpenLink(tLink);
+            tEndPoint.Set_Physical_Port_Number_from_Active_Matrix_for_HiP(5, 2, 6, 0, 11);
+            tEndPoint.Program_Global_Matrix();
+            Node_t msg = new Node_t();
+            tEndPoint.Get_Physical_Port_Number_from_Active_Matrix(ref msg, 5, out byte byPhysical1, out byte byPhysical2, out byte byGroup);
+            Assert.Equal(new byte[] { 30, 11 }, new[] { byPhysical1, byPhysical2 });
+        });
+    }
 }

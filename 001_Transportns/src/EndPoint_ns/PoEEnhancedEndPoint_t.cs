@@ -3064,9 +3064,9 @@ namespace EndPoint_ns
     {
       try
       {
-        // Only the two IC numbers and group 0 are sent. The two physical port arguments are not
-        // used.
-        Set_Temporary_Matrix(CH_Num, Physical_IC1, Physical_IC2, 0);
+        // Each IC and port pair is joined again into the physical port number (IC * 12 + port, as
+        // the model splits it) that the temporary matrix takes, with group 0.
+        Set_Temporary_Matrix(CH_Num, (byte)(Physical_IC1 * 12 + Physical_Port1), (byte)(Physical_IC2 * 12 + Physical_Port2), 0);
       }
       catch (Exception ex)
       {
